@@ -8,7 +8,6 @@ using System.Threading;
 using System.Windows.Forms;
 using Exocortex.DSP;
 using NAudio.Wave;
-using FrmConnect_2;
 using Newtonsoft.Json;
 
 namespace LORDENIA
@@ -412,9 +411,9 @@ namespace LORDENIA
             int tgIdx = 0;
             RichTextBox myDBG = new RichTextBox();
             if (mySock == rmt.rwcSock1) { tgIdx = 0; myDBG = RTB_DEBUG_1; }
-            else if (mySock == rmt.rwcSock2) { tgIdx = 1; myDBG = RTB_DEBUG_2; }
-            else if (mySock == rmt.rwcSock3) { tgIdx = 2; myDBG = RTB_DEBUG_3; }
-            else if (mySock == rmt.rwcSock4) { tgIdx = 3; myDBG = RTB_DEBUG_4; }
+            else if (mySock == rmt.dorribexSock2) { tgIdx = 1; myDBG = RTB_DEBUG_2; }
+            else if (mySock == rmt.dorribexSock3) { tgIdx = 2; myDBG = RTB_DEBUG_3; }
+            else if (mySock == rmt.dorribexSock4) { tgIdx = 3; myDBG = RTB_DEBUG_4; }
 
             myDBG.AppendText("START TIME = " + remove_colon(DateTime.Now.ToString()) + "\n");
             myDBG.AppendText("\n");
@@ -496,9 +495,9 @@ namespace LORDENIA
 
 
             if (mySock == rmt.rwcSock1) set_btn_release_img(BT_RUN_SCRIPT_1);
-            else if (mySock == rmt.rwcSock2) set_btn_release_img(BT_RUN_SCRIPT_2);
-            else if (mySock == rmt.rwcSock3) set_btn_release_img(BT_RUN_SCRIPT_3);
-            else if (mySock == rmt.rwcSock4) set_btn_release_img(BT_RUN_SCRIPT_4);
+            else if (mySock == rmt.dorribexSock2) set_btn_release_img(BT_RUN_SCRIPT_2);
+            else if (mySock == rmt.dorribexSock3) set_btn_release_img(BT_RUN_SCRIPT_3);
+            else if (mySock == rmt.dorribexSock4) set_btn_release_img(BT_RUN_SCRIPT_4);
         }
         void set_run_btn(Button myBt)
         {

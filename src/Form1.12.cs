@@ -16,7 +16,6 @@ using System.Media;
 using System.Data;
 using Newtonsoft.Json.Linq;
 using System.Windows.Forms.DataVisualization.Charting;
-using System.Diagnostics.Eventing.Reader;
 
 
 namespace LORDENIA
@@ -35,34 +34,34 @@ namespace LORDENIA
             Color clr_old = Color.FromArgb(60, 60, 60);
             Color cll_new = Color.Yellow;
 
-            dorribex.Dlg_SetBkImg(BT_FILE, bt_menu_img_unsel);
-            dorribex.Dlg_SetBkImg(BT_DATA_EDIT, bt_menu_img_unsel);
-            dorribex.Dlg_SetBkImg(BT_SCRIPT, bt_menu_img_unsel);
-            dorribex.Dlg_SetBkImg(BT_DRM_MIN_REQ, bt_menu_img_unsel);
-            dorribex.Dlg_SetBkImg(BT_ETI_PLAY, bt_menu_img_unsel);
-            dorribex.Dlg_SetBkImg(BT_AUDIO_ANALYZER, bt_menu_img_unsel);
-            dorribex.Dlg_SetColor(BT_FILE, clr_old);
-            dorribex.Dlg_SetColor(BT_DATA_EDIT, clr_old);
-            dorribex.Dlg_SetColor(BT_SCRIPT, clr_old);
-            dorribex.Dlg_SetColor(BT_DRM_MIN_REQ, clr_old);
-            dorribex.Dlg_SetColor(BT_ETI_PLAY, clr_old);
-            dorribex.Dlg_SetColor(BT_AUDIO_ANALYZER, clr_old);
+            rwc.Dlg_SetBkImg(BT_FILE, bt_menu_img_unsel);
+            rwc.Dlg_SetBkImg(BT_DATA_EDIT, bt_menu_img_unsel);
+            rwc.Dlg_SetBkImg(BT_SCRIPT, bt_menu_img_unsel);
+            rwc.Dlg_SetBkImg(BT_DRM_MIN_REQ, bt_menu_img_unsel);
+            rwc.Dlg_SetBkImg(BT_ETI_PLAY, bt_menu_img_unsel);
+            rwc.Dlg_SetBkImg(BT_AUDIO_ANALYZER, bt_menu_img_unsel);
+            rwc.Dlg_SetColor(BT_FILE, clr_old);
+            rwc.Dlg_SetColor(BT_DATA_EDIT, clr_old);
+            rwc.Dlg_SetColor(BT_SCRIPT, clr_old);
+            rwc.Dlg_SetColor(BT_DRM_MIN_REQ, clr_old);
+            rwc.Dlg_SetColor(BT_ETI_PLAY, clr_old);
+            rwc.Dlg_SetColor(BT_AUDIO_ANALYZER, clr_old);
 
-            if (dorribex.Dlg_GetTabp(TAB_MAIN) == TABP_FILE)
+            if (rwc.Dlg_GetTabp(TAB_MAIN) == TABP_FILE)
             {
                 // Clearing this flag lets the next data, stream player or analyzer selection pass
                 // its !g_bGettingStateAlive check and start a new getting_stat thread.
                 rmt.g_bGettingStateAlive = false;
-                dorribex.Dlg_SetBkImg(BT_FILE, bt_menu_img_sel);
-                dorribex.Dlg_SetColor(BT_FILE, cll_new);
+                rwc.Dlg_SetBkImg(BT_FILE, bt_menu_img_sel);
+                rwc.Dlg_SetColor(BT_FILE, cll_new);
                 rmt.tap_sel = 0;
             }
 
 
-            else if (dorribex.Dlg_GetTabp(TAB_MAIN) == TABP_DATA)
+            else if (rwc.Dlg_GetTabp(TAB_MAIN) == TABP_DATA)
             {
-                dorribex.Dlg_SetBkImg(BT_DATA_EDIT, bt_menu_img_sel);
-                dorribex.Dlg_SetColor(BT_DATA_EDIT, cll_new);
+                rwc.Dlg_SetBkImg(BT_DATA_EDIT, bt_menu_img_sel);
+                rwc.Dlg_SetColor(BT_DATA_EDIT, cll_new);
                 if (this.Text.Contains("2010B") || this.Text.Contains("2010C"))
                 {
                     // The flag check means a second getting_stat thread is not started while the
@@ -76,34 +75,34 @@ namespace LORDENIA
                 }
                 // WinForms allows one parent per control, so adding PB_SCREEN and the checkbox
                 // here moves them from wherever the stream player view last put them.
-                PN_DORRIBEX_SCR.Controls.Add(PB_SCREEN);
+                PN_RWC_SCR.Controls.Add(PB_SCREEN);
                 PN_CTRL_MON_TITLE.Controls.Add(CK_SHOW_REMOTE_SCR_CONTINUU);
                 CK_SHOW_REMOTE_SCR_CONTINUU.BringToFront();
                 rmt.tap_sel = 1;
                 hide_win(PN_FILE_DOWN);
             }
 
-            else if (dorribex.Dlg_GetTabp(TAB_MAIN) == TABP_SCRIPT)
+            else if (rwc.Dlg_GetTabp(TAB_MAIN) == TABP_SCRIPT)
             {
-                dorribex.Dlg_SetBkImg(BT_SCRIPT, bt_menu_img_sel);
-                dorribex.Dlg_SetColor(BT_SCRIPT, cll_new);
+                rwc.Dlg_SetBkImg(BT_SCRIPT, bt_menu_img_sel);
+                rwc.Dlg_SetColor(BT_SCRIPT, cll_new);
                 rmt.tap_sel = 2;
 
                 hide_win(PN_FILE_DOWN);
             }
 
-            else if (dorribex.Dlg_GetTabp(TAB_MAIN) == TAB_DRM_MRR)
+            else if (rwc.Dlg_GetTabp(TAB_MAIN) == TAB_DRM_MRR)
             {
-                dorribex.Dlg_SetBkImg(BT_DRM_MIN_REQ, bt_menu_img_sel);
-                dorribex.Dlg_SetColor(BT_DRM_MIN_REQ, cll_new);
+                rwc.Dlg_SetBkImg(BT_DRM_MIN_REQ, bt_menu_img_sel);
+                rwc.Dlg_SetColor(BT_DRM_MIN_REQ, cll_new);
                 rmt.tap_sel = 3;
 
                 hide_win(PN_FILE_DOWN);
             }
-            else if (dorribex.Dlg_GetTabp(TAB_MAIN) == TABP_ETI_PLAYER)
+            else if (rwc.Dlg_GetTabp(TAB_MAIN) == TABP_ETI_PLAYER)
             {
-                dorribex.Dlg_SetBkImg(BT_ETI_PLAY, bt_menu_img_sel);
-                dorribex.Dlg_SetColor(BT_ETI_PLAY, cll_new);
+                rwc.Dlg_SetBkImg(BT_ETI_PLAY, bt_menu_img_sel);
+                rwc.Dlg_SetColor(BT_ETI_PLAY, cll_new);
                 rmt.tap_sel = 4;
                 if (this.Text.Contains("2010M"))
                 {
@@ -116,17 +115,17 @@ namespace LORDENIA
                         rmt.g_bGettingStateAlive = true; ;
                     }
                 }
-                PN_DORRIBEX2010M_SCR.Visible = false;
+                PN_RWC2010M_SCR.Visible = false;
                 // PB_SCREEN is shared with the data view and is moved into the stream player group
                 // box here.
                 GRB_ETI_MON.Controls.Add(PB_SCREEN);
                 PN_ETI_MON_TITLE.Controls.Add(CK_SHOW_REMOTE_SCR_CONTINUU);
                 hide_win(PN_FILE_DOWN);
             }
-            else if (dorribex.Dlg_GetTabp(TAB_MAIN) == TABP_AUDIO_ANALYZER)
+            else if (rwc.Dlg_GetTabp(TAB_MAIN) == TABP_AUDIO_ANALYZER)
             {
-                dorribex.Dlg_SetBkImg(BT_AUDIO_ANALYZER, bt_menu_img_sel);
-                dorribex.Dlg_SetColor(BT_AUDIO_ANALYZER, cll_new);
+                rwc.Dlg_SetBkImg(BT_AUDIO_ANALYZER, bt_menu_img_sel);
+                rwc.Dlg_SetColor(BT_AUDIO_ANALYZER, cll_new);
                 rmt.tap_sel = 5;
                 if (this.Text.Contains("2010M") || this.Text.Contains("2010C"))
                 {
@@ -159,7 +158,7 @@ namespace LORDENIA
             if (running_thread_flag())
                 return;
 
-            dorribex.Dlg_SetTabp(TAB_MAIN, TABP_FILE);
+            rwc.Dlg_SetTabp(TAB_MAIN, TABP_FILE);
             sel_main_menu();
         }
 
@@ -167,7 +166,7 @@ namespace LORDENIA
         {
             if (running_thread_flag())
                 return;
-            dorribex.Dlg_SetTabp(TAB_MAIN, TABP_DATA);
+            rwc.Dlg_SetTabp(TAB_MAIN, TABP_DATA);
             update_flist_listbox(dir_saved, LIST_SAVED_PC);
             sel_main_menu();
 
@@ -177,7 +176,7 @@ namespace LORDENIA
         {
             try
             {
-                dorribex.Dlg_SetTabp(TAB_MAIN, TABP_SCRIPT);
+                rwc.Dlg_SetTabp(TAB_MAIN, TABP_SCRIPT);
                 sel_main_menu();
             }
             catch (Exception ex)
@@ -204,13 +203,13 @@ namespace LORDENIA
         {
             // Hides the panel by moving it above the top edge of the form, not by changing
             // Visible. It is centred horizontally so popup_wait_win only has to change Y.
-            dorribex.Dlg_Location(PN_WAIT, new Point(Size.Width / 2 - PN_WAIT.Size.Width / 2, -PN_WAIT.Size.Height - 100));
+            rwc.Dlg_Location(PN_WAIT, new Point(Size.Width / 2 - PN_WAIT.Size.Width / 2, -PN_WAIT.Size.Height - 100));
         }
 
         private void popup_wait_win()
         {
             PN_WAIT.BringToFront();
-            dorribex.Dlg_Location(PN_WAIT, new Point(Size.Width / 2 - PN_WAIT.Size.Width / 2, Size.Height / 2 - PN_WAIT.Size.Height / 2));
+            rwc.Dlg_Location(PN_WAIT, new Point(Size.Width / 2 - PN_WAIT.Size.Width / 2, Size.Height / 2 - PN_WAIT.Size.Height / 2));
 
         }
 
@@ -249,29 +248,29 @@ namespace LORDENIA
 
             // Binding replaces the grid contents. run_dorribex_flist_fnc then reads names back
             // from this grid, not from the JSON.
-            GRID_DORRIBEX_FLIST_BACKUP.DataSource = dt;
+            GRID_RWC_FLIST_BACKUP.DataSource = dt;
 
             return fileNum;
         }
 
         
         /// <summary>
-        /// Rebuilds the device file list into GRID_DORRIBEX_FLIST_BACKUP and then
-        /// LST_DORRIBEX_FLIST. Firmware at or above the model threshold sends one JSON block. Older
+        /// Rebuilds the device file list into GRID_RWC_FLIST_BACKUP and then
+        /// LST_RWC_FLIST. Firmware at or above the model threshold sends one JSON block. Older
         /// firmware is asked for the count and then for each file's size and name by index. Every
         /// exit path resets g_bUpdating_FileList_flag so the list can be fetched again.
         /// </summary>
         private void run_dorribex_flist_fnc()
         {
             rmt.gflush_lan = 1;
-            if (rmt.dorribexSock1 == null)
+            if (rmt.rwcSock1 == null)
             {
-                myDebug_msg("run_dorribex_flist_fnc() dorribexSock1==null");
+                myDebug_msg("run_dorribex_flist_fnc() rwcSock1==null");
                 remov_wait_win();
                 rmt.g_bUpdating_FileList_flag = false;
                 return;
             }
-            BT_GET_DORRIBEX_FLIST.Enabled = false;
+            BT_GET_RWC_FLIST.Enabled = false;
             // Opens the wait panel only on the first entry, so an update that is already flagged
             // does not pop it up again.
             if (!rmt.g_bUpdating_FileList_flag)
@@ -286,10 +285,10 @@ namespace LORDENIA
             //clear list
             try
             {
-                if (LST_DORRIBEX_FLIST.Items.Count > 0)
+                if (LST_RWC_FLIST.Items.Count > 0)
                 {
-                    LST_DORRIBEX_FLIST.DataSource = null;
-                    LST_DORRIBEX_FLIST.Items.Clear();
+                    LST_RWC_FLIST.DataSource = null;
+                    LST_RWC_FLIST.Items.Clear();
                 }
             }
             catch (Exception)
@@ -297,10 +296,10 @@ namespace LORDENIA
             }
             try
             {
-                if (GRID_DORRIBEX_FLIST_BACKUP.RowCount > 0)
+                if (GRID_RWC_FLIST_BACKUP.RowCount > 0)
                 {
-                    GRID_DORRIBEX_FLIST_BACKUP.DataSource = null;
-                    GRID_DORRIBEX_FLIST_BACKUP.Rows.Clear();
+                    GRID_RWC_FLIST_BACKUP.DataSource = null;
+                    GRID_RWC_FLIST_BACKUP.Rows.Clear();
                 }
             }
             catch (Exception ex)
@@ -326,9 +325,9 @@ namespace LORDENIA
 
 
             if (LB_EQP_1.Text.Contains("2010B"))
-                fw_now2089b = rmt.query_remote_double(rmt.dorribexSock1, "READ:SETUP:SYSTEM:SW_VERSION?");
+                fw_now2089b = rmt.query_remote_double(rmt.rwcSock1, "READ:SETUP:SYSTEM:SW_VERSION?");
             else
-                fw_now2089b = rmt.query_remote_double(rmt.dorribexSock1, "READ:SETUP:SYSTEM:FW_VERSION?");
+                fw_now2089b = rmt.query_remote_double(rmt.rwcSock1, "READ:SETUP:SYSTEM:FW_VERSION?");
 
             if (fw_now2089b >= fw_thr)
             {
@@ -361,7 +360,7 @@ namespace LORDENIA
                 string myfilenum_str = "";
                 // Any reply containing NAK followed by a newline or carriage return counts as a
                 // refusal. An aborted list leaves the cleared grid and list as they are.
-                myfilenum_str = rmt.query_remote_cmd(rmt.dorribexSock1, "READ:SETUP:FILE:NUM?" + "\n");
+                myfilenum_str = rmt.query_remote_cmd(rmt.rwcSock1, "READ:SETUP:FILE:NUM?" + "\n");
                 if (myfilenum_str.Contains("NAK\n") || myfilenum_str.Contains("NAK\r"))
                 {
                     myDebug_msg("run_dorribex_flist_fnc() READ:SETUP:FILE:NUM? NAK!!!");
@@ -407,7 +406,7 @@ namespace LORDENIA
                                 break;
                             }
 
-                            myfilenum_str = rmt.query_remote_cmd(rmt.dorribexSock1, "READ:SETUP:FILE:SIZE? " + i.ToString());
+                            myfilenum_str = rmt.query_remote_cmd(rmt.rwcSock1, "READ:SETUP:FILE:SIZE? " + i.ToString());
                             if (myfilenum_str.Contains("NAK\n") || myfilenum_str.Contains("NAK\r"))
                             {
                                 myDebug_msg("Breaking due to NAK for DISKSIZE");
@@ -431,7 +430,7 @@ namespace LORDENIA
                                 flist_aborted = true;
                                 break;
                             }
-                            myfilename_str = rmt.query_remote_cmd(rmt.dorribexSock1, "READ:SETUP:FILE:NAME? " + i.ToString());
+                            myfilename_str = rmt.query_remote_cmd(rmt.rwcSock1, "READ:SETUP:FILE:NAME? " + i.ToString());
                             if (myfilename_str.Contains("NAK\n") || myfilename_str.Contains("NAK\r"))
                             {
                                 myDebug_msg("Breaking due to NAK for FILE NAME");
@@ -452,7 +451,7 @@ namespace LORDENIA
                     {
                         try
                         {
-                            GRID_DORRIBEX_FLIST_BACKUP.DataSource = dt;
+                            GRID_RWC_FLIST_BACKUP.DataSource = dt;
                         }
                         catch (Exception e)
                         {
@@ -466,7 +465,7 @@ namespace LORDENIA
             {
                 // Names are collected from the bound grid so both fetch paths feed the same
                 // filtering below. The placeholder new row is skipped.
-                foreach (DataGridViewRow row in GRID_DORRIBEX_FLIST_BACKUP.Rows)
+                foreach (DataGridViewRow row in GRID_RWC_FLIST_BACKUP.Rows)
                 {
                     if (!row.IsNewRow)
                     {
@@ -476,7 +475,7 @@ namespace LORDENIA
                     }
                 }
 
-                SetText(LB_DORRIBEX_FLIST_DESC, LB_DORRIBEX_FLIST_DESC.ForeColor, myfilenum.ToString() + (myfilenum >= 1 ? " files" : " file"));
+                SetText(LB_RWC_FLIST_DESC, LB_RWC_FLIST_DESC.ForeColor, myfilenum.ToString() + (myfilenum >= 1 ? " files" : " file"));
                 myfilename.Sort();
 
                 // On 2010M the list is limited to gFtypeList2010M extensions unless "show all" is
@@ -503,12 +502,12 @@ namespace LORDENIA
                     for (i = 0; i < only_selected_flist.Count; i++)
                     {
                         // Count minus one skips the grid's trailing new-row placeholder.
-                        for (int j = 0; j < GRID_DORRIBEX_FLIST_BACKUP.Rows.Count - 1; j++)
+                        for (int j = 0; j < GRID_RWC_FLIST_BACKUP.Rows.Count - 1; j++)
                         {
-                            if (only_selected_flist[i].ToString().Trim().Equals(GRID_DORRIBEX_FLIST_BACKUP.Rows[j].Cells[0].Value.ToString().Trim()))
+                            if (only_selected_flist[i].ToString().Trim().Equals(GRID_RWC_FLIST_BACKUP.Rows[j].Cells[0].Value.ToString().Trim()))
                             {
                                 selected_files_number++;
-                                myfilesize = Int64.Parse(GRID_DORRIBEX_FLIST_BACKUP.Rows[j].Cells[1].Value.ToString());
+                                myfilesize = Int64.Parse(GRID_RWC_FLIST_BACKUP.Rows[j].Cells[1].Value.ToString());
                                 // The size is shown in MiB with three decimals. For example,
                                 // 3145728 bytes becomes "3.000", which is placed in front of the
                                 // file name.
@@ -527,9 +526,9 @@ namespace LORDENIA
                     LST_ALL_CONTENTS.Items.Clear();
                 }
 
-                // Binding a list makes LST_DORRIBEX_FLIST data-bound. This is why the next refresh
+                // Binding a list makes LST_RWC_FLIST data-bound. This is why the next refresh
                 // clears DataSource before Items.
-                LST_DORRIBEX_FLIST.DataSource = only_selected_flist;
+                LST_RWC_FLIST.DataSource = only_selected_flist;
             }
 
             try
@@ -546,7 +545,7 @@ namespace LORDENIA
                     update_2010m_rds_file_list();
                     update_2010m_eti_mdi_file_list();
                 }
-                dorribex.Dlg_Enable(PN_MENU_BUTTON, true);
+                rwc.Dlg_Enable(PN_MENU_BUTTON, true);
                 update_asens_contents_list();
             }
             catch
@@ -555,7 +554,7 @@ namespace LORDENIA
             }
             remov_wait_win();
             rmt.g_bUpdating_FileList_flag = false;
-            BT_GET_DORRIBEX_FLIST.Enabled = true;
+            BT_GET_RWC_FLIST.Enabled = true;
         }
 
         /// <summary>
@@ -566,30 +565,30 @@ namespace LORDENIA
         /// </summary>
         private void update_asens_contents_list()
         {
-            if (LST_DORRIBEX_FLIST.Items.Count > 0)
+            if (LST_RWC_FLIST.Items.Count > 0)
             {
                 CB_VALID_CONTENTS.Items.Clear();
-                for (int i = 0; i < LST_DORRIBEX_FLIST.Items.Count; i++)
+                for (int i = 0; i < LST_RWC_FLIST.Items.Count; i++)
                 {
-                    if (LST_DORRIBEX_FLIST.Items[i].ToString().ToLower().Contains(".eti") ||
-                        LST_DORRIBEX_FLIST.Items[i].ToString().ToLower().Contains(".mdi") ||
-                        LST_DORRIBEX_FLIST.Items[i].ToString().ToLower().Contains(".wav"))
+                    if (LST_RWC_FLIST.Items[i].ToString().ToLower().Contains(".eti") ||
+                        LST_RWC_FLIST.Items[i].ToString().ToLower().Contains(".mdi") ||
+                        LST_RWC_FLIST.Items[i].ToString().ToLower().Contains(".wav"))
                     {
-                        LST_ALL_CONTENTS.Items.Add(LST_DORRIBEX_FLIST.Items[i]);
+                        LST_ALL_CONTENTS.Items.Add(LST_RWC_FLIST.Items[i]);
                     }
-                    if (CB_ASENS_SOURCE.Text.Contains("ETI") && LST_DORRIBEX_FLIST.Items[i].ToString().ToLower().Contains(".eti"))
+                    if (CB_ASENS_SOURCE.Text.Contains("ETI") && LST_RWC_FLIST.Items[i].ToString().ToLower().Contains(".eti"))
                     {
-                        CB_VALID_CONTENTS.Items.Add(LST_DORRIBEX_FLIST.Items[i].ToString());
+                        CB_VALID_CONTENTS.Items.Add(LST_RWC_FLIST.Items[i].ToString());
                     }
-                    else if (CB_ASENS_SOURCE.Text.Contains("MDI") && LST_DORRIBEX_FLIST.Items[i].ToString().ToLower().Contains(".mdi"))
+                    else if (CB_ASENS_SOURCE.Text.Contains("MDI") && LST_RWC_FLIST.Items[i].ToString().ToLower().Contains(".mdi"))
                     {
-                        CB_VALID_CONTENTS.Items.Add(LST_DORRIBEX_FLIST.Items[i].ToString());
+                        CB_VALID_CONTENTS.Items.Add(LST_RWC_FLIST.Items[i].ToString());
                     }
                     else if (CB_ASENS_SOURCE.Text.Contains("FM") || CB_ASENS_SOURCE.Text.Contains("AM"))
                     {
-                        if (LST_DORRIBEX_FLIST.Items[i].ToString().ToLower().Contains(".wav"))
+                        if (LST_RWC_FLIST.Items[i].ToString().ToLower().Contains(".wav"))
                         {
-                            CB_VALID_CONTENTS.Items.Add(LST_DORRIBEX_FLIST.Items[i].ToString());
+                            CB_VALID_CONTENTS.Items.Add(LST_RWC_FLIST.Items[i].ToString());
                         }
                     }
                 }
@@ -614,7 +613,7 @@ namespace LORDENIA
         /// Returns without doing anything while a list update is in progress, so two refreshes
         /// never query the socket at the same time.
         /// </summary>
-        private void get_dorribex2010_flist_thr()
+        private void get_rwc2010_flist_thr()
         {
             if (rmt.g_bUpdating_FileList_flag)
                 return;
@@ -622,7 +621,7 @@ namespace LORDENIA
         }
 
 
-        private void BT_GET_DORRIBEX_FLIST_Click(object sender, EventArgs e)
+        private void BT_GET_RWC_FLIST_Click(object sender, EventArgs e)
         {
             if (BT_CONNECT_1.Text.Equals("CONNECT"))
             {
@@ -631,7 +630,7 @@ namespace LORDENIA
                 return;
             }
 
-            get_dorribex2010_flist_thr();
+            get_rwc2010_flist_thr();
         }
 
         private void del_pc_files_thr()
@@ -693,7 +692,7 @@ namespace LORDENIA
             int i = 0;
             DialogResult dlgresult;
             ListBox file_lb = new ListBox();
-            file_lb = LST_DORRIBEX_FLIST;
+            file_lb = LST_RWC_FLIST;
             if (file_lb.SelectedItems.Count > 0)
             {
                 if (gDel_dorribex_files_mode == 1)
@@ -711,23 +710,23 @@ namespace LORDENIA
                     string frwc_fname_str = "";
                     string del_query_str = "";
 
-                    for (i = 0; i < LST_DORRIBEX_FLIST.SelectedItems.Count; i++)
+                    for (i = 0; i < LST_RWC_FLIST.SelectedItems.Count; i++)
                     {
                         try
                         {
-                            fname = get_fname_from_tabed_string(LST_DORRIBEX_FLIST.SelectedItems[i].ToString());
+                            fname = get_fname_from_tabed_string(LST_RWC_FLIST.SelectedItems[i].ToString());
                             // 2010M and 2010C take one delete command per file by name and skip
                             // the backup lookup.
                             if (LB_EQP_1.Text.Contains("2010M") || LB_EQP_1.Text.Contains("2010C"))
                             {
                                 del_query_str = "CONF:SETUP:FILE:DELETE " + fname + "\n";
-                                rmt.query_remote_cmd(rmt.dorribexSock1, del_query_str);
+                                rmt.query_remote_cmd(rmt.rwcSock1, del_query_str);
                                 continue;
                             }
                             // For other models, the count, name and size are looked up in the
                             // backed-up list. Only entries that yield a count are added to the
                             // batch.
-                            string[] sio1 = Regex.Split(get_fsize_idx_fname_from_dorribex_file_bk(fname), "\t");
+                            string[] sio1 = Regex.Split(get_fsize_idx_fname_from_rwc_file_bk(fname), "\t");
                             if (sio1.Length > 1)
                             {
                                 frwc_num_str = sio1[0].Replace("\n", "").Replace("\t", "").Trim();
@@ -754,7 +753,7 @@ namespace LORDENIA
                         // name2 ...". It is sent only when at least one file matched.
                         del_query_str = "CONF:SETUP:FILE:DELETE " + del_num.ToString() + del_str_fnames + "\n";
                         if (del_num > 0)
-                            rmt.query_remote_cmd(rmt.dorribexSock1, del_query_str);
+                            rmt.query_remote_cmd(rmt.rwcSock1, del_query_str);
                     }
                     string busy_str;
                     // Polls *IDN? every 100 ms until any reply comes back. The device may not
@@ -762,11 +761,11 @@ namespace LORDENIA
                     // responds. An empty reply forever means this loop never ends.
                     do
                     {
-                        busy_str = rmt.query_remote_cmd(rmt.dorribexSock1, "*IDN?" + "\n");
+                        busy_str = rmt.query_remote_cmd(rmt.rwcSock1, "*IDN?" + "\n");
                         Thread.Sleep(100);
                     } while (busy_str.Length <= 0);
 
-                    get_dorribex2010_flist_thr();
+                    get_rwc2010_flist_thr();
 
                 }
                 else
@@ -781,15 +780,15 @@ namespace LORDENIA
         }
         private void set_enabled_for_del_files()
         {
-            dorribex.Dlg_Enable(PN_MENU_BUTTON, true);
+            rwc.Dlg_Enable(PN_MENU_BUTTON, true);
             rmt.g_bDownThreadAlive = false;
         }
         private void set_disabled_for_del_files()
         {
-            dorribex.Dlg_Enable(PN_MENU_BUTTON, false);
+            rwc.Dlg_Enable(PN_MENU_BUTTON, false);
             rmt.g_bDownThreadAlive = false;
         }
-        private void BT_DEL_FILE_OF_DORRIBEX_Click(object sender, EventArgs e)
+        private void BT_DEL_FILE_OF_RWC_Click(object sender, EventArgs e)
         {
             if (gDeletingFileFlag == 1)
                 return;
@@ -849,7 +848,7 @@ namespace LORDENIA
             }
             try
             {
-                dorribex.Dlg_SetPrgBar(PROG_FACTORY_FILE, gFtpFileDlPercent);
+                rwc.Dlg_SetPrgBar(PROG_FACTORY_FILE, gFtpFileDlPercent);
             }
             catch (Exception)
             {
@@ -931,7 +930,7 @@ namespace LORDENIA
                 else
                     PN_OVERWRITE_OPTION.Size = new Size(0, 0);
             }
-            else if (mode == FDOWN_MODE_PC_2_DORRIBEX)
+            else if (mode == FDOWN_MODE_PC_2_RWC)
             {
                 LB_FTP_SEL_FNUMS.Text = pc_files_dl_sele_nums.ToString() + " files have been selected";
                 LB_FTP_EXIST_FNUMS.Text = pc_files_dl_dupl_nums.ToString() + " same named files";
@@ -940,7 +939,7 @@ namespace LORDENIA
                 else
                     PN_OVERWRITE_OPTION.Size = new Size(0, 0);
             }
-            else if (mode == FDOWN_MODE_DORRIBEX_2_PC)
+            else if (mode == FDOWN_MODE_RWC_2_PC)
             {
                 LB_FTP_SEL_FNUMS.Text = extr_files_dl_sele_nums.ToString() + " files have been selected";
                 LB_FTP_EXIST_FNUMS.Text = extr_files_dl_dupl_nums.ToString() + " same named files";

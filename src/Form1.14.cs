@@ -11,8 +11,6 @@ using NAudio.Gui;
 using System.Net.Sockets;
 using System.Net.NetworkInformation;
 using Newtonsoft.Json;
-using SocketWorks;
-using HidWorks;
 using System.Security.Cryptography.X509Certificates;
 
 namespace LORDENIA
@@ -47,46 +45,46 @@ namespace LORDENIA
                 {
                     if (CB_PROTOCOL.Text.Contains("DAB") && CB_LABELS_ATO_PROT.Text.Contains("DLS"))
                     {
-                        rmt.query_remote_cmd(rmt.dorribexSock1, "CONF:DAB:COMPONENT:HEADLINE_MODE " + dorribex.Dlg_GetNumVal(NUM_COMP_IDX).ToString() + " OFF\n");
+                        rmt.query_remote_cmd(rmt.rwcSock1, "CONF:DAB:COMPONENT:HEADLINE_MODE " + rwc.Dlg_GetNumVal(NUM_COMP_IDX).ToString() + " OFF\n");
                     }
                     if (CB_PROTOCOL.Text.Contains("DRM") && CB_LABELS_ATO_PROT.Text.Contains("TEXT"))
                     {
-                        rmt.query_remote_cmd(rmt.dorribexSock1, "CONF:DRM:STREAM:HEADLINE_MODE " + dorribex.Dlg_GetNumVal(NUM_COMP_IDX).ToString() + " OFF\n");
+                        rmt.query_remote_cmd(rmt.rwcSock1, "CONF:DRM:STREAM:HEADLINE_MODE " + rwc.Dlg_GetNumVal(NUM_COMP_IDX).ToString() + " OFF\n");
                     }
                     if (CB_PROTOCOL.Text.Contains("RDS") && CB_LABELS_ATO_PROT.Text.Contains("RT/RT+"))
                     {
-                        rmt.query_remote_cmd(rmt.dorribexSock1, "CONF:ANALOG:RDS:HEADLINE_MODE " + dorribex.Dlg_GetNumVal(NUM_COMP_IDX).ToString() + " OFF\n");
+                        rmt.query_remote_cmd(rmt.rwcSock1, "CONF:ANALOG:RDS:HEADLINE_MODE " + rwc.Dlg_GetNumVal(NUM_COMP_IDX).ToString() + " OFF\n");
                     }
                     if (CB_PROTOCOL.Text.Contains("RDS") && CB_LABELS_ATO_PROT.Text.Contains("eRT/eRT+"))
                     {
-                        rmt.query_remote_cmd(rmt.dorribexSock1, "CONF:ANALOG:RDS:HEADLINE_MODE " + dorribex.Dlg_GetNumVal(NUM_COMP_IDX).ToString() + " OFF\n");
+                        rmt.query_remote_cmd(rmt.rwcSock1, "CONF:ANALOG:RDS:HEADLINE_MODE " + rwc.Dlg_GetNumVal(NUM_COMP_IDX).ToString() + " OFF\n");
                     }
                 }
                 else if (get_headline_vis() && RTB_HEADLINE.Text.Length > 0)
                 {
                     if (CB_PROTOCOL.Text.Contains("DAB") && CB_LABELS_ATO_PROT.Text.Contains("DLS"))
                     {
-                        rmt.query_remote_cmd(rmt.dorribexSock1, "CONF:DAB:COMPONENT:HEADLINE_MODE " + dorribex.Dlg_GetNumVal(NUM_COMP_IDX).ToString() + " ON\n");
-                        set_dab_cond((int)dorribex.Dlg_GetNumVal(NUM_COMP_IDX));
-                        head_cmd = "CONF:DAB:COMPONENT:DLS_HEADLINE_HEX_LEN " + dorribex.Dlg_GetNumVal(NUM_COMP_IDX).ToString();
+                        rmt.query_remote_cmd(rmt.rwcSock1, "CONF:DAB:COMPONENT:HEADLINE_MODE " + rwc.Dlg_GetNumVal(NUM_COMP_IDX).ToString() + " ON\n");
+                        set_dab_cond((int)rwc.Dlg_GetNumVal(NUM_COMP_IDX));
+                        head_cmd = "CONF:DAB:COMPONENT:DLS_HEADLINE_HEX_LEN " + rwc.Dlg_GetNumVal(NUM_COMP_IDX).ToString();
                     }
                     if (CB_PROTOCOL.Text.Contains("DRM") && CB_LABELS_ATO_PROT.Text.Contains("TEXT"))
                     {
-                        rmt.query_remote_cmd(rmt.dorribexSock1, "CONF:DRM:STREAM:HEADLINE_MODE " + dorribex.Dlg_GetNumVal(NUM_COMP_IDX).ToString() + " ON\n");
+                        rmt.query_remote_cmd(rmt.rwcSock1, "CONF:DRM:STREAM:HEADLINE_MODE " + rwc.Dlg_GetNumVal(NUM_COMP_IDX).ToString() + " ON\n");
                         set_drm_cond();
-                        head_cmd = "CONF:DRM:STREAM:HEADLINE_HEX_LEN " + dorribex.Dlg_GetNumVal(NUM_COMP_IDX).ToString();
+                        head_cmd = "CONF:DRM:STREAM:HEADLINE_HEX_LEN " + rwc.Dlg_GetNumVal(NUM_COMP_IDX).ToString();
                     }
                     if (CB_PROTOCOL.Text.Contains("RDS") && CB_LABELS_ATO_PROT.Text.Contains("RT/RT+"))
                     {
-                        rmt.query_remote_cmd(rmt.dorribexSock1, "CONF:ANALOG:RDS:HEADLINE_MODE " + dorribex.Dlg_GetNumVal(NUM_COMP_IDX).ToString() + " ON\n");
-                        set_rds_cond((int)dorribex.Dlg_GetNumVal(NUM_COMP_IDX));
-                        head_cmd = "CONF:ANALOG:RDS:RADIO_TEXT_HEADLINE_HEX " + dorribex.Dlg_GetNumVal(NUM_COMP_IDX).ToString();
+                        rmt.query_remote_cmd(rmt.rwcSock1, "CONF:ANALOG:RDS:HEADLINE_MODE " + rwc.Dlg_GetNumVal(NUM_COMP_IDX).ToString() + " ON\n");
+                        set_rds_cond((int)rwc.Dlg_GetNumVal(NUM_COMP_IDX));
+                        head_cmd = "CONF:ANALOG:RDS:RADIO_TEXT_HEADLINE_HEX " + rwc.Dlg_GetNumVal(NUM_COMP_IDX).ToString();
                     }
                     if (CB_PROTOCOL.Text.Contains("RDS") && CB_LABELS_ATO_PROT.Text.Contains("eRT/eRT+"))
                     {
-                        rmt.query_remote_cmd(rmt.dorribexSock1, "CONF:ANALOG:RDS:HEADLINE_MODE " + dorribex.Dlg_GetNumVal(NUM_COMP_IDX).ToString() + " ON\n");
-                        set_rds_cond((int)dorribex.Dlg_GetNumVal(NUM_COMP_IDX));
-                        head_cmd = "CONF:ANALOG:RDS:RADIO_TEXT_HEADLINE_HEX " + dorribex.Dlg_GetNumVal(NUM_COMP_IDX).ToString();
+                        rmt.query_remote_cmd(rmt.rwcSock1, "CONF:ANALOG:RDS:HEADLINE_MODE " + rwc.Dlg_GetNumVal(NUM_COMP_IDX).ToString() + " ON\n");
+                        set_rds_cond((int)rwc.Dlg_GetNumVal(NUM_COMP_IDX));
+                        head_cmd = "CONF:ANALOG:RDS:RADIO_TEXT_HEADLINE_HEX " + rwc.Dlg_GetNumVal(NUM_COMP_IDX).ToString();
                     }
                 }
             }
@@ -99,15 +97,15 @@ namespace LORDENIA
                 // without a count.
                 if (CB_PROTOCOL.Text.Contains("DAB") && CB_LABELS_ATO_PROT.Text.Contains("DLS"))
                 {
-                    rmt.query_remote_cmd(rmt.dorribexSock1, head_cmd + " " + RTB_HEADLINE_HEX.Text.Replace(" ", "").Length.ToString() + " " + RTB_HEADLINE_HEX.Text.Replace(" ", "") + "\n");
+                    rmt.query_remote_cmd(rmt.rwcSock1, head_cmd + " " + RTB_HEADLINE_HEX.Text.Replace(" ", "").Length.ToString() + " " + RTB_HEADLINE_HEX.Text.Replace(" ", "") + "\n");
                 }
                 else if (CB_PROTOCOL.Text.Contains("DRM") && CB_LABELS_ATO_PROT.Text.Contains("TEXT"))
                 {
-                    rmt.query_remote_cmd(rmt.dorribexSock1, head_cmd + " " + RTB_HEADLINE_HEX.Text.Replace(" ", "").Length.ToString() + " " + RTB_HEADLINE_HEX.Text.Replace(" ", "") + "\n");
+                    rmt.query_remote_cmd(rmt.rwcSock1, head_cmd + " " + RTB_HEADLINE_HEX.Text.Replace(" ", "").Length.ToString() + " " + RTB_HEADLINE_HEX.Text.Replace(" ", "") + "\n");
                 }
                 else
                 {
-                    rmt.query_remote_cmd(rmt.dorribexSock1, head_cmd + " " + RTB_HEADLINE_HEX.Text.Replace(" ", "") + "\n");
+                    rmt.query_remote_cmd(rmt.rwcSock1, head_cmd + " " + RTB_HEADLINE_HEX.Text.Replace(" ", "") + "\n");
                 }
             }
             // head_cmd is reset so the body command built below never reuses the headline prefix.
@@ -128,52 +126,52 @@ namespace LORDENIA
                     }
                     // Ensemble commands take no component index, unlike service and component
                     // labels.
-                    set_dab_cond((int)dorribex.Dlg_GetNumVal(NUM_COMP_IDX));
+                    set_dab_cond((int)rwc.Dlg_GetNumVal(NUM_COMP_IDX));
                 }
                 if (CB_LABELS_ATO_PROT.Text.Contains("SERVICE"))
                 {
                     if (CK_DAB_LABEL_EXT.Checked)
                     {
-                        head_cmd = "CONF:DAB:SERVICE:E_LABEL_HEX " + dorribex.Dlg_GetNumVal(NUM_COMP_IDX).ToString();
+                        head_cmd = "CONF:DAB:SERVICE:E_LABEL_HEX " + rwc.Dlg_GetNumVal(NUM_COMP_IDX).ToString();
                     }
                     else
                     {
-                        head_cmd = "CONF:DAB:SERVICE:LABEL_HEX " + dorribex.Dlg_GetNumVal(NUM_COMP_IDX).ToString();
+                        head_cmd = "CONF:DAB:SERVICE:LABEL_HEX " + rwc.Dlg_GetNumVal(NUM_COMP_IDX).ToString();
                     }
-                    set_dab_cond((int)dorribex.Dlg_GetNumVal(NUM_COMP_IDX));
+                    set_dab_cond((int)rwc.Dlg_GetNumVal(NUM_COMP_IDX));
                 }
                 if (CB_LABELS_ATO_PROT.Text.Contains("COMPONENT"))
                 {
                     if (CK_DAB_LABEL_EXT.Checked)
                     {
-                        head_cmd = "CONF:DAB:COMPONENT:E_LABEL_HEX " + dorribex.Dlg_GetNumVal(NUM_COMP_IDX).ToString();
+                        head_cmd = "CONF:DAB:COMPONENT:E_LABEL_HEX " + rwc.Dlg_GetNumVal(NUM_COMP_IDX).ToString();
                     }
                     else
                     {
-                        head_cmd = "CONF:DAB:COMPONENT:LABEL_HEX " + dorribex.Dlg_GetNumVal(NUM_COMP_IDX).ToString();
+                        head_cmd = "CONF:DAB:COMPONENT:LABEL_HEX " + rwc.Dlg_GetNumVal(NUM_COMP_IDX).ToString();
                     }
-                    set_dab_cond((int)dorribex.Dlg_GetNumVal(NUM_COMP_IDX));
+                    set_dab_cond((int)rwc.Dlg_GetNumVal(NUM_COMP_IDX));
                 }
                 // This matches any text type containing "DL", including the DLS entries. It
                 // therefore replaces any label command set above for such a type.
                 if (CB_LABELS_ATO_PROT.Text.Contains("DL"))
                 {
-                    head_cmd = "CONF:DAB:COMPONENT:DLS_HEX_LEN " + dorribex.Dlg_GetNumVal(NUM_COMP_IDX).ToString();
-                    set_dab_cond((int)dorribex.Dlg_GetNumVal(NUM_COMP_IDX));
+                    head_cmd = "CONF:DAB:COMPONENT:DLS_HEX_LEN " + rwc.Dlg_GetNumVal(NUM_COMP_IDX).ToString();
+                    set_dab_cond((int)rwc.Dlg_GetNumVal(NUM_COMP_IDX));
                 }
             }
             if (CB_PROTOCOL.Text.Contains("DRM"))
             {
                 if (CB_LABELS_ATO_PROT.Text.Contains("SERVICE"))
                 {
-                    head_cmd = "CONF:DRM:SERVICE:LABEL_HEX " + dorribex.Dlg_GetNumVal(NUM_COMP_IDX).ToString();
+                    head_cmd = "CONF:DRM:SERVICE:LABEL_HEX " + rwc.Dlg_GetNumVal(NUM_COMP_IDX).ToString();
                     // The DRM branches call the DAB condition helper with the component index.
-                    set_dab_cond((int)dorribex.Dlg_GetNumVal(NUM_COMP_IDX));
+                    set_dab_cond((int)rwc.Dlg_GetNumVal(NUM_COMP_IDX));
                 }
                 if (CB_LABELS_ATO_PROT.Text.Contains("TEXT"))
                 {
-                    head_cmd = "CONF:DRM:STREAM:TEXT_HEX_LEN " + dorribex.Dlg_GetNumVal(NUM_COMP_IDX).ToString();
-                    set_dab_cond((int)dorribex.Dlg_GetNumVal(NUM_COMP_IDX));
+                    head_cmd = "CONF:DRM:STREAM:TEXT_HEX_LEN " + rwc.Dlg_GetNumVal(NUM_COMP_IDX).ToString();
+                    set_dab_cond((int)rwc.Dlg_GetNumVal(NUM_COMP_IDX));
                 }
             }
             if (CB_PROTOCOL.Text.Contains("RDS"))
@@ -182,18 +180,18 @@ namespace LORDENIA
                 // ends with the last command set.
                 if (CB_PROTOCOL.Text.Contains("RDS") && CB_LABELS_ATO_PROT.Text.Contains("PS_NAME"))
                 {
-                    head_cmd = "CONF:ANALOG:RDS:PS_NAME_HEX " + dorribex.Dlg_GetNumVal(NUM_COMP_IDX).ToString();
-                    set_rds_cond((int)dorribex.Dlg_GetNumVal(NUM_COMP_IDX));
+                    head_cmd = "CONF:ANALOG:RDS:PS_NAME_HEX " + rwc.Dlg_GetNumVal(NUM_COMP_IDX).ToString();
+                    set_rds_cond((int)rwc.Dlg_GetNumVal(NUM_COMP_IDX));
                 }
                 if (CB_LABELS_ATO_PROT.Text.Contains("RT/RT+"))
                 {
-                    head_cmd = "CONF:ANALOG:RDS:RADIO_TEXT_HEX " + dorribex.Dlg_GetNumVal(NUM_COMP_IDX).ToString();
-                    set_rds_cond((int)dorribex.Dlg_GetNumVal(NUM_COMP_IDX));
+                    head_cmd = "CONF:ANALOG:RDS:RADIO_TEXT_HEX " + rwc.Dlg_GetNumVal(NUM_COMP_IDX).ToString();
+                    set_rds_cond((int)rwc.Dlg_GetNumVal(NUM_COMP_IDX));
                 }
                 if (CB_LABELS_ATO_PROT.Text.Contains("eRT/eRT+"))
                 {
-                    head_cmd = "CONF:ANALOG:RDS:RADIO_TEXT_HEX " + dorribex.Dlg_GetNumVal(NUM_COMP_IDX).ToString();
-                    set_rds_cond((int)dorribex.Dlg_GetNumVal(NUM_COMP_IDX));
+                    head_cmd = "CONF:ANALOG:RDS:RADIO_TEXT_HEX " + rwc.Dlg_GetNumVal(NUM_COMP_IDX).ToString();
+                    set_rds_cond((int)rwc.Dlg_GetNumVal(NUM_COMP_IDX));
                 }
             }
             if (BT_CONNECT_1.Text.Contains("CONNECTED"))
@@ -218,7 +216,7 @@ namespace LORDENIA
                     // The ensemble prefix already ends in a space, and another space is added
                     // before the data. One pass of Replace folds that double space into a single
                     // one.
-                    rmt.query_remote_cmd(rmt.dorribexSock1, body_cmd.Replace("  ", " "));
+                    rmt.query_remote_cmd(rmt.rwcSock1, body_cmd.Replace("  ", " "));
                 }
                 // The button turns white again only while connected. Otherwise it stays sky blue
                 // after a non-empty label.
@@ -300,13 +298,13 @@ namespace LORDENIA
             if ((CB_PROTOCOL.Text.Contains("DAB") && CB_LABELS_ATO_PROT.Text.Contains("DLS")) ||
                 (CB_PROTOCOL.Text.Contains("DRM") && CB_LABELS_ATO_PROT.Text.Contains("TEXT")))
             {
-                dorribex.Dlg_Visible(BT_INSERT_0A_STR, true);
-                dorribex.Dlg_Visible(BT_INSERT_1F_STR, true);
+                rwc.Dlg_Visible(BT_INSERT_0A_STR, true);
+                rwc.Dlg_Visible(BT_INSERT_1F_STR, true);
             }
             else
             {
-                dorribex.Dlg_Visible(BT_INSERT_0A_STR, false);
-                dorribex.Dlg_Visible(BT_INSERT_1F_STR, false);
+                rwc.Dlg_Visible(BT_INSERT_0A_STR, false);
+                rwc.Dlg_Visible(BT_INSERT_1F_STR, false);
             }
         }
 
@@ -323,19 +321,19 @@ namespace LORDENIA
         }
         private void RBT_DAB_CheckedChanged(object sender, EventArgs e)
         {
-            dorribex.Dlg_SetTabp(TAB_CTRL_TXT_EDIT, TABP_TE_DAB);
+            rwc.Dlg_SetTabp(TAB_CTRL_TXT_EDIT, TABP_TE_DAB);
             update_text_type_list_as_dab();
         }
 
         private void RBT_RDS_CheckedChanged(object sender, EventArgs e)
         {
-            dorribex.Dlg_SetTabp(TAB_CTRL_TXT_EDIT, TABP_TE_RDS);
+            rwc.Dlg_SetTabp(TAB_CTRL_TXT_EDIT, TABP_TE_RDS);
             update_text_type_list_as_rds();
         }
 
         private void RBT_DRM_CheckedChanged(object sender, EventArgs e)
         {
-            dorribex.Dlg_SetTabp(TAB_CTRL_TXT_EDIT, TABP_TE_DRM);
+            rwc.Dlg_SetTabp(TAB_CTRL_TXT_EDIT, TABP_TE_DRM);
             update_text_type_list_as_drm();
         }
 
@@ -352,7 +350,7 @@ namespace LORDENIA
                 {
                     // The component index resets to 0 before the maximum is lowered, so the
                     // current value always fits the new range.
-                    dorribex.Dlg_SetNumVal(NUM_COMP_IDX, 0);
+                    rwc.Dlg_SetNumVal(NUM_COMP_IDX, 0);
                     // DAB allows component indexes 0 to 14, DRM 0 to 3 and RDS 0 to 2.
                     NUM_COMP_IDX.Maximum = 14;
                     CB_LABELS_ATO_PROT.Items.Clear();
@@ -369,7 +367,7 @@ namespace LORDENIA
                 }
                 else if (CB_PROTOCOL.Text.Contains("DRM"))
                 {
-                    dorribex.Dlg_SetNumVal(NUM_COMP_IDX, 0);
+                    rwc.Dlg_SetNumVal(NUM_COMP_IDX, 0);
                     NUM_COMP_IDX.Maximum = 3;
                     CB_LABELS_ATO_PROT.Items.Clear();
                     for (int i = 0; ; i++)
@@ -382,7 +380,7 @@ namespace LORDENIA
                 }
                 else if (CB_PROTOCOL.Text.Contains("RDS"))
                 {
-                    dorribex.Dlg_SetNumVal(NUM_COMP_IDX, 0);
+                    rwc.Dlg_SetNumVal(NUM_COMP_IDX, 0);
                     NUM_COMP_IDX.Maximum = 2;
                     CB_LABELS_ATO_PROT.Items.Clear();
                     for (int i = 0; ; i++)
@@ -416,17 +414,17 @@ namespace LORDENIA
             {
                 if (CB_LABELS_ATO_PROT.Text.Contains("DLS"))
                 {
-                    dorribex.Dlg_Visible(CK_DAB_LABEL_EXT, false);
-                    dorribex.Dlg_SetCk(CK_DAB_LABEL_EXT, false);
+                    rwc.Dlg_Visible(CK_DAB_LABEL_EXT, false);
+                    rwc.Dlg_SetCk(CK_DAB_LABEL_EXT, false);
                 }
                 else
                 {
-                    dorribex.Dlg_Visible(CK_DAB_LABEL_EXT, true);
+                    rwc.Dlg_Visible(CK_DAB_LABEL_EXT, true);
                 }
             }
             else
             {
-                dorribex.Dlg_Visible(CK_DAB_LABEL_EXT, false);
+                rwc.Dlg_Visible(CK_DAB_LABEL_EXT, false);
             }
 
             // The service index panel is hidden only for DAB ensemble labels, which take no index.
@@ -434,20 +432,20 @@ namespace LORDENIA
             {
                 if (CB_LABELS_ATO_PROT.Text.Contains("ENSEMBLE"))
                 {
-                    dorribex.Dlg_Visible(PN_SVC_IDX, false);
+                    rwc.Dlg_Visible(PN_SVC_IDX, false);
                 }
                 else
                 {
-                    dorribex.Dlg_Visible(PN_SVC_IDX, true);
+                    rwc.Dlg_Visible(PN_SVC_IDX, true);
                 }
             }
             else if (CB_PROTOCOL.Text.Contains("DRM"))
             {
-                dorribex.Dlg_Visible(PN_SVC_IDX, true);
+                rwc.Dlg_Visible(PN_SVC_IDX, true);
             }
             else if (CB_PROTOCOL.Text.Contains("RDS"))
             {
-                dorribex.Dlg_Visible(PN_SVC_IDX, true);
+                rwc.Dlg_Visible(PN_SVC_IDX, true);
             }
         }
 
@@ -460,7 +458,7 @@ namespace LORDENIA
         {
             if (CB_PROTOCOL.Text.Contains("DAB") && CB_LABELS_ATO_PROT.Text.Contains("DL"))
             {
-                dorribex.Dlg_SetNumVal(NUM_TEXT_MAX_LENGTH, 128);
+                rwc.Dlg_SetNumVal(NUM_TEXT_MAX_LENGTH, 128);
                 // With no headline, the DLS and DRM TEXT body shows the full 128 and the headline
                 // limit is 32.
                 if (RTB_HEADLINE.Text.Length == 0)
@@ -483,26 +481,26 @@ namespace LORDENIA
                 {
                     if (!CK_DAB_LABEL_EXT.Checked)
                     {
-                        dorribex.Dlg_SetNumVal(NUM_TEXT_MAX_LENGTH, 16);
+                        rwc.Dlg_SetNumVal(NUM_TEXT_MAX_LENGTH, 16);
                         gIntHeadHexMax_Leng = 0;
                         LB_CUR_TEXT_RTB_LENG.Text = "16";
                     }
                     else
                     {
-                        dorribex.Dlg_SetNumVal(NUM_TEXT_MAX_LENGTH, 32);
+                        rwc.Dlg_SetNumVal(NUM_TEXT_MAX_LENGTH, 32);
                         gIntHeadHexMax_Leng = 0;
                         LB_CUR_TEXT_RTB_LENG.Text = "32";
                     }
                 }
                 else if (CB_PROTOCOL.Text.Contains("DRM") && CB_LABELS_ATO_PROT.Text.Contains("SERVICE"))
                 {
-                    dorribex.Dlg_SetNumVal(NUM_TEXT_MAX_LENGTH, 16);
+                    rwc.Dlg_SetNumVal(NUM_TEXT_MAX_LENGTH, 16);
                     gIntHeadHexMax_Leng = 0;
                     LB_CUR_TEXT_RTB_LENG.Text = "16";
                 }
                 else if (CB_PROTOCOL.Text.Contains("DRM") && CB_LABELS_ATO_PROT.Text.Contains("TEXT"))
                 {
-                    dorribex.Dlg_SetNumVal(NUM_TEXT_MAX_LENGTH, 128);
+                    rwc.Dlg_SetNumVal(NUM_TEXT_MAX_LENGTH, 128);
                     gIntHeadHexMax_Leng = 32;
                     if (RTB_HEADLINE.Text.Length == 0)
                     {
@@ -520,19 +518,19 @@ namespace LORDENIA
                 }
                 else if (CB_PROTOCOL.Text.Contains("RDS") && CB_LABELS_ATO_PROT.Text.Contains("PS_NAME"))
                 {
-                    dorribex.Dlg_SetNumVal(NUM_TEXT_MAX_LENGTH, 8);
+                    rwc.Dlg_SetNumVal(NUM_TEXT_MAX_LENGTH, 8);
                     gIntHeadHexMax_Leng = 0;
                     LB_CUR_TEXT_RTB_LENG.Text = "8";
                 }
                 else if (CB_PROTOCOL.Text.Contains("RDS") && CB_LABELS_ATO_PROT.Text.Contains("RT/RT+"))
                 {
-                    dorribex.Dlg_SetNumVal(NUM_TEXT_MAX_LENGTH, 64);
+                    rwc.Dlg_SetNumVal(NUM_TEXT_MAX_LENGTH, 64);
                     LB_CUR_TEXT_RTB_LENG.Text = "64";
                     gIntHeadHexMax_Leng = 32;
                 }
                 else if (CB_PROTOCOL.Text.Contains("RDS") && CB_LABELS_ATO_PROT.Text.Contains("eRT/eRT+"))
                 {
-                    dorribex.Dlg_SetNumVal(NUM_TEXT_MAX_LENGTH, 128);
+                    rwc.Dlg_SetNumVal(NUM_TEXT_MAX_LENGTH, 128);
                     LB_CUR_TEXT_RTB_LENG.Text = "128";
                     gIntHeadHexMax_Leng = 64;
                 }
@@ -686,7 +684,7 @@ namespace LORDENIA
         {
             LST_PC_FILES.SelectionMode = SelectionMode.MultiExtended;
             rmt.g_bDownThreadAlive = false;
-            dorribex.Dlg_SetPrgBar(PROG_BAR, 0);
+            rwc.Dlg_SetPrgBar(PROG_BAR, 0);
             RTB_SCREEN.Text = "";
             // In RT mode the button reads CLOSE and the stream button shows its run image.
             // Otherwise it reads ABORT.
@@ -701,7 +699,7 @@ namespace LORDENIA
             }
             // The file list is fetched again after the abort, and then the transfer panel is
             // hidden.
-            get_dorribex2010_flist_thr();
+            get_rwc2010_flist_thr();
             hide_win(PN_FILE_DOWN);
             popup_wait_win();
         }
@@ -711,7 +709,7 @@ namespace LORDENIA
             try
             {
                 LB_STATUS_BAR.Text = "Screen Capture thru LAN\n";
-                dorribex.Dlg_SetPrgBar(PROG_BAR, 0);
+                rwc.Dlg_SetPrgBar(PROG_BAR, 0);
                 SaveFileDialog saveFileDialog1 = new SaveFileDialog();
                 saveFileDialog1.Filter = "Bitmap File|*.bmp";
                 saveFileDialog1.Title = "folder select for screen capture";
@@ -800,7 +798,7 @@ namespace LORDENIA
                 TRB_START_P.Value = 999;
             // The slider value is tenths of a percent. A value of 500 gives 50.0.
             rmt.gRtxStartPosition = TRB_START_P.Value / 10.0;
-            dorribex.Dlg_SetNumVal(NUM_RTX_START_VALUE, (decimal)rmt.gRtxStartPosition);
+            rwc.Dlg_SetNumVal(NUM_RTX_START_VALUE, (decimal)rmt.gRtxStartPosition);
             // The byte offset is the file length times the percent. With a length of 1,000,000 and
             // a slider value of 500, gfs is 500,000.
             rmt.gfs = (long)((double)rmt.gflength * TRB_START_P.Value / 10.0 / 100.0);
@@ -873,7 +871,7 @@ namespace LORDENIA
             }
             // Focus moves to the screen box, but only when the selected file could be opened or
             // the capture list is empty.
-            dorribex.Dlg_SetFocus(PB_SCREEN);
+            rwc.Dlg_SetFocus(PB_SCREEN);
         }
     }
 }

@@ -3,10 +3,8 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
 using Exocortex.DSP;
-using NAudio.WaveFormRenderer;
 using System.Timers;
 using Newtonsoft.Json.Linq;
-using WaveFormRenderer.Properties;
 
 
 namespace LORDENIA

@@ -209,7 +209,7 @@ namespace LORDENIA
                 ftp_down_thr = new Thread(this.dl_files_ftp_2_pc_thrd);
                 ftp_down_thr.Start();
             }
-            else if (gFdownMode == FDOWN_MODE_PC_2_DORRIBEX)
+            else if (gFdownMode == FDOWN_MODE_PC_2_RWC)
             {
                 disable_form();
 
@@ -219,13 +219,13 @@ namespace LORDENIA
                 file_down_thr.Start();
             }
 
-            else if (gFdownMode == FDOWN_MODE_DORRIBEX_2_PC)
+            else if (gFdownMode == FDOWN_MODE_RWC_2_PC)
             {
                 disable_form();
 
                 gGoFtpFdown_flag = 1;
-                dorribex.ext_mode = 0;
-                file_down_thr = new Thread(this.dl_files_dorribex_2_pc_thrd);
+                rwc.ext_mode = 0;
+                file_down_thr = new Thread(this.dl_files_rwc_2_pc_thrd);
                 file_down_thr.Start();
             }
 
@@ -248,7 +248,7 @@ namespace LORDENIA
                 int mStatus = 0;
 
                 #region ###  DAB  ###
-                string aa = rmt.query_remote_cmd(rmt.dorribexSock1, "READ:SETUP:TESTER_MODE?\n");
+                string aa = rmt.query_remote_cmd(rmt.rwcSock1, "READ:SETUP:TESTER_MODE?\n");
                 if (aa.Contains("DAB"))
                 {
                     mStatus = 0;
@@ -257,7 +257,7 @@ namespace LORDENIA
                     // EXTERNAL.
                     for (int index = 0; index < 15; index++)
                     {
-                        ab = rmt.query_remote_cmd(rmt.dorribexSock1, "READ:DAB:COMPONENT:CONTENTS_TYPE? " + index.ToString() + "\n");
+                        ab = rmt.query_remote_cmd(rmt.rwcSock1, "READ:DAB:COMPONENT:CONTENTS_TYPE? " + index.ToString() + "\n");
                         if (ab.Contains("EXTERNAL"))
                         {
                             mStatus = 1;
@@ -278,7 +278,7 @@ namespace LORDENIA
                     // DRM has stream slots 0 to 3. At least one must be EXTERNAL.
                     for (int index = 0; index < 4; index++)
                     {
-                        string ab = rmt.query_remote_cmd(rmt.dorribexSock1, "READ:DRM:STREAM:CONTENTS_TYPE? " + index.ToString() + "\n");
+                        string ab = rmt.query_remote_cmd(rmt.rwcSock1, "READ:DRM:STREAM:CONTENTS_TYPE? " + index.ToString() + "\n");
                         if (ab.Contains("EXTERNAL"))
                         {
                             mStatus = 1;
@@ -298,7 +298,7 @@ namespace LORDENIA
                 {
                     mStatus = 0;
                     string ab = "";
-                    ab = rmt.query_remote_cmd(rmt.dorribexSock1, "READ:ETI:CONFIG:CONTENTS_TYPE?\n");
+                    ab = rmt.query_remote_cmd(rmt.rwcSock1, "READ:ETI:CONFIG:CONTENTS_TYPE?\n");
                     if (!ab.Contains("EXTERNAL"))
                     {
                         MessageBox.Show("Please set a CONTENTS_TYPE as EXTERNAL");
@@ -341,16 +341,16 @@ namespace LORDENIA
                         if (aa.Contains("FM"))
                         {
                             if (gSwVer < 1.51)
-                                ab = rmt.query_remote_cmd(rmt.dorribexSock1, "READ:ANALOG:FM:CONTENTS_TYPE?\n");
+                                ab = rmt.query_remote_cmd(rmt.rwcSock1, "READ:ANALOG:FM:CONTENTS_TYPE?\n");
                             else
-                                ab = rmt.query_remote_cmd(rmt.dorribexSock1, "READ:ANALOG:FM:CONTENTS_TYPE? " + ii.ToString());
+                                ab = rmt.query_remote_cmd(rmt.rwcSock1, "READ:ANALOG:FM:CONTENTS_TYPE? " + ii.ToString());
                         }
                         else if (aa.Contains("AM"))
                         {
                             // Setting ii to channels keeps AM to a single pass, because AM has
                             // only one content type.
                             ii = channels;  // for AM tune
-                            ab = rmt.query_remote_cmd(rmt.dorribexSock1, "READ:ANALOG:AM:CONTENTS_TYPE?\n");
+                            ab = rmt.query_remote_cmd(rmt.rwcSock1, "READ:ANALOG:AM:CONTENTS_TYPE?\n");
                         }
 
                         if (ab.Contains("EXTERNAL"))
@@ -385,7 +385,7 @@ namespace LORDENIA
                 rmt.g_bDownThreadAlive = false;
                 BT_START_STREAM.Text = "START";
                 PRG_REQ_BAR.Style = ProgressBarStyle.Blocks;
-                dorribex.Dlg_SetPrgBar(PRG_REQ_BAR, 0);
+                rwc.Dlg_SetPrgBar(PRG_REQ_BAR, 0);
                 BT_START_STREAM.Image = global::MelvaTia.Properties.Resources.run_s3;
                 disable_form();
             }
@@ -426,21 +426,21 @@ namespace LORDENIA
             else if (fList == LST_PC_FILES)
             {
                 pc_files_dl_sele_nums = fList.SelectedItems.Count > 0 ? fList.SelectedItems.Count : 0;
-                get_duplicated_file_nums_btw_list(LST_PC_FILES, LST_DORRIBEX_FLIST, mode);
-                LB_NUM_DORRIBEX_FILES.Text = disp_flist_info(LST_DORRIBEX_FLIST);
+                get_duplicated_file_nums_btw_list(LST_PC_FILES, LST_RWC_FLIST, mode);
+                LB_NUM_RWC_FILES.Text = disp_flist_info(LST_RWC_FLIST);
             }
-            else if (fList == LST_DORRIBEX_FLIST)
+            else if (fList == LST_RWC_FLIST)
             {
                 extr_files_dl_sele_nums = fList.SelectedItems.Count > 0 ? fList.SelectedItems.Count : 0;
                 dorribex_files_dl_sele_nums = fList.SelectedItems.Count > 0 ? fList.SelectedItems.Count : 0;
-                LB_NUM_DORRIBEX_FILES.Text = disp_flist_info(LST_DORRIBEX_FLIST);
+                LB_NUM_RWC_FILES.Text = disp_flist_info(LST_RWC_FLIST);
             }
-            else if (fList == LIST_SAVED_DORRIBEX)
+            else if (fList == LIST_SAVED_RWC)
             {
                 extr_files_dl_sele_nums = fList.SelectedItems.Count > 0 ? fList.SelectedItems.Count : 0;
                 dorribex_files_dl_sele_nums = fList.SelectedItems.Count > 0 ? fList.SelectedItems.Count : 0;
-                get_duplicated_file_nums_btw_list(LIST_SAVED_DORRIBEX, LIST_SAVED_PC, mode);
-                TB_SAVED_FNUM.Text = disp_flist_info(LIST_SAVED_DORRIBEX);
+                get_duplicated_file_nums_btw_list(LIST_SAVED_RWC, LIST_SAVED_PC, mode);
+                TB_SAVED_FNUM.Text = disp_flist_info(LIST_SAVED_RWC);
             }
 
             g_updating_file_info = 0;
@@ -487,7 +487,7 @@ namespace LORDENIA
             pc_files_dl_sele_nums = 0;
             update_files_info(LST_PC_FILES, LB_NUM_XFER_FILES, 1);
 
-            update_files_info(LST_DORRIBEX_FLIST, LB_NUM_DORRIBEX_FILES, 2);
+            update_files_info(LST_RWC_FLIST, LB_NUM_RWC_FILES, 2);
 
             gBlock_update_pc_flist = 0;
         }
@@ -530,7 +530,7 @@ namespace LORDENIA
             {
                 gDlElapsed_time += 1;
                 LB_ELAPSED_TIME_DL_FR_SVR.Text = "Elapsed time : " + sec2str(gDlElapsed_time);
-                LB_DL_FILE_2_DORRIBEX_ELPS_T.Text = "Elapsed time : " + sec2str(gDlElapsed_time);
+                LB_DL_FILE_2_RWC_ELPS_T.Text = "Elapsed time : " + sec2str(gDlElapsed_time);
             }
 
             if (gtimer_ext_elapsed_en == 0)
@@ -538,7 +538,7 @@ namespace LORDENIA
             else
             {
                 gExtElapsed_time += 1;
-                LB_DL_DORRIBEX_2_PC_ELPS_T.Text = "Elapsed time : " + sec2str(gExtElapsed_time);
+                LB_DL_RWC_2_PC_ELPS_T.Text = "Elapsed time : " + sec2str(gExtElapsed_time);
             }
         }
 

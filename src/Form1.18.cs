@@ -304,7 +304,7 @@ namespace LORDENIA
                     {
                     }
 
-                    fdel_thr = new Thread(del_rwc_files_thr);
+                    fdel_thr = new Thread(del_dorribex_files_thr);
                     fdel_thr.Start();
                 }
             }

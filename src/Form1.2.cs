@@ -173,9 +173,9 @@ namespace LORDENIA
         Image func_asens_icon = MelvaTia.Properties.Resources._3rd_BAR_switch_icon_on_orange;
         Image func_off_icon = MelvaTia.Properties.Resources._3rd_BAR_switch_icon_off_dn;
 
-        Image dorribex2010b_icon = MelvaTia.Properties.Resources.dorribex2010b;
-        Image dorribex2010c_icon = MelvaTia.Properties.Resources._2010c_img_s;
-        Image dorribex2010m_icon = MelvaTia.Properties.Resources._2010m_img_s;
+        Image rwc2010b_icon = MelvaTia.Properties.Resources.dorribex2010b;
+        Image rwc2010c_icon = MelvaTia.Properties.Resources._2010c_img_s;
+        Image rwc2010m_icon = MelvaTia.Properties.Resources._2010m_img_s;
         Image dorribex2100f_icon = MelvaTia.Properties.Resources.DORRIBEX2100F_s;
 
         Image rds_sub_on = MelvaTia.Properties.Resources._4th_BAR_button_on;
@@ -224,8 +224,8 @@ namespace LORDENIA
         rtedit tx_rt_1 = new rtedit();
 
 		int CMD_HD_SIZE = 5;
-		int FDOWN_MODE_PC_2_DORRIBEX = 1;
-        int FDOWN_MODE_DORRIBEX_2_PC = 2;
+		int FDOWN_MODE_PC_2_RWC = 1;
+        int FDOWN_MODE_RWC_2_PC = 2;
 
 		byte[] img_data1 = new byte[IMAGE_SIZE1];
 		byte[] img_data2 = new byte[IMAGE_SIZE2];
@@ -1218,7 +1218,7 @@ namespace LORDENIA
 		/// This is the 2100F command table, with the same four-field layout. The third field here
 		/// is the second index, for example the AF slot or TMC group number.
 		/// </summary>
-		string[][] dorribex2100f_cmds = new string[][] {
+		string[][] rwc2100f_cmds = new string[][] {
 
 			new string [] {                         "*IDN?" ,                                   "" ,    ""  , ""},
 			new string [] {           "READ:SYSTEM:SERIAL_NUM?",                                 "",    "" ,    ""},
@@ -1566,12 +1566,12 @@ namespace LORDENIA
             // aa.init receives it and the control object, so these three must be created before
             // that call.
             rmt = new dorribexRmt(RTB_DEBUG_1, RTB_DEBUG_2, RTB_DEBUG_3, RTB_DEBUG_4, RTB_SPY, RTB_DEBUG, RTB_ASENS_CMD, CK_SHOW_DBG_MSG_PROG, CK_SHOW_DBG_MSG_SCR);
-			aa = new dorribexAa();
-			dorribex = new dorribexCtrl();
+			aa = new rwcAa();
+			rwc = new rwcCtrl();
 
-            aa.init(dorribex, rmt, CHR_AUDIO_SIGNAL, CHR_AUDIO_SPEC, CK_AUTO_SCALE, CK_FIND_SPTR_PEAK, CK_SA_MAX_HOLD, CK_LOG_SPTR, RB_LEFT_ADO, RB_RIGHT_ADO, RB_BOTH_ADO);
+            aa.init(rwc, rmt, CHR_AUDIO_SIGNAL, CHR_AUDIO_SPEC, CK_AUTO_SCALE, CK_FIND_SPTR_PEAK, CK_SA_MAX_HOLD, CK_LOG_SPTR, RB_LEFT_ADO, RB_RIGHT_ADO, RB_BOTH_ADO);
 
-            dorribex.Dlg_Size(PN_USED_DISK, new Size(1, 18));
+            rwc.Dlg_Size(PN_USED_DISK, new Size(1, 18));
             
 
 			// Any wait window is removed before the main layout is built.
@@ -1593,29 +1593,29 @@ namespace LORDENIA
                 // from user edits.
                 gReadingTestedData_flag = 1;
                 // Dialog
-                dorribex.Dlg_Location(TAB_MAIN, new Point(3, 20));
+                rwc.Dlg_Location(TAB_MAIN, new Point(3, 20));
                 // The window is sized before the tab and list sizes below, because those sizes are
                 // computed from Size.Height and TABP_FILE.Size. Moving this line later would size
                 // them from the designer defaults.
                 Size = new Size(1366, 768);
 
-                dorribex.Dlg_SetTabp(TAB_MAIN, TABP_FILE);
+                rwc.Dlg_SetTabp(TAB_MAIN, TABP_FILE);
 				TAB_MAIN.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
-                dorribex.Dlg_Size(splitContainer6, new Size(splitContainer6.Size.Width, Size.Height - 100));
-                dorribex.Dlg_Location(PN_STREAMING_START_POS, new Point(114, 55));
+                rwc.Dlg_Size(splitContainer6, new Size(splitContainer6.Size.Width, Size.Height - 100));
+                rwc.Dlg_Location(PN_STREAMING_START_POS, new Point(114, 55));
 
                 // Each file list is 70 pixels shorter than the file tab, leaving room for the info
                 // panel placed 3 pixels beneath it in the lines that follow.
-                dorribex.Dlg_Size(LST_SVR_FILES, new Size(LST_SVR_FILES.Size.Width, TABP_FILE.Size.Height - 70));
-                dorribex.Dlg_Size(LST_PC_FILES, new Size(LST_PC_FILES.Size.Width, TABP_FILE.Size.Height - 70));
-                dorribex.Dlg_Size(LST_DORRIBEX_FLIST, new Size(LST_DORRIBEX_FLIST.Size.Width, TABP_FILE.Size.Height - 70));
+                rwc.Dlg_Size(LST_SVR_FILES, new Size(LST_SVR_FILES.Size.Width, TABP_FILE.Size.Height - 70));
+                rwc.Dlg_Size(LST_PC_FILES, new Size(LST_PC_FILES.Size.Width, TABP_FILE.Size.Height - 70));
+                rwc.Dlg_Size(LST_RWC_FLIST, new Size(LST_RWC_FLIST.Size.Width, TABP_FILE.Size.Height - 70));
 
-                dorribex.Dlg_Size(TAB_MAIN, new Size(Size.Width - 20, Size.Height - 80));
+                rwc.Dlg_Size(TAB_MAIN, new Size(Size.Width - 20, Size.Height - 80));
                 // The info panels are anchored to each list's bottom edge, so they must be placed
                 // after the lists are resized.
-                dorribex.Dlg_Location(PN_SVRFILE_INFO_PANEL, new Point(LST_SVR_FILES.Location.X, LST_SVR_FILES.Location.Y + LST_SVR_FILES.Size.Height + 3));
-                dorribex.Dlg_Location(PN_PCFILE_INFO_PANEL, new Point(LST_PC_FILES.Location.X, LST_PC_FILES.Location.Y + LST_PC_FILES.Size.Height + 3));
-                dorribex.Dlg_Location(PN_RWCFILE_INFO_PANEL, new Point(LST_DORRIBEX_FLIST.Location.X, LST_DORRIBEX_FLIST.Location.Y + LST_DORRIBEX_FLIST.Size.Height + 3));
+                rwc.Dlg_Location(PN_SVRFILE_INFO_PANEL, new Point(LST_SVR_FILES.Location.X, LST_SVR_FILES.Location.Y + LST_SVR_FILES.Size.Height + 3));
+                rwc.Dlg_Location(PN_PCFILE_INFO_PANEL, new Point(LST_PC_FILES.Location.X, LST_PC_FILES.Location.Y + LST_PC_FILES.Size.Height + 3));
+                rwc.Dlg_Location(PN_RWCFILE_INFO_PANEL, new Point(LST_RWC_FLIST.Location.X, LST_RWC_FLIST.Location.Y + LST_RWC_FLIST.Size.Height + 3));
 
 				hide_win(PN_RENAME_SAVE_FILE);
 
@@ -1701,21 +1701,21 @@ namespace LORDENIA
 
 				
 
-                dorribex.Dlg_SetBkImg(BT_FILE, bt_menu_img_sel);
+                rwc.Dlg_SetBkImg(BT_FILE, bt_menu_img_sel);
                 // The 2100 option panel takes the 2010 panel's spot so that only one of them shows
                 // at a time.
-                PN_DORRIBEX2100_CMD_OPT.Location = PN_DORRIBEX2010_CMD_OPT.Location;
+                PN_RWC2100_CMD_OPT.Location = PN_RWC2010_CMD_OPT.Location;
 
                 set_app_header_text ("DORRIBEX2010x");
 
-                CB_DORRIBEX_TYPE.Items.Clear();
-                CB_DORRIBEX_TYPE.Items.Add("DORRIBEX2010B");
-                CB_DORRIBEX_TYPE.Items.Add("DORRIBEX2010C");
+                CB_RWC_TYPE.Items.Clear();
+                CB_RWC_TYPE.Items.Add("DORRIBEX2010B");
+                CB_RWC_TYPE.Items.Add("DORRIBEX2010C");
 
-                CB_DORRIBEX_TYPE.Text = "DORRIBEX2010B";
+                CB_RWC_TYPE.Text = "DORRIBEX2010B";
                 // SelectedIndex is set after Text so the selection event fires with index 0,
                 // matching the text.
-                CB_DORRIBEX_TYPE.SelectedIndex = 0;
+                CB_RWC_TYPE.SelectedIndex = 0;
 
 				// Failure to open the ini file is swallowed on purpose, so a missing or unreadable
 				// settings file leaves the built-in defaults and does not abort startup.
@@ -1841,47 +1841,47 @@ namespace LORDENIA
             int GB0_SIZE_X = 416;
             int GB0_SIZE_Y = 84;
 
-			dorribex.Dlg_Size(GRB_FM1_STEREO_PARAMS, new Size(GB0_SIZE_X, GB0_SIZE_Y));
-			dorribex.Dlg_Size(GRB_FM1_FILE_PARAMS, new Size(GB0_SIZE_X, GB0_SIZE_Y));
-			dorribex.Dlg_Size(GRB_FM1_SWEEP_PARAMS, new Size(GB0_SIZE_X, GB0_SIZE_Y));
-			dorribex.Dlg_Size(GRB_FM1_MONO_PARAMS, new Size(GB0_SIZE_X, GB0_SIZE_Y));
+			rwc.Dlg_Size(GRB_FM1_STEREO_PARAMS, new Size(GB0_SIZE_X, GB0_SIZE_Y));
+			rwc.Dlg_Size(GRB_FM1_FILE_PARAMS, new Size(GB0_SIZE_X, GB0_SIZE_Y));
+			rwc.Dlg_Size(GRB_FM1_SWEEP_PARAMS, new Size(GB0_SIZE_X, GB0_SIZE_Y));
+			rwc.Dlg_Size(GRB_FM1_MONO_PARAMS, new Size(GB0_SIZE_X, GB0_SIZE_Y));
 
 			// This first placement sets Y to PN0_Y_START. The centring below overwrites X and
 			// keeps this Y.
-			dorribex.Dlg_Location(GRB_FM1_STEREO_PARAMS, new Point(GB0_SIZE_X, PN0_Y_START));
-            dorribex.Dlg_Location(GRB_FM1_FILE_PARAMS, new Point(GB0_SIZE_X, PN0_Y_START));
-            dorribex.Dlg_Location(GRB_FM1_SWEEP_PARAMS, new Point(GB0_SIZE_X, PN0_Y_START));
-			dorribex.Dlg_Location(GRB_FM1_MONO_PARAMS, new Point(GB0_SIZE_X, PN0_Y_START));
+			rwc.Dlg_Location(GRB_FM1_STEREO_PARAMS, new Point(GB0_SIZE_X, PN0_Y_START));
+            rwc.Dlg_Location(GRB_FM1_FILE_PARAMS, new Point(GB0_SIZE_X, PN0_Y_START));
+            rwc.Dlg_Location(GRB_FM1_SWEEP_PARAMS, new Point(GB0_SIZE_X, PN0_Y_START));
+			rwc.Dlg_Location(GRB_FM1_MONO_PARAMS, new Point(GB0_SIZE_X, PN0_Y_START));
 
 			// Each group box is centred horizontally in PN_FM. For example, with a PN_FM width of
 			// 1000 and a box width of 416, X = 500 - 208 = 292. Y keeps the value set just above.
-			dorribex.Dlg_Location(GRB_FM1_STEREO_PARAMS, new Point(PN_FM.Size.Width / 2 - GRB_FM1_STEREO_PARAMS.Size.Width / 2, GRB_FM1_STEREO_PARAMS.Location.Y));
-			dorribex.Dlg_Location(GRB_FM1_FILE_PARAMS, new Point(PN_FM.Size.Width / 2 - GRB_FM1_FILE_PARAMS.Size.Width / 2, GRB_FM1_FILE_PARAMS.Location.Y));
-			dorribex.Dlg_Location(GRB_FM1_SWEEP_PARAMS, new Point(PN_FM.Size.Width / 2 - GRB_FM1_SWEEP_PARAMS.Size.Width / 2, GRB_FM1_SWEEP_PARAMS.Location.Y));
-			dorribex.Dlg_Location(GRB_FM1_MONO_PARAMS, new Point(PN_FM.Size.Width / 2 - GRB_FM1_MONO_PARAMS.Size.Width / 2, GRB_FM1_MONO_PARAMS.Location.Y));
+			rwc.Dlg_Location(GRB_FM1_STEREO_PARAMS, new Point(PN_FM.Size.Width / 2 - GRB_FM1_STEREO_PARAMS.Size.Width / 2, GRB_FM1_STEREO_PARAMS.Location.Y));
+			rwc.Dlg_Location(GRB_FM1_FILE_PARAMS, new Point(PN_FM.Size.Width / 2 - GRB_FM1_FILE_PARAMS.Size.Width / 2, GRB_FM1_FILE_PARAMS.Location.Y));
+			rwc.Dlg_Location(GRB_FM1_SWEEP_PARAMS, new Point(PN_FM.Size.Width / 2 - GRB_FM1_SWEEP_PARAMS.Size.Width / 2, GRB_FM1_SWEEP_PARAMS.Location.Y));
+			rwc.Dlg_Location(GRB_FM1_MONO_PARAMS, new Point(PN_FM.Size.Width / 2 - GRB_FM1_MONO_PARAMS.Size.Width / 2, GRB_FM1_MONO_PARAMS.Location.Y));
 
 			// am 
-			dorribex.Dlg_Size(GRB_AM1_FILE_PARAMS, new Size(GB0_SIZE_X, GB0_SIZE_Y));
-			dorribex.Dlg_Size(GRB_AM1_SWEEP_PARAMS, new Size(GB0_SIZE_X, GB0_SIZE_Y));
-			dorribex.Dlg_Size(GRB_AM1_MONO_PARAMS, new Size(GB0_SIZE_X, GB0_SIZE_Y));
+			rwc.Dlg_Size(GRB_AM1_FILE_PARAMS, new Size(GB0_SIZE_X, GB0_SIZE_Y));
+			rwc.Dlg_Size(GRB_AM1_SWEEP_PARAMS, new Size(GB0_SIZE_X, GB0_SIZE_Y));
+			rwc.Dlg_Size(GRB_AM1_MONO_PARAMS, new Size(GB0_SIZE_X, GB0_SIZE_Y));
 
-			dorribex.Dlg_Location(GRB_AM1_FILE_PARAMS, new Point(GB0_SIZE_X, PN0_Y_START));
-			dorribex.Dlg_Location(GRB_AM1_SWEEP_PARAMS, new Point(GB0_SIZE_X, PN0_Y_START));
-			dorribex.Dlg_Location(GRB_AM1_MONO_PARAMS, new Point(GB0_SIZE_X, PN0_Y_START));
+			rwc.Dlg_Location(GRB_AM1_FILE_PARAMS, new Point(GB0_SIZE_X, PN0_Y_START));
+			rwc.Dlg_Location(GRB_AM1_SWEEP_PARAMS, new Point(GB0_SIZE_X, PN0_Y_START));
+			rwc.Dlg_Location(GRB_AM1_MONO_PARAMS, new Point(GB0_SIZE_X, PN0_Y_START));
 
 
 			// The AM file box takes its Y from the FM file box and centres in PN_FM, so the AM and
 			// FM layouts line up.
-			dorribex.Dlg_Location(GRB_AM1_FILE_PARAMS, new Point(PN_FM.Size.Width / 2 - GRB_AM1_FILE_PARAMS.Size.Width / 2, GRB_FM1_FILE_PARAMS.Location.Y));
-			dorribex.Dlg_Location(GRB_AM1_SWEEP_PARAMS, new Point(PN_FM.Size.Width / 2 - GRB_AM1_SWEEP_PARAMS.Size.Width / 2, GRB_AM1_SWEEP_PARAMS.Location.Y));
-			dorribex.Dlg_Location(GRB_AM1_MONO_PARAMS, new Point(PN_FM.Size.Width / 2 - GRB_AM1_MONO_PARAMS.Size.Width / 2, GRB_AM1_MONO_PARAMS.Location.Y));
+			rwc.Dlg_Location(GRB_AM1_FILE_PARAMS, new Point(PN_FM.Size.Width / 2 - GRB_AM1_FILE_PARAMS.Size.Width / 2, GRB_FM1_FILE_PARAMS.Location.Y));
+			rwc.Dlg_Location(GRB_AM1_SWEEP_PARAMS, new Point(PN_FM.Size.Width / 2 - GRB_AM1_SWEEP_PARAMS.Size.Width / 2, GRB_AM1_SWEEP_PARAMS.Location.Y));
+			rwc.Dlg_Location(GRB_AM1_MONO_PARAMS, new Point(PN_FM.Size.Width / 2 - GRB_AM1_MONO_PARAMS.Size.Width / 2, GRB_AM1_MONO_PARAMS.Location.Y));
 
-			dorribex.Dlg_Size(GRB_RDS1_FILE, new Size(GB0_SIZE_X, GRB_RDS1_FILE.Size.Height));
+			rwc.Dlg_Size(GRB_RDS1_FILE, new Size(GB0_SIZE_X, GRB_RDS1_FILE.Size.Height));
 			// This is centred using the FM file box width, which equals GB0_SIZE_X as set above.
-			dorribex.Dlg_Location(GRB_RDS1_FILE, new Point(PN_FM.Size.Width / 2 - GRB_FM1_FILE_PARAMS.Size.Width / 2, GRB_RDS1_FILE.Location.Y));
+			rwc.Dlg_Location(GRB_RDS1_FILE, new Point(PN_FM.Size.Width / 2 - GRB_FM1_FILE_PARAMS.Size.Width / 2, GRB_RDS1_FILE.Location.Y));
 
 
-			dorribex.Dlg_Location(TAB_FM_AM, new Point(-5, -25));
+			rwc.Dlg_Location(TAB_FM_AM, new Point(-5, -25));
 
 			// component init
 			form_component_load();
@@ -1913,7 +1913,7 @@ namespace LORDENIA
 
 			// The FM/AM tab is 150 pixels taller than its panel, so content below the panel still
 			// fits.
-			dorribex.Dlg_Size(TAB_FM_AM, new Size(TAB_FM_AM.Size.Width, PN_FM_AM.Size.Height + 150));
+			rwc.Dlg_Size(TAB_FM_AM, new Size(TAB_FM_AM.Size.Width, PN_FM_AM.Size.Height + 150));
 
             SPL_AA.Dock = DockStyle.Fill;
 
@@ -1975,8 +1975,8 @@ namespace LORDENIA
 
             // Both saved lists are 59 pixels shorter than their group box. The instrument list
             // takes its width from the PC list so the two columns match.
-            dorribex.Dlg_Size(LIST_SAVED_PC, new Size(LIST_SAVED_PC.Size.Width, GRB_SAVE_RECALL_FLIST.Size.Height - 59));
-            dorribex.Dlg_Size(LIST_SAVED_DORRIBEX, new Size(LIST_SAVED_PC.Size.Width, GRB_SAVE_RECALL_FLIST.Size.Height - 59));
+            rwc.Dlg_Size(LIST_SAVED_PC, new Size(LIST_SAVED_PC.Size.Width, GRB_SAVE_RECALL_FLIST.Size.Height - 59));
+            rwc.Dlg_Size(LIST_SAVED_RWC, new Size(LIST_SAVED_PC.Size.Width, GRB_SAVE_RECALL_FLIST.Size.Height - 59));
         }
         #endregion   
     }

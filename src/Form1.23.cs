@@ -209,11 +209,11 @@ namespace LORDENIA
         {
             if (CK_RDS1_HL_ON.Checked == true)
             {
-                dorribex.Dlg_Visible(PN_RDS1_RT_HL, true);
+                rwc.Dlg_Visible(PN_RDS1_RT_HL, true);
             }
             else
             {
-                dorribex.Dlg_Visible(PN_RDS1_RT_HL, false);
+                rwc.Dlg_Visible(PN_RDS1_RT_HL, false);
             }
 
             // With the highlight shown, the body moves down to y=84 and the group is 164 tall.
@@ -371,7 +371,7 @@ namespace LORDENIA
                 PN_RDS1_RT_SEL.BackgroundImage = ((gRds1_Rt_eRT_sel == _RT_SEL_) ? rds_rt_sel_img : rds_rt_unsel_img);
                 PN_RDS1_eRT_SEL.BackgroundImage = ((gRds1_Rt_eRT_sel == _eRT_SEL_) ? rds_rt_sel_img : rds_rt_unsel_img);
 
-                dorribex.Dlg_Visible(CB_RDS1_RT_CHAR_SET, false);
+                rwc.Dlg_Visible(CB_RDS1_RT_CHAR_SET, false);
 
                 if (RB_RDS1_RT_OFF.Checked == true && RB_RDS1_eRT_OFF.Checked == true)
                 {
@@ -388,25 +388,25 @@ namespace LORDENIA
                 {
                     if (RB_RDS1_RT_OFF.Checked == true)
                     {
-                        dorribex.Dlg_Visible(GRB_RDS1_RT_PARAMS, false);
+                        rwc.Dlg_Visible(GRB_RDS1_RT_PARAMS, false);
                     }
                     else if (RB_RDS1_RT.Checked == true)
                     {
-                        dorribex.Dlg_Visible(PN_RDS1_RT_CH, true);
+                        rwc.Dlg_Visible(PN_RDS1_RT_CH, true);
                         CB_RDS1_RT_CHAR_SET.Items.Clear();
                         CB_RDS1_RT_CHAR_SET.Items.Add("RDS_CODE");
-                        dorribex.Dlg_Visible(GRB_RDS1_RT_PARAMS, true);
-                        dorribex.Dlg_Visible(PN_RDS1_RTPLUS_PARAMS, false);
+                        rwc.Dlg_Visible(GRB_RDS1_RT_PARAMS, true);
+                        rwc.Dlg_Visible(PN_RDS1_RTPLUS_PARAMS, false);
                         GRB_RDS1_RT_TEXT_BOX.Location = PN_RDS1_RTPLUS_PARAMS.Location;
                     }
                     else if (RB_RDS1_RTP.Checked == true)
                     {
-                        dorribex.Dlg_Visible(PN_RDS1_RT_CH, true);
-                        dorribex.Dlg_Visible(PN_RDS1_RT_CH, true);
+                        rwc.Dlg_Visible(PN_RDS1_RT_CH, true);
+                        rwc.Dlg_Visible(PN_RDS1_RT_CH, true);
                         CB_RDS1_RT_CHAR_SET.Items.Clear();
                         CB_RDS1_RT_CHAR_SET.Items.Add("RDS_CODE");
-                        dorribex.Dlg_Visible(GRB_RDS1_RT_PARAMS, true);
-                        dorribex.Dlg_Visible(PN_RDS1_RTPLUS_PARAMS, true);
+                        rwc.Dlg_Visible(GRB_RDS1_RT_PARAMS, true);
+                        rwc.Dlg_Visible(PN_RDS1_RTPLUS_PARAMS, true);
                         GRB_RDS1_RT_TEXT_BOX.Location = new Point(9, 110);
                     }
 
@@ -415,24 +415,24 @@ namespace LORDENIA
                 {
                     if (RB_RDS1_eRT_OFF.Checked == true)
                     {
-                        dorribex.Dlg_Visible(GRB_RDS1_RT_PARAMS, false);
+                        rwc.Dlg_Visible(GRB_RDS1_RT_PARAMS, false);
                     }
                     else if (RB_RDS1_eRT.Checked == true)
                     {
-                        dorribex.Dlg_Visible(PN_RDS1_RT_CH, false);
+                        rwc.Dlg_Visible(PN_RDS1_RT_CH, false);
                         CB_RDS1_RT_CHAR_SET.Items.Clear();
                         CB_RDS1_RT_CHAR_SET.Items.Add("UTF_8");
-                        dorribex.Dlg_Visible(GRB_RDS1_RT_PARAMS, true);
-                        dorribex.Dlg_Visible(PN_RDS1_RTPLUS_PARAMS, false);
+                        rwc.Dlg_Visible(GRB_RDS1_RT_PARAMS, true);
+                        rwc.Dlg_Visible(PN_RDS1_RTPLUS_PARAMS, false);
                         GRB_RDS1_RT_TEXT_BOX.Location = PN_RDS1_RTPLUS_PARAMS.Location;
                     }
                     else if (RB_RDS1_eRTP.Checked == true)
                     {
-                        dorribex.Dlg_Visible(PN_RDS1_RT_CH, false);
+                        rwc.Dlg_Visible(PN_RDS1_RT_CH, false);
                         CB_RDS1_RT_CHAR_SET.Items.Clear();
                         CB_RDS1_RT_CHAR_SET.Items.Add("UTF_8");
-                        dorribex.Dlg_Visible(GRB_RDS1_RT_PARAMS, true);
-                        dorribex.Dlg_Visible(PN_RDS1_RTPLUS_PARAMS, true);
+                        rwc.Dlg_Visible(GRB_RDS1_RT_PARAMS, true);
+                        rwc.Dlg_Visible(PN_RDS1_RTPLUS_PARAMS, true);
                         GRB_RDS1_RT_TEXT_BOX.Location = new Point(9, 110);
                     }
                 }
@@ -752,9 +752,9 @@ namespace LORDENIA
                         if (tmp1 > 0)
                             Buffer.BlockCopy(Encoding.ASCII.GetBytes(tmc_msgs), 0, tmc_tx_buff, 5, tmp2);
 
-                        rmt.dorribexSock1.SendTo(tmc_tx_buff, send_size, SocketFlags.None, rmt.RemoteIpEndPoint1);
+                        rmt.rwcSock1.SendTo(tmc_tx_buff, send_size, SocketFlags.None, rmt.RemoteIpEndPoint1);
 
-                        if (rmt.dorribexSock1.Receive(tmc_rx_buff) != 0)
+                        if (rmt.rwcSock1.Receive(tmc_rx_buff) != 0)
                         {
                             if (CK_SHOW_DEBUG.Checked == true && RTB_DEBUG.Visible == true)
                             {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Concurrent;
 using System.ComponentModel;
-using System.Diagnostics.Eventing.Reader;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
@@ -16,10 +15,8 @@ using System.Security.Cryptography.X509Certificates;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using System.Windows.Forms.VisualStyles;
-using static RWC2010.RWC_zig_start;
 using NAudio.CoreAudioApi;
 using NAudio.Wave;
-using RWC2010;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 

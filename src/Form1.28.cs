@@ -15,8 +15,6 @@ using Newtonsoft.Json;
 
 using System.Windows.Forms.DataVisualization.Charting;
 
-using VxMessageBox;
-using ColorPickerSlider;
 
 namespace LORDENIA
 {

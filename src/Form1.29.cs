@@ -2,7 +2,6 @@ using Exocortex.DSP;
 using NAudio.Dsp;
 using NAudio.Wave;
 using Newtonsoft.Json;
-using RWC2010x_App;
 using System;
 using System.ComponentModel;
 using System.Drawing;

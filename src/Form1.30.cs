@@ -493,7 +493,7 @@ namespace LORDENIA {
 
             this.BT_RENAME_SAVED_PC.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
             this.BT_RENAME_SAVED_PC.BackColor = System.Drawing.Color.White;
-            this.BT_RENAME_SAVED_PC.BackgroundImage = global::RWC2010x_App.Properties.Resources.rename_small;
+            this.BT_RENAME_SAVED_PC.BackgroundImage = global::MelvaTia.Properties.Resources.rename_small;
             this.BT_RENAME_SAVED_PC.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.BT_RENAME_SAVED_PC.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.BT_RENAME_SAVED_PC.Font = new System.Drawing.Font("Calibri", 11F, System.Drawing.FontStyle.Bold);
@@ -520,7 +520,7 @@ namespace LORDENIA {
             this.BT_UPDATE_SAVELIST_PC.Click += new System.EventHandler(this.BT_UPDATE_SAVELIST_PC_Click);
             this.BT_RENAME_SAVED_RWC.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
             this.BT_RENAME_SAVED_RWC.BackColor = System.Drawing.Color.White;
-            this.BT_RENAME_SAVED_RWC.BackgroundImage = global::RWC2010x_App.Properties.Resources.rename_small;
+            this.BT_RENAME_SAVED_RWC.BackgroundImage = global::MelvaTia.Properties.Resources.rename_small;
             this.BT_RENAME_SAVED_RWC.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.BT_RENAME_SAVED_RWC.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.BT_RENAME_SAVED_RWC.Font = new System.Drawing.Font("Calibri", 11F, System.Drawing.FontStyle.Bold);
@@ -546,7 +546,7 @@ namespace LORDENIA {
             this.BT_UPDATE_SAVELIST_RWC.Click += new System.EventHandler(this.BT_UPDATE_SAVELIST_RWC_Click);
 
             this.BT_DEL_EXT_AMP_CAL.BackColor = System.Drawing.Color.Transparent;
-            this.BT_DEL_EXT_AMP_CAL.BackgroundImage = global::RWC2010x_App.Properties.Resources.rwc2500_gray_b_btn;
+            this.BT_DEL_EXT_AMP_CAL.BackgroundImage = global::MelvaTia.Properties.Resources.rwc2500_gray_b_btn;
             this.BT_DEL_EXT_AMP_CAL.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.BT_DEL_EXT_AMP_CAL.FlatAppearance.BorderSize = 0;
             this.BT_DEL_EXT_AMP_CAL.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -564,7 +564,7 @@ namespace LORDENIA {
 
 
             this.BT_ADD_EXT_AMP_CAL.BackColor = System.Drawing.Color.Transparent;
-            this.BT_ADD_EXT_AMP_CAL.BackgroundImage = global::RWC2010x_App.Properties.Resources.rwc2500_gray_b_btn;
+            this.BT_ADD_EXT_AMP_CAL.BackgroundImage = global::MelvaTia.Properties.Resources.rwc2500_gray_b_btn;
             this.BT_ADD_EXT_AMP_CAL.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.BT_ADD_EXT_AMP_CAL.FlatAppearance.BorderSize = 0;
             this.BT_ADD_EXT_AMP_CAL.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;

@@ -30,7 +30,7 @@ namespace LORDENIA
         private void init_dorribex2010m_cmd(dorribexRmt rmt)
         {
             // The RDS rows below are built from members of rmt, so without it the table cannot be
-            // built. Returning early leaves dorribex2010m_cmds holding whatever it held before,
+            // built. Returning early leaves rwc2010m_cmds holding whatever it held before,
             // which may be null if this is the first call.
             if (rmt == null)
             {
@@ -47,7 +47,7 @@ namespace LORDENIA
             // values stay available as separate entries. Rows with an empty argument, such as the
             // TMC location, event, extent, diversion and direction setters, have no sample value.
             // The final DUMMY row is part of the array and is counted in its length.
-            dorribex2010m_cmds = new string[][] {
+            rwc2010m_cmds = new string[][] {
                 new string[] {"*IDN?", "","",""},
                 new string[] {"*RST", "","",""},
                 new string[] {"*SAVE", "","1",""},

@@ -9,9 +9,7 @@ namespace LORDENIA
     public partial class Form1 : Form
     {
         //Struct Variables
-        private DrmMrrTestEnv DrmMrr_7_4, DrmMrr_7_5, DrmMrr_7_6, DrmMrr_7_7, DrmMrr_7_8, DrmMrr_7_9;
 
-        private static string INI_TESTED_VAL_FNAME;
 
         /// <summary>
         /// Writes every test case's parameters to INI_TESTED_VAL_FNAME, one section per case and
@@ -22,7 +20,7 @@ namespace LORDENIA
         /// </summary>
         private void save_ini_tested_val()
         {
-            ini gPara = new ini();
+            IniStorage gPara = new IniStorage();
 
             // INI_TESTED_VAL_FNAME으로 INI 파일을 열 수 없는 경우 종료
             try

@@ -68,7 +68,7 @@ namespace LORDENIA
             | System.Windows.Forms.AnchorStyles.Right)));
 			this.PN_MENU_BUTTON.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(20)))), ((int)(((byte)(20)))), ((int)(((byte)(20)))));
 			this.PN_MENU_BUTTON.Controls.Add(this.PN_TCP_UDP);
-			this.PN_MENU_BUTTON.Controls.Add(this.CB_DORRIBEX_TYPE);
+			this.PN_MENU_BUTTON.Controls.Add(this.CB_RWC_TYPE);
 			this.PN_MENU_BUTTON.Controls.Add(this.label226);
 			this.PN_MENU_BUTTON.Controls.Add(this.CK_SHOW_DEBUG);
 			this.PN_MENU_BUTTON.Controls.Add(this.TB_SERVER_PORT);
@@ -127,19 +127,19 @@ namespace LORDENIA
 			this.RB_TCP.Visible = false;
 			this.RB_TCP.CheckedChanged += new System.EventHandler(this.RB_TCP_CheckedChanged);
 			// 
-			// CB_DORRIBEX_TYPE
+			// CB_RWC_TYPE
 			// 
-			this.CB_DORRIBEX_TYPE.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.CB_DORRIBEX_TYPE.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.CB_DORRIBEX_TYPE.FormattingEnabled = true;
-			this.CB_DORRIBEX_TYPE.Items.AddRange(new object[] {
+			this.CB_RWC_TYPE.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+			this.CB_RWC_TYPE.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.CB_RWC_TYPE.FormattingEnabled = true;
+			this.CB_RWC_TYPE.Items.AddRange(new object[] {
             "DORRIBEX2010B",
             "DORRIBEX2010C"});
-			this.CB_DORRIBEX_TYPE.Location = new System.Drawing.Point(1743, 10);
-			this.CB_DORRIBEX_TYPE.Name = "CB_DORRIBEX_TYPE";
-			this.CB_DORRIBEX_TYPE.Size = new System.Drawing.Size(102, 23);
-			this.CB_DORRIBEX_TYPE.TabIndex = 67;
-			this.CB_DORRIBEX_TYPE.SelectedIndexChanged += new System.EventHandler(this.CB_DORRIBEX_TYPE_SelectedIndexChanged);
+			this.CB_RWC_TYPE.Location = new System.Drawing.Point(1743, 10);
+			this.CB_RWC_TYPE.Name = "CB_RWC_TYPE";
+			this.CB_RWC_TYPE.Size = new System.Drawing.Size(102, 23);
+			this.CB_RWC_TYPE.TabIndex = 67;
+			this.CB_RWC_TYPE.SelectedIndexChanged += new System.EventHandler(this.CB_RWC_TYPE_SelectedIndexChanged);
 			// 
 			// label226
 			// 
@@ -320,7 +320,7 @@ namespace LORDENIA
 			this.PN_FILE_DOWN.BackColor = System.Drawing.Color.White;
 			this.PN_FILE_DOWN.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.PN_FILE_DOWN.Controls.Add(this.PB_CD);
-			this.PN_FILE_DOWN.Controls.Add(this.PB_DORRIBEX);
+			this.PN_FILE_DOWN.Controls.Add(this.PB_RWC);
 			this.PN_FILE_DOWN.Controls.Add(this.LB_ESTIMATED_TIME);
 			this.PN_FILE_DOWN.Controls.Add(this.LB_RT_TX_FNAME);
 			this.PN_FILE_DOWN.Controls.Add(this.panel40);
@@ -415,7 +415,7 @@ namespace LORDENIA
 			// 
 			// PN_CNTS_DOWN_STAT
 			// 
-			this.PN_CNTS_DOWN_STAT.Controls.Add(this.LB_DL_FILE_2_DORRIBEX_ELPS_T);
+			this.PN_CNTS_DOWN_STAT.Controls.Add(this.LB_DL_FILE_2_RWC_ELPS_T);
 			this.PN_CNTS_DOWN_STAT.Controls.Add(this.PROG_CNTS_FILE_TOTAL);
 			this.PN_CNTS_DOWN_STAT.Controls.Add(this.PROG_BAR);
 			this.PN_CNTS_DOWN_STAT.Controls.Add(this.LB_CNTS_FILES_NUM);
@@ -427,16 +427,16 @@ namespace LORDENIA
 			this.PN_CNTS_DOWN_STAT.Size = new System.Drawing.Size(198, 78);
 			this.PN_CNTS_DOWN_STAT.TabIndex = 70;
 			// 
-			// LB_DL_FILE_2_DORRIBEX_ELPS_T
+			// LB_DL_FILE_2_RWC_ELPS_T
 			// 
-			this.LB_DL_FILE_2_DORRIBEX_ELPS_T.AutoSize = true;
-			this.LB_DL_FILE_2_DORRIBEX_ELPS_T.Font = new System.Drawing.Font("Calibri", 8F);
-			this.LB_DL_FILE_2_DORRIBEX_ELPS_T.ForeColor = System.Drawing.Color.DimGray;
-			this.LB_DL_FILE_2_DORRIBEX_ELPS_T.Location = new System.Drawing.Point(50, 60);
-			this.LB_DL_FILE_2_DORRIBEX_ELPS_T.Name = "LB_DL_FILE_2_DORRIBEX_ELPS_T";
-			this.LB_DL_FILE_2_DORRIBEX_ELPS_T.Size = new System.Drawing.Size(98, 13);
-			this.LB_DL_FILE_2_DORRIBEX_ELPS_T.TabIndex = 49;
-			this.LB_DL_FILE_2_DORRIBEX_ELPS_T.Text = "Elapsed time : 0 Sec";
+			this.LB_DL_FILE_2_RWC_ELPS_T.AutoSize = true;
+			this.LB_DL_FILE_2_RWC_ELPS_T.Font = new System.Drawing.Font("Calibri", 8F);
+			this.LB_DL_FILE_2_RWC_ELPS_T.ForeColor = System.Drawing.Color.DimGray;
+			this.LB_DL_FILE_2_RWC_ELPS_T.Location = new System.Drawing.Point(50, 60);
+			this.LB_DL_FILE_2_RWC_ELPS_T.Name = "LB_DL_FILE_2_RWC_ELPS_T";
+			this.LB_DL_FILE_2_RWC_ELPS_T.Size = new System.Drawing.Size(98, 13);
+			this.LB_DL_FILE_2_RWC_ELPS_T.TabIndex = 49;
+			this.LB_DL_FILE_2_RWC_ELPS_T.Text = "Elapsed time : 0 Sec";
 			// 
 			// PROG_CNTS_FILE_TOTAL
 			// 
@@ -568,7 +568,7 @@ namespace LORDENIA
 			this.PN_CON_STATUS_BAR.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.PN_CON_STATUS_BAR.Controls.Add(this.LB_TIME_WATCH);
 			this.PN_CON_STATUS_BAR.Controls.Add(this.LB_THREAD_STAT);
-			this.PN_CON_STATUS_BAR.Controls.Add(this.link_dorribex);
+			this.PN_CON_STATUS_BAR.Controls.Add(this.link_rwc);
 			this.PN_CON_STATUS_BAR.Controls.Add(this.label12);
 			this.PN_CON_STATUS_BAR.Controls.Add(this.LK_WEBHARD);
 			this.PN_CON_STATUS_BAR.Controls.Add(this.LB_STATUS_BAR);
@@ -601,20 +601,20 @@ namespace LORDENIA
 			this.LB_THREAD_STAT.Size = new System.Drawing.Size(0, 14);
 			this.LB_THREAD_STAT.TabIndex = 49;
 			// 
-			// link_dorribex
+			// link_rwc
 			// 
-			this.link_dorribex.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-			this.link_dorribex.AutoSize = true;
-			this.link_dorribex.DisabledLinkColor = System.Drawing.Color.White;
-			this.link_dorribex.ForeColor = System.Drawing.Color.White;
-			this.link_dorribex.LinkColor = System.Drawing.Color.SkyBlue;
-			this.link_dorribex.Location = new System.Drawing.Point(216, 0);
-			this.link_dorribex.Name = "link_dorribex";
-			this.link_dorribex.Size = new System.Drawing.Size(201, 17);
-			this.link_dorribex.TabIndex = 48;
-			this.link_dorribex.TabStop = true;
-			this.link_dorribex.Text = "https://www.fenvevia.example/";
-			this.link_dorribex.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.link_dorribex_LinkClicked);
+			this.link_rwc.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+			this.link_rwc.AutoSize = true;
+			this.link_rwc.DisabledLinkColor = System.Drawing.Color.White;
+			this.link_rwc.ForeColor = System.Drawing.Color.White;
+			this.link_rwc.LinkColor = System.Drawing.Color.SkyBlue;
+			this.link_rwc.Location = new System.Drawing.Point(216, 0);
+			this.link_rwc.Name = "link_rwc";
+			this.link_rwc.Size = new System.Drawing.Size(201, 17);
+			this.link_rwc.TabIndex = 48;
+			this.link_rwc.TabStop = true;
+			this.link_rwc.Text = "https://www.fenvevia.example/";
+			this.link_rwc.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.link_dorribex_LinkClicked);
 			// 
 			// label12
 			// 
@@ -1039,7 +1039,7 @@ namespace LORDENIA
 			this.PN_EXTRACT.BackColor = System.Drawing.Color.White;
 			this.PN_EXTRACT.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.PN_EXTRACT.Controls.Add(this.pictureBox5);
-			this.PN_EXTRACT.Controls.Add(this.PB_EXT_DORRIBEX);
+			this.PN_EXTRACT.Controls.Add(this.PB_EXT_RWC);
 			this.PN_EXTRACT.Controls.Add(this.label230);
 			this.PN_EXTRACT.Controls.Add(this.LB_EXTRACT_FNAME);
 			this.PN_EXTRACT.Controls.Add(this.panel4);
@@ -1120,7 +1120,7 @@ namespace LORDENIA
 			// 
 			// panel66
 			// 
-			this.panel66.Controls.Add(this.LB_DL_DORRIBEX_2_PC_ELPS_T);
+			this.panel66.Controls.Add(this.LB_DL_RWC_2_PC_ELPS_T);
 			this.panel66.Controls.Add(this.PROG_EXTRACT_FILE_TOTAL);
 			this.panel66.Controls.Add(this.PROG_EXTRACT);
 			this.panel66.Controls.Add(this.LB_EXTRACT_FILES_NUM);
@@ -1132,16 +1132,16 @@ namespace LORDENIA
 			this.panel66.Size = new System.Drawing.Size(198, 78);
 			this.panel66.TabIndex = 70;
 			// 
-			// LB_DL_DORRIBEX_2_PC_ELPS_T
+			// LB_DL_RWC_2_PC_ELPS_T
 			// 
-			this.LB_DL_DORRIBEX_2_PC_ELPS_T.AutoSize = true;
-			this.LB_DL_DORRIBEX_2_PC_ELPS_T.Font = new System.Drawing.Font("Calibri", 8F);
-			this.LB_DL_DORRIBEX_2_PC_ELPS_T.ForeColor = System.Drawing.Color.DimGray;
-			this.LB_DL_DORRIBEX_2_PC_ELPS_T.Location = new System.Drawing.Point(50, 60);
-			this.LB_DL_DORRIBEX_2_PC_ELPS_T.Name = "LB_DL_DORRIBEX_2_PC_ELPS_T";
-			this.LB_DL_DORRIBEX_2_PC_ELPS_T.Size = new System.Drawing.Size(98, 13);
-			this.LB_DL_DORRIBEX_2_PC_ELPS_T.TabIndex = 49;
-			this.LB_DL_DORRIBEX_2_PC_ELPS_T.Text = "Elapsed time : 0 Sec";
+			this.LB_DL_RWC_2_PC_ELPS_T.AutoSize = true;
+			this.LB_DL_RWC_2_PC_ELPS_T.Font = new System.Drawing.Font("Calibri", 8F);
+			this.LB_DL_RWC_2_PC_ELPS_T.ForeColor = System.Drawing.Color.DimGray;
+			this.LB_DL_RWC_2_PC_ELPS_T.Location = new System.Drawing.Point(50, 60);
+			this.LB_DL_RWC_2_PC_ELPS_T.Name = "LB_DL_RWC_2_PC_ELPS_T";
+			this.LB_DL_RWC_2_PC_ELPS_T.Size = new System.Drawing.Size(98, 13);
+			this.LB_DL_RWC_2_PC_ELPS_T.TabIndex = 49;
+			this.LB_DL_RWC_2_PC_ELPS_T.Text = "Elapsed time : 0 Sec";
 			// 
 			// PROG_EXTRACT_FILE_TOTAL
 			// 

@@ -8,7 +8,7 @@ namespace LORDENIA
             this.BT_RUN_ALL_SCRT.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.BT_RUN_ALL_SCRT.Font = new System.Drawing.Font("Calibri", 10F, System.Drawing.FontStyle.Bold);
             this.BT_RUN_ALL_SCRT.ForeColor = System.Drawing.Color.DarkBlue;
-            this.BT_RUN_ALL_SCRT.Image = global::RWC2010x_App.Properties.Resources.run_s;
+            this.BT_RUN_ALL_SCRT.Image = global::MelvaTia.Properties.Resources.run_s;
             this.BT_RUN_ALL_SCRT.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.BT_RUN_ALL_SCRT.Location = new System.Drawing.Point(150, 2);
             this.BT_RUN_ALL_SCRT.Name = "BT_RUN_ALL_SCRT";

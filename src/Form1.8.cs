@@ -1,4 +1,3 @@
-using LORDENIA.Common;
 using System;
 using System.IO;
 using System.Net.Sockets;
@@ -314,7 +313,7 @@ namespace LORDENIA
         /// </summary>
         void form_component_load()
         {
-            dorribex.Dlg_Visible(LB_ADO_VALUE, false);
+            rwc.Dlg_Visible(LB_ADO_VALUE, false);
             GRB_RDS1_RT_TEXT_BOX.Size = new Size(RDS_TEXT_GBOX_WIDTH, 89);
             load_cbox_default_str();
             save_default_val();
@@ -381,7 +380,7 @@ namespace LORDENIA
         /// </summary>
         void open_ini_util()
         {
-            ini ini = new ini();
+            IniStorage ini = new IniStorage();
             
             try
             {
@@ -407,7 +406,7 @@ namespace LORDENIA
             this.Size = new Size(width, height);
             // The current selection is the fallback, so a missing key leaves the equipment type
             // unchanged.
-            CB_DORRIBEX_TYPE.SelectedIndex = ini.IniReadValue("ENV", "CB_DORRIBEX_TYPE", CB_DORRIBEX_TYPE.SelectedIndex);
+            CB_RWC_TYPE.SelectedIndex = ini.IniReadValue("ENV", "CB_RWC_TYPE", CB_RWC_TYPE.SelectedIndex);
             // UDP is the default transport when neither key is present.
             RB_TCP.Checked = ini.IniReadValue("ENV", "RB_TCP", false);
             RB_UDP.Checked = ini.IniReadValue("ENV", "RB_UDP", true);
@@ -422,7 +421,7 @@ namespace LORDENIA
             // CreateDirectory does nothing if it already exists.
             Directory.CreateDirectory(dir_ini);
 
-            ini ini = new ini();
+            IniStorage ini = new IniStorage();
 
             try
             {
@@ -442,7 +441,7 @@ namespace LORDENIA
             // The current window size is stored, so the window reopens at its last size.
             ini.IniWriteValue("ENV", "WIDTH", this.Size.Width.ToString());
             ini.IniWriteValue("ENV", "HEIGHT", this.Size.Height.ToString());
-            ini.IniWriteValue("ENV", "CB_DORRIBEX_TYPE", CB_DORRIBEX_TYPE.SelectedIndex);
+            ini.IniWriteValue("ENV", "CB_RWC_TYPE", CB_RWC_TYPE.SelectedIndex);
             ini.IniWriteValue("ENV", "RB_TCP", RB_TCP.Checked);
             ini.IniWriteValue("ENV", "RB_UDP", RB_UDP.Checked);
         }
@@ -468,20 +467,20 @@ namespace LORDENIA
         /// </summary>
         void set_menu_btn_all()
         {
-            dorribex.Dlg_Visible(BT_FILE, true);
-            dorribex.Dlg_Visible(BT_DATA_EDIT, true);
+            rwc.Dlg_Visible(BT_FILE, true);
+            rwc.Dlg_Visible(BT_DATA_EDIT, true);
             // The script button is shown only when USE_SCRIPT is set, in every layout.
-            dorribex.Dlg_Visible(BT_SCRIPT, USE_SCRIPT);
-            dorribex.Dlg_Visible(BT_DRM_MIN_REQ, true);            
-            dorribex.Dlg_Visible(BT_ETI_PLAY, true);
-            dorribex.Dlg_Visible(BT_AUDIO_ANALYZER, true);
-            dorribex.Dlg_Location(BT_FILE, new Point(MAIN_MENU_BT_0, 10));
-            dorribex.Dlg_Location(BT_DATA_EDIT, new Point(MAIN_MENU_BT_1, 10));
-            dorribex.Dlg_Location(BT_DRM_MIN_REQ, new Point(MAIN_MENU_BT_2, 10));
-            dorribex.Dlg_Location(BT_AUDIO_ANALYZER, new Point(MAIN_MENU_BT_3, 10));
-            dorribex.Dlg_Location(BT_SCRIPT, new Point(MAIN_MENU_BT_4, 10));
-            dorribex.Dlg_Location(BT_ETI_PLAY, new Point(MAIN_MENU_BT_5, 10));
-            dorribex.Dlg_Enable(BT_CONNECT_1, true);
+            rwc.Dlg_Visible(BT_SCRIPT, USE_SCRIPT);
+            rwc.Dlg_Visible(BT_DRM_MIN_REQ, true);            
+            rwc.Dlg_Visible(BT_ETI_PLAY, true);
+            rwc.Dlg_Visible(BT_AUDIO_ANALYZER, true);
+            rwc.Dlg_Location(BT_FILE, new Point(MAIN_MENU_BT_0, 10));
+            rwc.Dlg_Location(BT_DATA_EDIT, new Point(MAIN_MENU_BT_1, 10));
+            rwc.Dlg_Location(BT_DRM_MIN_REQ, new Point(MAIN_MENU_BT_2, 10));
+            rwc.Dlg_Location(BT_AUDIO_ANALYZER, new Point(MAIN_MENU_BT_3, 10));
+            rwc.Dlg_Location(BT_SCRIPT, new Point(MAIN_MENU_BT_4, 10));
+            rwc.Dlg_Location(BT_ETI_PLAY, new Point(MAIN_MENU_BT_5, 10));
+            rwc.Dlg_Enable(BT_CONNECT_1, true);
             remov_wait_win();
         }
         /// <summary>
@@ -490,16 +489,16 @@ namespace LORDENIA
         /// </summary>
         void set_menu_btn_for_2010m()
         {
-            dorribex.Dlg_Visible(BT_FILE, true);
-            dorribex.Dlg_Visible(BT_DATA_EDIT, false);
-            dorribex.Dlg_Visible(BT_SCRIPT, USE_SCRIPT);
-            dorribex.Dlg_Visible(BT_DRM_MIN_REQ, false);
-            dorribex.Dlg_Visible(BT_ETI_PLAY, false);
-            dorribex.Dlg_Visible(BT_AUDIO_ANALYZER, true);
-            dorribex.Dlg_Visible(BT_SHOW_STREAMING_PN, false);
-            dorribex.Dlg_Location(BT_FILE, new Point(MAIN_MENU_BT_0, 10));
-            dorribex.Dlg_Location(BT_AUDIO_ANALYZER, new Point(MAIN_MENU_BT_1, 10));
-            dorribex.Dlg_Location(BT_SCRIPT, new Point(MAIN_MENU_BT_2, 10));
+            rwc.Dlg_Visible(BT_FILE, true);
+            rwc.Dlg_Visible(BT_DATA_EDIT, false);
+            rwc.Dlg_Visible(BT_SCRIPT, USE_SCRIPT);
+            rwc.Dlg_Visible(BT_DRM_MIN_REQ, false);
+            rwc.Dlg_Visible(BT_ETI_PLAY, false);
+            rwc.Dlg_Visible(BT_AUDIO_ANALYZER, true);
+            rwc.Dlg_Visible(BT_SHOW_STREAMING_PN, false);
+            rwc.Dlg_Location(BT_FILE, new Point(MAIN_MENU_BT_0, 10));
+            rwc.Dlg_Location(BT_AUDIO_ANALYZER, new Point(MAIN_MENU_BT_1, 10));
+            rwc.Dlg_Location(BT_SCRIPT, new Point(MAIN_MENU_BT_2, 10));
         }
         /// <summary>
         /// The 2010B layout hides the audio analyzer and shows the streaming panel button. Script
@@ -507,17 +506,17 @@ namespace LORDENIA
         /// </summary>
         void set_menu_btn_for_2010b()
         {
-            dorribex.Dlg_Visible(BT_FILE, true);
-            dorribex.Dlg_Visible(BT_DATA_EDIT, true);
-            dorribex.Dlg_Visible(BT_SCRIPT, USE_SCRIPT);
-            dorribex.Dlg_Visible(BT_DRM_MIN_REQ, true);
-            dorribex.Dlg_Visible(BT_ETI_PLAY, true);
-            dorribex.Dlg_Visible(BT_AUDIO_ANALYZER, false);
-            dorribex.Dlg_Visible(BT_SHOW_STREAMING_PN, true);
-            dorribex.Dlg_Location(BT_FILE, new Point(MAIN_MENU_BT_0, 10));
-            dorribex.Dlg_Location(BT_DATA_EDIT, new Point(MAIN_MENU_BT_1, 10));
-            dorribex.Dlg_Location(BT_DRM_MIN_REQ, new Point(MAIN_MENU_BT_2, 10));
-            dorribex.Dlg_Location(BT_SCRIPT, new Point(MAIN_MENU_BT_3, 10));
+            rwc.Dlg_Visible(BT_FILE, true);
+            rwc.Dlg_Visible(BT_DATA_EDIT, true);
+            rwc.Dlg_Visible(BT_SCRIPT, USE_SCRIPT);
+            rwc.Dlg_Visible(BT_DRM_MIN_REQ, true);
+            rwc.Dlg_Visible(BT_ETI_PLAY, true);
+            rwc.Dlg_Visible(BT_AUDIO_ANALYZER, false);
+            rwc.Dlg_Visible(BT_SHOW_STREAMING_PN, true);
+            rwc.Dlg_Location(BT_FILE, new Point(MAIN_MENU_BT_0, 10));
+            rwc.Dlg_Location(BT_DATA_EDIT, new Point(MAIN_MENU_BT_1, 10));
+            rwc.Dlg_Location(BT_DRM_MIN_REQ, new Point(MAIN_MENU_BT_2, 10));
+            rwc.Dlg_Location(BT_SCRIPT, new Point(MAIN_MENU_BT_3, 10));
         }
         /// <summary>
         /// The 2010C layout hides ETI play and the streaming panel button. It keeps the same slot
@@ -525,18 +524,18 @@ namespace LORDENIA
         /// </summary>
         void set_menu_btn_for_2010c()
         {
-            dorribex.Dlg_Visible(BT_FILE, true);
-            dorribex.Dlg_Visible(BT_DATA_EDIT, true);
-            dorribex.Dlg_Visible(BT_SCRIPT, USE_SCRIPT);
-            dorribex.Dlg_Visible(BT_DRM_MIN_REQ, true);
-            dorribex.Dlg_Visible(BT_ETI_PLAY, false);
-            dorribex.Dlg_Visible(BT_AUDIO_ANALYZER, true);
-            dorribex.Dlg_Visible(BT_SHOW_STREAMING_PN, false);
-            dorribex.Dlg_Location(BT_FILE, new Point(MAIN_MENU_BT_0, 10));
-            dorribex.Dlg_Location(BT_DATA_EDIT, new Point(MAIN_MENU_BT_1, 10));
-            dorribex.Dlg_Location(BT_DRM_MIN_REQ, new Point(MAIN_MENU_BT_2, 10));
-            dorribex.Dlg_Location(BT_AUDIO_ANALYZER, new Point(MAIN_MENU_BT_3, 10));
-            dorribex.Dlg_Location(BT_SCRIPT, new Point(MAIN_MENU_BT_4, 10));
+            rwc.Dlg_Visible(BT_FILE, true);
+            rwc.Dlg_Visible(BT_DATA_EDIT, true);
+            rwc.Dlg_Visible(BT_SCRIPT, USE_SCRIPT);
+            rwc.Dlg_Visible(BT_DRM_MIN_REQ, true);
+            rwc.Dlg_Visible(BT_ETI_PLAY, false);
+            rwc.Dlg_Visible(BT_AUDIO_ANALYZER, true);
+            rwc.Dlg_Visible(BT_SHOW_STREAMING_PN, false);
+            rwc.Dlg_Location(BT_FILE, new Point(MAIN_MENU_BT_0, 10));
+            rwc.Dlg_Location(BT_DATA_EDIT, new Point(MAIN_MENU_BT_1, 10));
+            rwc.Dlg_Location(BT_DRM_MIN_REQ, new Point(MAIN_MENU_BT_2, 10));
+            rwc.Dlg_Location(BT_AUDIO_ANALYZER, new Point(MAIN_MENU_BT_3, 10));
+            rwc.Dlg_Location(BT_SCRIPT, new Point(MAIN_MENU_BT_4, 10));
         }
     }
 }

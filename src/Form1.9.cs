@@ -12,13 +12,8 @@ using NAudio.Wave;
 using NAudio.Wave.SampleProviders;
 using System.Data.SqlClient;
 using System.Data.OleDb;
-using ManagedBass;
-using GalvaTra;
 using System.Numerics;
 using System.Net.NetworkInformation;
-using ExocortexDSP;
-using MathNet.Numerics;
-using MathNet.Numerics.LinearAlgebra;
 using Newtonsoft.Json;
 
 namespace LORDENIA
@@ -281,12 +276,12 @@ namespace LORDENIA
                         try
                         {
                             rmt.init_socket(1, TB_EQP_IP_2.Text, TB_SERVER_PORT.Text, RB_UDP.Checked, 5000);
-                            response = rmt.query_remote_cmd(rmt.rwcSock2, "*IDN?");
+                            response = rmt.query_remote_cmd(rmt.dorribexSock2, "*IDN?");
                             // An empty reply closes the socket but leaves RemoteIpEndPoint2 set,
                             // unlike the exception path, which clears it.
                             if (response.Length == 0)
                             {
-                                rmt.rwcSock2.Close();
+                                rmt.dorribexSock2.Close();
                                 remov_wait_win();
                                 myBT.Enabled = true;
                                 return;
@@ -346,10 +341,10 @@ namespace LORDENIA
                                 myBT.Enabled = true;
                                 return;
                             }
-                            response = rmt.query_remote_cmd(rmt.rwcSock3, "*IDN?");
+                            response = rmt.query_remote_cmd(rmt.dorribexSock3, "*IDN?");
                             if (response.Length == 0)
                             {
-                                rmt.rwcSock3.Close();
+                                rmt.dorribexSock3.Close();
                                 remov_wait_win();
                                 myBT.Enabled = true;
                                 return;
@@ -391,10 +386,10 @@ namespace LORDENIA
                             try
                             {
                                 rmt.init_socket(3, TB_EQP_IP_4.Text, TB_SERVER_PORT.Text, RB_UDP.Checked, 5000);
-                                response = rmt.query_remote_cmd(rmt.rwcSock4, "*IDN?");
+                                response = rmt.query_remote_cmd(rmt.dorribexSock4, "*IDN?");
                                 if (response.Length == 0)
                                 {
-                                    rmt.rwcSock4.Close();
+                                    rmt.dorribexSock4.Close();
                                     remov_wait_win();
                                     myBT.Enabled = true;
                                     return;

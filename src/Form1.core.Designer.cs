@@ -502,6 +502,7 @@ namespace LORDENIA
             this.CK_RMON.Text = "Continuous";
             this.CK_RMON.UseVisualStyleBackColor = true;
             this.CK_RMON.Visible = false;
+            this.CK_RMON.CheckedChanged += new System.EventHandler(this.CK_RMON_CheckedChanged);
 
             // CK_INVERSE_COLOR
             this.CK_INVERSE_COLOR.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));

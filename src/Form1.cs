@@ -12,29 +12,12 @@ using System.Threading;
 using System.Timers;
 using System.Web;
 using System.Net.Sockets;
-using DiscGolf;
-using LORDENIA.util;
 using Exocortex.DSP;
 using NAudio.Wave;
 using NAudio.Dsp;
 using Newtonsoft.Json;
 using System.IO.Ports;
 
-using myProtocol;
-using my_file_type;
-using my_device_mode;
-using my_pc_file_type;
-using my_pc_file_type_en;
-using my_rwc_file_type;
-using my_rwc_file_type_enu;
-using my_drm_mod_type;
-using my_rwc_eqp_type;
-using my_file_down_type;
-using ATO_CONTROLLER;
-using device_find;
-using udf_file;
-using DEVICE_FIND;
-using sox_file;
 
 namespace LORDENIA
 {
@@ -307,7 +290,7 @@ namespace LORDENIA
         /// These flags are ints that hold the TRUE and FALSE constants rather than bool. Among them
         /// only gftp_done_flag starts at TRUE.
         /// </summary>
-        int gDel_rwc_files_mode = FALSE;// delete files in rwc mode
+        int gDel_dorribex_files_mode = FALSE;// delete files in rwc mode
         int gInforceDel = FALSE;
         int gStopFactFileDn_flag = FALSE; // stops file downloadig operation by user command
         int gftp_done_flag = TRUE;
@@ -330,7 +313,7 @@ namespace LORDENIA
         int pc_files_dl_sele_nums;
         int extr_files_dl_dupl_nums;
         int extr_files_dl_sele_nums;
-        int rwc_files_dl_sele_nums;
+        int dorribex_files_dl_sele_nums;
 
         int gReadingTestedData_flag = 0; // checking flag for reading last data of DGRID_CMD row 
         /// <summary>
@@ -363,10 +346,10 @@ namespace LORDENIA
         /// </summary>
         List<string> bw_list = new List<string>();
         WebClient _WebClient = null;
-        rwcRmt rmt = null;
+        dorribexRmt rmt = null;
         rwcAa aa = null;
         rwcCtrl rwc = null;
-        rwc2010mCtrl rwc2010m = null;
+        dorribex2010mCtrl rwc2010m = null;
         /// <summary>
         /// Only the outer array of 8 rows is allocated, so valid row indices are 0 to 7. Each row
         /// stays null until it is assigned, and reading Length or any element of an unfilled row

@@ -243,7 +243,7 @@ namespace LORDENIA
 		/// overwritten, turns download mode on, sends each unskipped file, and turns download mode
 		/// off again.
 		/// </summary>
-		private void dl_files_pc_2_rwc_thrd()
+		private void dl_files_pc_2_dorribex_thrd()
 		{
 			rwc.Dlg_Enable(TB_CUR_PATH, false);
 			disable_form();

@@ -1,6 +1,5 @@
 using NAudio.Wave;
 using System.Windows.Forms;
-using AudioVisualiser;
 using System.Windows.Forms.DataVisualization.Charting;
 
 namespace LORDENIA

@@ -4,7 +4,7 @@ using System.Drawing;
 
 namespace LORDENIA
 {
-    public class dorribexCtrl
+    public class rwcCtrl
     {
         public bool hex_edit_start = false;
 

@@ -16,8 +16,8 @@ namespace LORDENIA
         /// Not read or written by any method in this file.
         /// </summary>
         public UdpClient myListener;
-        public IPEndPoint DORRIBEX2010IpEndPoint;
-        public IPAddress DORRIBEX2010address;
+        public IPEndPoint RWC2010IpEndPoint;
+        public IPAddress RWC2010address;
 
         /// <summary>
         /// Integer flags in this class use 1 for set and 0 for clear; they are plain fields with no
@@ -381,10 +381,10 @@ namespace LORDENIA
         public bool[] sock_stat = new bool[4];
 
         /// <summary>
-        /// Channels 0..3. Channel 0 (dorribexSock1) carries every binary file transfer as well as
+        /// Channels 0..3. Channel 0 (rwcSock1) carries every binary file transfer as well as
         /// text commands.
         /// </summary>
-        public Socket dorribexSock1;
+        public Socket rwcSock1;
         public Socket dorribexSock2;
         public Socket dorribexSock3;
         public Socket dorribexSock4;
@@ -398,8 +398,8 @@ namespace LORDENIA
         /// Extra channels. SendCmd and DataReceived can use them, but init_socket never creates
         /// them.
         /// </summary>
-        public Socket dorribexSock_inf1;
-        public Socket dorribexSock_inf2;
+        public Socket rwcSock_inf1;
+        public Socket rwcSock_inf2;
 
 
         public IPAddress DestAddress1;
@@ -530,7 +530,7 @@ namespace LORDENIA
             }
             if (idx == 0x00)
             {
-                dorribexSock1.SendTo(scr_tx_buf1, scr_tx_buf1.Length, SocketFlags.None, RemoteIpEndPoint1);
+                rwcSock1.SendTo(scr_tx_buf1, scr_tx_buf1.Length, SocketFlags.None, RemoteIpEndPoint1);
             }
             if (idx == 0x01)
             {
@@ -583,7 +583,7 @@ namespace LORDENIA
                     {
                         if (idx == 0x00)
                         {
-                            rxbytes = dorribexSock1.Receive(scr_rx_buf1);
+                            rxbytes = rwcSock1.Receive(scr_rx_buf1);
                         }
                         if (idx == 0x01)
                         {
@@ -656,7 +656,7 @@ namespace LORDENIA
             {
                 return "";
             }
-            if ((idx == 0) && (dorribexSock1 == null))
+            if ((idx == 0) && (rwcSock1 == null))
             {
                 return "";
             }
@@ -741,32 +741,32 @@ namespace LORDENIA
                     {
                         // Closes any earlier socket first, so repeated calls do not leave old
                         // sockets open.
-                        if (dorribexSock1 != null)
+                        if (rwcSock1 != null)
                         {
-                            dorribexSock1.Close();
-                            dorribexSock1 = null;
+                            rwcSock1.Close();
+                            rwcSock1 = null;
                         }
                         if (ck_udp)
                         {
-                            dorribexSock1 = new Socket(LocalAddress.AddressFamily, SocketType.Dgram, ProtocolType.Udp);
+                            rwcSock1 = new Socket(LocalAddress.AddressFamily, SocketType.Dgram, ProtocolType.Udp);
                         }
                         else
                         {
                             // TCP for channels 0 and 1 is always IPv4, whereas channels 2 and 3
                             // follow LocalAddress.AddressFamily.
-                            dorribexSock1 = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
+                            rwcSock1 = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
                         }
                         DestAddress1 = IPAddress.Parse(ip);
                         RemoteIpEndPoint1 = new IPEndPoint(DestAddress1, Convert.ToInt32(port));
-                        dorribexSock1.SendTimeout = rxto;
-                        dorribexSock1.ReceiveTimeout = rxto;
+                        rwcSock1.SendTimeout = rxto;
+                        rwcSock1.ReceiveTimeout = rxto;
 
                         // Only TCP connects here. UDP stays unconnected, and every send names
                         // RemoteIpEndPointN explicitly.
                         if (ck_udp == false)
                         {
-                            dorribexSock1.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.KeepAlive, true);
-                            dorribexSock1.Connect(RemoteIpEndPoint1);
+                            rwcSock1.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.KeepAlive, true);
+                            rwcSock1.Connect(RemoteIpEndPoint1);
                         }
                         // Opening channel 0 clears a busy flag that an interrupted command may
                         // have left set.
@@ -1129,7 +1129,7 @@ namespace LORDENIA
         /// </summary>
         public string query_remote_cmd(string cmd)
         {
-            if (dorribexSock1 == null)
+            if (rwcSock1 == null)
             {
                 return "";
             }
@@ -1137,7 +1137,7 @@ namespace LORDENIA
             {
                 cmd = cmd + "\n";
             }
-            return query_cmd(dorribexSock1, cmd);
+            return query_cmd(rwcSock1, cmd);
         }
 
         /// <summary>
@@ -1280,12 +1280,12 @@ namespace LORDENIA
         public string query_cmd_asens(string cmd)
         {
             int res_to = 0;
-            // Reads the timeout before the null check below, so a null dorribexSock1 throws here
+            // Reads the timeout before the null check below, so a null rwcSock1 throws here
             // rather than returning "".
-            res_to = dorribexSock1.ReceiveTimeout;
+            res_to = rwcSock1.ReceiveTimeout;
             string ans = "";
 
-            if (dorribexSock1 == null)
+            if (rwcSock1 == null)
             {
                 return "";
             }
@@ -1325,9 +1325,9 @@ namespace LORDENIA
 
             gCommanding_flag = 1;
 
-            SendCmd(dorribexSock1, cmd);
+            SendCmd(rwcSock1, cmd);
             SetRtbText(rtb_asens, CmdColor, cmd);
-            ans = DataReceived(dorribexSock1);
+            ans = DataReceived(rwcSock1);
             SetRtbText(rtb_asens, CmdColor, ans.Replace("\r", ""));
             gCommanding_flag = 0;
             return ans;
@@ -1408,7 +1408,7 @@ namespace LORDENIA
             SendCmd(sock, cmd);
             if (tap_sel == TABP_SCRIPT)
             {
-                if (sock == dorribexSock1)
+                if (sock == rwcSock1)
                 {
                     if (rtb1.Visible)
                     {
@@ -1625,7 +1625,7 @@ namespace LORDENIA
                 {
                     ans = ans.Substring(0, ans.IndexOf("\n") + 1);
                 }
-                if (sock == dorribexSock1)
+                if (sock == rwcSock1)
                 {
                     if (rtb1.Visible)
                     {
@@ -1711,7 +1711,7 @@ namespace LORDENIA
 
             try
             {
-                if (sock == dorribexSock1)
+                if (sock == rwcSock1)
                 {
                     sock.SendTo(cmd_tx_buff, cmd_tx_buff.Length, SocketFlags.None, RemoteIpEndPoint1);
                 }
@@ -1727,11 +1727,11 @@ namespace LORDENIA
                 {
                     sock.SendTo(cmd_tx_buff, cmd_tx_buff.Length, SocketFlags.None, RemoteIpEndPoint4);
                 }
-                else if (sock == dorribexSock_inf1)
+                else if (sock == rwcSock_inf1)
                 {
                     sock.SendTo(cmd_tx_buff, cmd_tx_buff.Length, SocketFlags.None, RemoteIpEndPoint_inf1);
                 }
-                else if (sock == dorribexSock_inf2)
+                else if (sock == rwcSock_inf2)
                 {
                     sock.SendTo(cmd_tx_buff, cmd_tx_buff.Length, SocketFlags.None, RemoteIpEndPoint_inf2);
                 }
@@ -1758,7 +1758,7 @@ namespace LORDENIA
                     rxbytes = 0;
                     try
                     {
-                        if (sock == dorribexSock1)
+                        if (sock == rwcSock1)
                         {
                             rxbytes = sock.Receive(cmd_rx_buff1);
                         }
@@ -1774,11 +1774,11 @@ namespace LORDENIA
                         {
                             rxbytes = sock.Receive(cmd_rx_buff4);
                         }
-                        if (sock == dorribexSock_inf1)
+                        if (sock == rwcSock_inf1)
                         {
                             rxbytes = sock.Receive(cmd_rx_buff_inf1);
                         }
-                        if (sock == dorribexSock_inf2)
+                        if (sock == rwcSock_inf2)
                         {
                             rxbytes = sock.Receive(cmd_rx_buff_inf2);
                         }
@@ -1807,7 +1807,7 @@ namespace LORDENIA
                 if (rxbytes != 0)
                 {
                     string rtext = "";
-                    if (sock == dorribexSock1)
+                    if (sock == rwcSock1)
                     {
                         rtext = Encoding.ASCII.GetString(cmd_rx_buff1);
                     }
@@ -1823,11 +1823,11 @@ namespace LORDENIA
                     {
                         rtext = Encoding.ASCII.GetString(cmd_rx_buff4);
                     }
-                    if (sock == dorribexSock_inf1)
+                    if (sock == rwcSock_inf1)
                     {
                         rtext = Encoding.ASCII.GetString(cmd_rx_buff_inf1);
                     }
-                    if (sock == dorribexSock_inf2)
+                    if (sock == rwcSock_inf2)
                     {
                         rtext = Encoding.ASCII.GetString(cmd_rx_buff_inf2);
                     }
@@ -2159,7 +2159,7 @@ namespace LORDENIA
                         tx_data[3] = (byte)((rd_size >> 8) & 0xff);
                         tx_data[4] = u16temp;
 
-                        dorribexSock1.SendTo(tx_data, rd_size, SocketFlags.None, RemoteIpEndPoint1);
+                        rwcSock1.SendTo(tx_data, rd_size, SocketFlags.None, RemoteIpEndPoint1);
 
                         rx_size = 0;
                         int cmd_res_to = 5;
@@ -2171,7 +2171,7 @@ namespace LORDENIA
                             {
                                 try
                                 {
-                                    rx_size = dorribexSock1.Receive(rd_data);
+                                    rx_size = rwcSock1.Receive(rd_data);
                                 }
                                 catch (Exception e)
                                 {
@@ -2352,11 +2352,11 @@ namespace LORDENIA
                 {
                     break;
                 }
-                dorribexSock1.SendTo(tx_data, bufsize, SocketFlags.None, RemoteIpEndPoint1);
+                rwcSock1.SendTo(tx_data, bufsize, SocketFlags.None, RemoteIpEndPoint1);
                 try
                 {
                     num_of_data = 0;
-                    num_of_data = dorribexSock1.Receive(cmd_rx_buff1);
+                    num_of_data = rwcSock1.Receive(cmd_rx_buff1);
 
                 }
                 catch
@@ -2414,12 +2414,12 @@ namespace LORDENIA
                 bufsize = 2;
                 tx_data[0] = (byte)((CMD_SEND & 0xff));
                 tx_data[1] = (byte)((CMD_SEND >> 8) & 0xff);
-                dorribexSock1.SendTo(tx_data, bufsize, SocketFlags.None, RemoteIpEndPoint1);
+                rwcSock1.SendTo(tx_data, bufsize, SocketFlags.None, RemoteIpEndPoint1);
 
                 try
                 {
                     num_of_data = 0;
-                    num_of_data = dorribexSock1.Receive(cmd_rx_buff1);
+                    num_of_data = rwcSock1.Receive(cmd_rx_buff1);
                 }
                 catch
                 {
@@ -2518,11 +2518,11 @@ namespace LORDENIA
                 {
                     break;
                 }
-                dorribexSock1.SendTo(tx_data, bufsize, SocketFlags.None, RemoteIpEndPoint1);
+                rwcSock1.SendTo(tx_data, bufsize, SocketFlags.None, RemoteIpEndPoint1);
                 try
                 {
                     num_of_data = 0;
-                    num_of_data = dorribexSock1.Receive(cmd_rx_buff1);
+                    num_of_data = rwcSock1.Receive(cmd_rx_buff1);
 
                 }
                 catch
@@ -2575,12 +2575,12 @@ namespace LORDENIA
                 bufsize = 2;
                 tx_data[0] = (byte)((CMD_SEND & 0xff));
                 tx_data[1] = (byte)((CMD_SEND >> 8) & 0xff);
-                dorribexSock1.SendTo(tx_data, bufsize, SocketFlags.None, RemoteIpEndPoint1);
+                rwcSock1.SendTo(tx_data, bufsize, SocketFlags.None, RemoteIpEndPoint1);
 
                 try
                 {
                     num_of_data = 0;
-                    num_of_data = dorribexSock1.Receive(cmd_rx_buff1);
+                    num_of_data = rwcSock1.Receive(cmd_rx_buff1);
                 }
                 catch
                 {
@@ -2658,11 +2658,11 @@ namespace LORDENIA
 
             do
             {
-                dorribexSock1.SendTo(tx_data, bufsize, SocketFlags.None, RemoteIpEndPoint1);
+                rwcSock1.SendTo(tx_data, bufsize, SocketFlags.None, RemoteIpEndPoint1);
                 try
                 {
                     num_of_data = 0;
-                    num_of_data = dorribexSock1.Receive(cmd_rx_buff1);
+                    num_of_data = rwcSock1.Receive(cmd_rx_buff1);
                 }
                 catch
                 {
@@ -2703,12 +2703,12 @@ namespace LORDENIA
                 bufsize = 2;
                 tx_data[0] = (byte)((CMD_SEND & 0xff));
                 tx_data[1] = (byte)((CMD_SEND >> 8) & 0xff);
-                dorribexSock1.SendTo(tx_data, bufsize, SocketFlags.None, RemoteIpEndPoint1);
+                rwcSock1.SendTo(tx_data, bufsize, SocketFlags.None, RemoteIpEndPoint1);
 
                 try
                 {
                     num_of_data = 0;
-                    num_of_data = dorribexSock1.Receive(cmd_rx_buff1);
+                    num_of_data = rwcSock1.Receive(cmd_rx_buff1);
                 }
                 catch
                 {
@@ -2753,7 +2753,7 @@ namespace LORDENIA
         {
             // Sets a 2 s receive timeout on channel 0, and it is not restored when the method
             // returns.
-            dorribexSock1.ReceiveTimeout = 2000;
+            rwcSock1.ReceiveTimeout = 2000;
             int bufsize = 10;
             int framesize = 0;
             int i = 0;
@@ -2907,11 +2907,11 @@ namespace LORDENIA
                 {
                     break;
                 }
-                dorribexSock1.SendTo(tx_data, framesize, SocketFlags.None, RemoteIpEndPoint1);
+                rwcSock1.SendTo(tx_data, framesize, SocketFlags.None, RemoteIpEndPoint1);
                 try
                 {
                     num_of_data = 0;
-                    num_of_data = dorribexSock1.Receive(cmd_rx_buff1);
+                    num_of_data = rwcSock1.Receive(cmd_rx_buff1);
                 }
                 catch
                 {
@@ -2942,7 +2942,7 @@ namespace LORDENIA
             byte csum_b = 0;
             // Data frame payload: 508 bytes on UDP, 507 on TCP, and 512 for firmware.
             UInt16 data_trans_frm_size = 508;
-            if (dorribexSock1.ProtocolType == ProtocolType.Tcp)
+            if (rwcSock1.ProtocolType == ProtocolType.Tcp)
             {
                 data_trans_frm_size = 507;
             }
@@ -3017,11 +3017,11 @@ namespace LORDENIA
                                 tx_data[3] = (byte)((bufsize >> 8) & 0xff);
                                 cmd_res_to = 10;
                                 ret_ans = 0;
-                                dorribexSock1.SendTo(tx_data, bufsize, SocketFlags.None, RemoteIpEndPoint1);
+                                rwcSock1.SendTo(tx_data, bufsize, SocketFlags.None, RemoteIpEndPoint1);
                                 try
                                 {
                                     ret_ans = 0;
-                                    ret_ans = dorribexSock1.Receive(cmd_rx_buff1);
+                                    ret_ans = rwcSock1.Receive(cmd_rx_buff1);
                                 }
                                 catch
                                 {
@@ -3029,11 +3029,11 @@ namespace LORDENIA
                                 }
                                 break;
                             }
-                            dorribexSock1.SendTo(tx_data, bufsize, SocketFlags.None, RemoteIpEndPoint1);
+                            rwcSock1.SendTo(tx_data, bufsize, SocketFlags.None, RemoteIpEndPoint1);
                             try
                             {
                                 ret_ans = 0;
-                                ret_ans = dorribexSock1.Receive(cmd_rx_buff1);
+                                ret_ans = rwcSock1.Receive(cmd_rx_buff1);
                                 if ((ret_ans != 0) && (cmd_rx_buff1[0] == RSP_ACK))
                                 {
                                     break;
@@ -3061,11 +3061,11 @@ namespace LORDENIA
                             tx_data[3] = (byte)((bufsize >> 8) & 0xff);
 
                             cmd_res_to = 10;
-                            dorribexSock1.SendTo(tx_data, bufsize, SocketFlags.None, RemoteIpEndPoint1);
+                            rwcSock1.SendTo(tx_data, bufsize, SocketFlags.None, RemoteIpEndPoint1);
                             try
                             {
                                 ret_ans = 0;
-                                ret_ans = dorribexSock1.Receive(cmd_rx_buff1);
+                                ret_ans = rwcSock1.Receive(cmd_rx_buff1);
                             }
                             catch
                             {
@@ -3101,10 +3101,10 @@ namespace LORDENIA
                         tx_data[3] = (byte)((bufsize >> 8) & 0xff);
                         cmd_res_to = 10;
                         ret_ans = 0;
-                        dorribexSock1.SendTo(tx_data, bufsize, SocketFlags.None, RemoteIpEndPoint1);
+                        rwcSock1.SendTo(tx_data, bufsize, SocketFlags.None, RemoteIpEndPoint1);
                         try
                         {
-                            ret_ans = dorribexSock1.Receive(cmd_rx_buff1);
+                            ret_ans = rwcSock1.Receive(cmd_rx_buff1);
                         }
                         catch
                         {
@@ -3134,10 +3134,10 @@ namespace LORDENIA
                             break;
                         }
                         ret_ans = 0;
-                        dorribexSock1.SendTo(tx_data, bufsize, SocketFlags.None, RemoteIpEndPoint1);
+                        rwcSock1.SendTo(tx_data, bufsize, SocketFlags.None, RemoteIpEndPoint1);
                         try
                         {
-                            ret_ans = dorribexSock1.Receive(cmd_rx_buff1);
+                            ret_ans = rwcSock1.Receive(cmd_rx_buff1);
                             if ((ret_ans != 0) && (cmd_rx_buff1[0] == RSP_ACK))
                             {
                                 break;

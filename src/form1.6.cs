@@ -25,7 +25,7 @@ namespace LORDENIA
                 // cannot be opened and the method returns early.
                 set_tested_val_default();
 
-                ini ini_tested_val = new ini();
+                IniStorage ini_tested_val = new IniStorage();
 
                 try
                 {

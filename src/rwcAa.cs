@@ -95,7 +95,7 @@ namespace LORDENIA
 
 
 		private rwcCtrl		rwc=null;
-		private rwcRmt		rmt	= null;
+		private dorribexRmt		rmt	= null;
 
         private Chart chr_audio_wave;
         private Chart chr_audio_sptr;
@@ -109,7 +109,7 @@ namespace LORDENIA
         public RadioButton ck_sptr_both;
 
 
-        public void init(rwcCtrl _myrwc, rwcRmt _myrmt, 
+        public void init(rwcCtrl _myrwc, dorribexRmt _myrmt, 
             Chart _chr_audio_wave, Chart _chr_audio_sptr,
             CheckBox _ck_wave_auto, CheckBox _ck_find_max, CheckBox _ck_max_hold, CheckBox _ck_sptr_log, RadioButton _ck_sptr_l, RadioButton _ck_sptr_r, RadioButton _ck_sptr_both)
         {
@@ -398,13 +398,13 @@ namespace LORDENIA
                 // selects the device.
                 if (myScok == rmt.rwcSock1)
                     myScok.SendTo(ado_tx_buff, len_audio_get, SocketFlags.None, rmt.RemoteIpEndPoint1);
-                if (myScok == rmt.rwcSock2)
+                if (myScok == rmt.dorribexSock2)
                     myScok.SendTo(ado_tx_buff, len_audio_get, SocketFlags.None, rmt.RemoteIpEndPoint2);
 
-                if (myScok == rmt.rwcSock3)
+                if (myScok == rmt.dorribexSock3)
                     myScok.SendTo(ado_tx_buff, len_audio_get, SocketFlags.None, rmt.RemoteIpEndPoint3);
 
-                if (myScok == rmt.rwcSock4)
+                if (myScok == rmt.dorribexSock4)
                     myScok.SendTo(ado_tx_buff, len_audio_get, SocketFlags.None, rmt.RemoteIpEndPoint4);
             }
             catch (Exception e)
