@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
+using StandIn;
 
 namespace LORDENIA.Tests
 {
@@ -38,6 +39,42 @@ namespace LORDENIA.Tests
         public T Get<T>(string name) where T : class =>
             (typeof(Form1).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)?.GetValue(Form) as T)
             ?? throw new ArgumentException("no field " + name);
+
+        /// <summary>Starts an instrument stand-in of the model on address:5001, with a fresh folder.</summary>
+        public static Instrument StartInstrument(string model, string address = "127.0.0.11")
+        {
+            var folder = Path.Combine(Path.GetTempPath(), "lordenia-instr-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            var instrument = new Instrument(model, address, 5001, folder);
+            instrument.Start();
+            return instrument;
+        }
+
+        /// <summary>Types the instrument's address into slot 1..4 and presses its CONNECT button.</summary>
+        public void Connect(Instrument instrument, int slot = 1)
+        {
+            var button = Get<Button>("BT_CONNECT_" + slot);
+            Ui.Run(() =>
+            {
+                Get<TextBox>("TB_EQP_IP_" + slot).Text = instrument.Address.ToString();
+                Get<TextBox>("TB_SERVER_PORT").Text = instrument.Port.ToString();
+            });
+            Click("BT_CONNECT_" + slot);
+            Ui.WaitFor(() => button.Text == "CONNECTED" && button.Enabled, 30000, "slot " + slot + " to connect");
+        }
+
+        /// <summary>Clicks a control as the user does; a modal box it opens does not block the test.</summary>
+        public void Click(string name)
+        {
+            var control = Get<Control>(name);
+            Ui.Post(() =>
+            {
+                if (control is Button b) b.PerformClick();
+                else if (control is RadioButton r) r.PerformClick();
+                else if (control is CheckBox c) c.Checked = !c.Checked;
+                else throw new ArgumentException(name + " is not clickable");
+            });
+        }
 
         public void Dispose()
         {

@@ -54,7 +54,7 @@ namespace LORDENIA.Tests
                 if (Run(condition)) return;
                 Thread.Sleep(50);
             }
-            Assert.True(false, "timed out waiting for " + (what ?? "a condition"));
+            Assert.Fail("timed out waiting for " + (what ?? "a condition"));
         }
 
         /// <summary>Closes the open message boxes and returns their texts.</summary>
