@@ -43,7 +43,9 @@ namespace LORDENIA
         private void cbxDesign_DrawItem(object sender, DrawItemEventArgs e)
         {
             ComboBox Combo = sender as ComboBox;
-            Combo.Font = new Font("Calibri", 9);
+            // Mono's Font setter repaints on every new Font object (.NET only on a different font),
+            // so setting it on each draw repainted forever: set it only when it differs.
+            if (!Combo.Font.Equals(new Font("Calibri", 9))) Combo.Font = new Font("Calibri", 9);
 
             if (Combo != null)
             {

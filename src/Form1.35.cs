@@ -90,8 +90,7 @@ namespace LORDENIA
         /// Like set_tmc_onoff_func and set_af_func: button and indicator colours follow the text,
         /// and when EON is ON its parameters follow. The EON on/off command itself is sent by the
         /// callers (BT_RDS1_EON_ONOFF_TextChanged, conf_2010m_rds_param_from_equip). The parameters
-        /// use the RDS command family of the EON switch, CONF:ANALOG:RDS:EON_PID/_AF/_SWITCH/_CH,
-        /// as the 2010 command table lists them.
+        /// use the 2010M EON commands of rmt (CMD_2010M_FM_CONF_EON_*).
         /// </summary>
         private void set_eon_onoff_func(int idx)
         {
@@ -102,10 +101,10 @@ namespace LORDENIA
 
                 if (BT_RDS1_EON_ONOFF.Text.Contains("ON"))
                 {
-                    rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_EON + "_PID" + CH_1_STR + "0x" + ((int)NUM_RDS1_EON_PID.Value).ToString("X"));
-                    rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_EON + "_AF" + CH_1_STR + NUM_RDS1_EON_AF.Value.ToString());
-                    rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_EON + "_SWITCH" + CH_1_STR + BT_RDS1_EON_SW.Text);
-                    rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_EON + "_CH" + CH_1_STR + CB_RDS1_EON_CH.Text);
+                    rmt.query_remote_cmd(rmt.CMD_2010M_FM_CONF_EON_PID + CH_1_STR + "0x" + ((int)NUM_RDS1_EON_PID.Value).ToString("X"));
+                    rmt.query_remote_cmd(rmt.CMD_2010M_FM_CONF_EON_AF + CH_1_STR + NUM_RDS1_EON_AF.Value.ToString());
+                    rmt.query_remote_cmd(rmt.CMD_2010M_FM_CONF_EON_SW + CH_1_STR + BT_RDS1_EON_SW.Text);
+                    rmt.query_remote_cmd(rmt.CMD_2010M_FM_CONF_EON_CH + CH_1_STR + CB_RDS1_EON_CH.Text);
                 }
             }
         }
@@ -494,25 +493,25 @@ namespace LORDENIA
         {
             gModified_flag = 1;
             set_btn_color_onoff(BT_RDS1_EON_SW);
-            rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_EON + "_SWITCH" + CH_1_STR + BT_RDS1_EON_SW.Text);
+            rmt.query_remote_cmd(rmt.CMD_2010M_FM_CONF_EON_SW + CH_1_STR + BT_RDS1_EON_SW.Text);
         }
 
         private void NUM_RDS1_EON_PID_ValueChanged(object sender, EventArgs e)
         {
             gModified_flag = 1;
-            rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_EON + "_PID" + CH_1_STR + "0x" + ((int)NUM_RDS1_EON_PID.Value).ToString("X"));
+            rmt.query_remote_cmd(rmt.CMD_2010M_FM_CONF_EON_PID + CH_1_STR + "0x" + ((int)NUM_RDS1_EON_PID.Value).ToString("X"));
         }
 
         private void NUM_RDS1_EON_AF_ValueChanged(object sender, EventArgs e)
         {
             gModified_flag = 1;
-            rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_EON + "_AF" + CH_1_STR + NUM_RDS1_EON_AF.Value.ToString());
+            rmt.query_remote_cmd(rmt.CMD_2010M_FM_CONF_EON_AF + CH_1_STR + NUM_RDS1_EON_AF.Value.ToString());
         }
 
         private void CB_RDS1_EON_CH_SelectedIndexChanged(object sender, EventArgs e)
         {
             gModified_flag = 1;
-            rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_EON + "_CH" + CH_1_STR + CB_RDS1_EON_CH.Text);
+            rmt.query_remote_cmd(rmt.CMD_2010M_FM_CONF_EON_CH + CH_1_STR + CB_RDS1_EON_CH.Text);
         }
     }
 }

@@ -713,6 +713,13 @@ namespace LORDENIA
             resize_used_disk_graph();
         }
 
+        // Windows keeps the form at least MinimumSize; Mono leaves that to a window manager, and
+        // Xvfb has none, so the 1366x768 default cut off the bottom of the pages.
+        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
+        {
+            base.SetBoundsCore(x, y, Math.Max(width, MinimumSize.Width), Math.Max(height, MinimumSize.Height), specified);
+        }
+
         /// <summary>
         /// Moves the panel by the drag distance since the mouse went down, but only while it stays
         /// fully inside the form; a step that would leave it is dropped, not clamped.
