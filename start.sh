@@ -65,7 +65,7 @@ if [ ! -f "$INI" ]; then
 	printf '[ENV]\nIP1=127.0.0.11\nIP2=127.0.0.12\nIP3=127.0.0.13\nIP4=127.0.0.14\nIPINF1=127.0.0.21\nIPINF2=127.0.0.22\n' > "$INI"
 fi
 
-export MONO_IOMAP=all
+export MONO_IOMAP=all FONTCONFIG_FILE="$PWD/fonts.conf"
 cd "$(dirname "$APP")"
 mono LORDENIA.exe "$@" &
 PIDS+=($!)

@@ -378,10 +378,10 @@ namespace LORDENIA
                 {
                     TREE_SCRIPTOR[idx].Nodes[e].ForeColor = Color.LightBlue;
                 }
-                if (TREE_SCRIPTOR[idx].Nodes[e].ToString().Contains("END_FOR"))
+                if (TREE_SCRIPTOR[idx].Nodes[e].ToString().Contains("END_FOR") && gend_cnt[idx] < 3)
                 {
-                    // gend_lidx is indexed by gend_cnt. A fourth END_FOR would write past the
-                    // three slots before the >3 check below rejects the script.
+                    // gend_lidx is indexed by gend_cnt, so only the first three END_FORs take a
+                    // slot; a fourth is counted in the branch below.
                     gend_lidx[idx, gend_cnt[idx]] = e;
                     gend_cnt[idx]++;
                     // Estimates which loop this END_FOR closes: loops opened minus loops closed,
@@ -401,6 +401,12 @@ namespace LORDENIA
                             (gend_id[idx, (gend_cnt[idx] - 1)] == 1) ? Color.Red :
                             (gend_id[idx, (gend_cnt[idx] - 1)] == 2) ? Color.Brown : Color.White;
                 }
+                else if (TREE_SCRIPTOR[idx].Nodes[e].ToString().Contains("END_FOR"))
+                {
+                    // An END_FOR past the three slots is counted and shown unmatched.
+                    gend_cnt[idx]++;
+                    TREE_SCRIPTOR[idx].Nodes[e].ForeColor = Color.White;
+                }
                 // An END_FOR count above the START_FOR count at any point is an END with no open
                 // loop. j latches the error once until the next START_FOR resets it.
                 if ((j == 0) && (gend_cnt[idx] > gfor_cnt[idx]))
@@ -410,9 +416,9 @@ namespace LORDENIA
                 }
                 if (TREE_SCRIPTOR[idx].Nodes[e].ToString().Contains("START_FOR "))
                 {
-                    // This fills slot gfor_cnt before incrementing, so a fourth START_FOR would
-                    // write past the three slots ahead of the >3 check.
-                    gfor_lidx[idx, gfor_cnt[idx]] = e;
+                    // This fills slot gfor_cnt before incrementing. A fourth START_FOR has no slot
+                    // and is only counted, so the >3 check below rejects the script.
+                    if (gfor_cnt[idx] < 3) gfor_lidx[idx, gfor_cnt[idx]] = e;
                     // This records how many ENDs came before this START, so later END ids stay
                     // relative to it.
                     sid = gend_cnt[idx];

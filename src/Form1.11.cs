@@ -207,7 +207,9 @@ namespace LORDENIA
                 // The wait runs in 100 ms ticks. The post-decrement do-while runs interval_cnt + 1
                 // times, so "WAIT 3" sleeps 31 x 100 ms = 3.1 s and "WAIT 0" still sleeps 100 ms.
                 int interval_cnt = sleep_time * 10;
-                RTB_SCRIPT_LOG[idx].AppendText("Waiting " + sleep_time.ToString()+"sec\n");
+                // This runs on the script thread: SetText hands the line to the UI thread (a
+                // direct AppendText scrolls the box from this thread and can hang Mono's X11 UI).
+                SetText(RTB_SCRIPT_LOG[idx], Color.Black, "Waiting " + sleep_time.ToString()+"sec\n");
                 do
                 {
                     // The stop flag is checked every tick, so Stop ends a long wait within about
@@ -279,7 +281,9 @@ namespace LORDENIA
             for (i = 0; i < TREE_SCRIPTOR[idx].Nodes.Count; i++)
             {
                 Color clr = new Color();
-                TREE_SCRIPTOR[idx].Nodes[i].EnsureVisible();
+                // This runs on the script thread: scrolling the tree from here can hang Mono's
+                // X11 UI, so the UI thread brings the line into view.
+                TREE_SCRIPTOR[idx].Invoke((EventHandler)delegate { TREE_SCRIPTOR[idx].Nodes[i].EnsureVisible(); });
                 // The current line is highlighted while it runs. The saved ForeColor is restored
                 // afterwards.
                 TREE_SCRIPTOR[idx].Nodes[i].BackColor = Color.Yellow;
@@ -396,8 +400,13 @@ namespace LORDENIA
             BT_RUN_SCRIPT[idx].Text = "RUN";
             BT_RUN_SCRIPT[idx].BackgroundImage = (BT_RUN_SCRIPT[idx].Text.Contains("RUN")) ? play_img : stop_img;
 
-            // Run All is enabled again only when all four scripts are idle.
-            set_endis_run_all_btn();
+            // Run All is enabled again only when all four scripts are idle. During a run-all
+            // (gShow_Script_Err_Msg 0) the button is STOP ALL and stays enabled, as in the
+            // BT_RUN_SCRIPT_n_Click handlers.
+            if (gShow_Script_Err_Msg == 1)
+            {
+                set_endis_run_all_btn();
+            }
         }
         /// <summary>
         /// The socket identity picks the device index and debug box. A socket matching none uses
@@ -944,6 +953,17 @@ namespace LORDENIA
                     if (get_flist_fr_ftp_thr.IsAlive)
                     {
                         get_flist_fr_ftp_thr.Abort();
+                    }
+                }
+                catch (Exception)
+                {
+
+                }
+                try
+                {
+                    if (ASens_thr.IsAlive)
+                    {
+                        ASens_thr.Abort();
                     }
                 }
                 catch (Exception)

@@ -115,7 +115,9 @@ namespace LORDENIA
                         rmt.g_bGettingStateAlive = true; ;
                     }
                 }
-                PN_RWC2010M_SCR.Visible = false;
+                // A 2010M's own screen (get_tx_prog_stat) shows in front, while VIEW SCREEN is ticked.
+                rwc.Dlg_Visible(PN_RWC2010M_SCR, this.Text.Contains("2010M"));
+                rwc.Dlg_Visible(PB_RWC2010M_SCR, CK_VIEW_RWC2010M_SCR.Checked);
                 // PB_SCREEN is shared with the data view and is moved into the stream player group
                 // box here.
                 GRB_ETI_MON.Controls.Add(PB_SCREEN);
@@ -710,6 +712,9 @@ namespace LORDENIA
                     string frwc_fname_str = "";
                     string del_query_str = "";
 
+                    // The backup-list lookup below gives up while no transfer counts as alive, and
+                    // set_disabled_for_del_files has just cleared that flag, so it is raised here.
+                    rmt.g_bDownThreadAlive = true;
                     for (i = 0; i < LST_RWC_FLIST.SelectedItems.Count; i++)
                     {
                         try
@@ -746,6 +751,7 @@ namespace LORDENIA
                         }
 
                     }
+                    rmt.g_bDownThreadAlive = false;
                     if (LB_EQP_1.Text.Contains("2010B"))
                     {
 

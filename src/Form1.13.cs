@@ -772,10 +772,10 @@ namespace LORDENIA
 
                     if (CK_INVERSE_COLOR.Checked)
                     {
-                        myPB.Image = invert_img_color(newImage); 
+                        DisplayPicture(invert_img_color(newImage), myPB);
                     }
                     else
-                        myPB.Image = newImage;
+                        DisplayPicture(newImage, myPB);
 
                     //> Capture Key가 눌러졌을 때 PictureBox에 이미지 표시
                     if (gLetScrCapt_flag == 1)
@@ -948,21 +948,22 @@ namespace LORDENIA
 
                     if (RB_ETI.Checked)
                     {
-                        // The position is scaled by 100 into the bar value, so 0.37 becomes 37. A
-                        // value outside the bar's range throws, and that is not caught here.
-                        PRG_ETI_STREAM.Value = (int)(pos * 100);
+                        // The position is scaled by 100 into the 0..10000 bar value, so 37.5 (%)
+                        // becomes 3750. This thread sets the bars through the UI thread: Mono's
+                        // controls break when invalidated from another thread while they paint.
+                        rwc.Dlg_SetPrgBar(PRG_ETI_STREAM, (int)(pos * 100));
                     }
                     else if (RB_MDI.Checked)
                     {
-                        PRG_MDI_STREAM.Value = (int)(pos * 100);
+                        rwc.Dlg_SetPrgBar(PRG_MDI_STREAM, (int)(pos * 100));
                     }
                     else if (RB_FM.Checked)
                     {
-                        PRG_CH1_STREAM.Value = (int)(pos * 100);
+                        rwc.Dlg_SetPrgBar(PRG_CH1_STREAM, (int)(pos * 100));
                     }
                     else if (RB_AM.Checked)
                     {
-                        PRG_AM1_STREAM.Value = (int)(pos * 100);
+                        rwc.Dlg_SetPrgBar(PRG_AM1_STREAM, (int)(pos * 100));
                     }
 
                     /////////////////////////////////////////////
@@ -990,12 +991,12 @@ namespace LORDENIA
                                     // An RDS position of exactly 0 sets the bar to 0 directly.
                                     if (pos_rds == 0.0)
                                     {
-                                        PRG_CH1_RDS.Value = 0;
+                                        rwc.Dlg_SetPrgBar(PRG_CH1_RDS, 0);
 
                                     }
                                     else
                                     {
-                                        PRG_CH1_RDS.Value = (int)(pos_rds * 100);
+                                        rwc.Dlg_SetPrgBar(PRG_CH1_RDS, (int)(pos_rds * 100));
                                     }
                                 }
                             }

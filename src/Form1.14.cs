@@ -321,18 +321,21 @@ namespace LORDENIA
         }
         private void RBT_DAB_CheckedChanged(object sender, EventArgs e)
         {
+            if (RBT_DAB.Checked == false) return;
             rwc.Dlg_SetTabp(TAB_CTRL_TXT_EDIT, TABP_TE_DAB);
             update_text_type_list_as_dab();
         }
 
         private void RBT_RDS_CheckedChanged(object sender, EventArgs e)
         {
+            if (RBT_RDS.Checked == false) return;
             rwc.Dlg_SetTabp(TAB_CTRL_TXT_EDIT, TABP_TE_RDS);
             update_text_type_list_as_rds();
         }
 
         private void RBT_DRM_CheckedChanged(object sender, EventArgs e)
         {
+            if (RBT_DRM.Checked == false) return;
             rwc.Dlg_SetTabp(TAB_CTRL_TXT_EDIT, TABP_TE_DRM);
             update_text_type_list_as_drm();
         }
@@ -747,7 +750,10 @@ namespace LORDENIA
                         using (var ms = new MemoryStream(img_data2))
                         {
                             Bitmap bitmap = new Bitmap(ms);
-                            bitmap.Save(saveFileDialog1.FileName);
+                            // The file is opened here, not by libgdiplus, so that a path written with "\\" is
+                            // mapped under Mono as every other file of the program is.
+                            using (var fs = File.Create(saveFileDialog1.FileName))
+                                bitmap.Save(fs, System.Drawing.Imaging.ImageFormat.Bmp);
                         }
                     }
                     else
@@ -755,7 +761,8 @@ namespace LORDENIA
                         using (var ms = new MemoryStream(img_data1))
                         {
                             Bitmap bitmap = new Bitmap(ms);
-                            bitmap.Save(saveFileDialog1.FileName);
+                            using (var fs = File.Create(saveFileDialog1.FileName))
+                                bitmap.Save(fs, System.Drawing.Imaging.ImageFormat.Bmp);
                         }
                     }
                 }
@@ -808,10 +815,22 @@ namespace LORDENIA
         {
             try
             {
-                System.Diagnostics.Process.Start("https://vendor.example/");
+                open_web_page("https://vendor.example/");
             }
             catch { }
 
+        }
+
+        /// <summary>
+        /// Opens a web page in the default browser. Mono on Linux does not hand a URL given to
+        /// Process.Start to the desktop, so there the page goes to xdg-open.
+        /// </summary>
+        void open_web_page(string url)
+        {
+            if (CmmFunc.CF_WIN32_OS_VER())
+                System.Diagnostics.Process.Start(url);
+            else
+                System.Diagnostics.Process.Start("xdg-open", url);
         }
 
         private void LK_WEBHARD_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -819,7 +838,7 @@ namespace LORDENIA
             try
             {
                 MessageBox.Show("Login to download contents\n\n ID : <USER_ID>\n PW : <PASSWORD>");
-                System.Diagnostics.Process.Start("http://files.vendor.example:5000//");
+                open_web_page("http://files.vendor.example:5000//");
             }
             catch { }
         }

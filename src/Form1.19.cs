@@ -274,10 +274,10 @@ namespace LORDENIA
             this.gModified_flag = 1;
 
             if (CB_FM1_PRE_EMP.SelectedItem.ToString().Contains("OFF"))
-                rmt.query_remote_cmd(rmt.CMD_2010M_FM_CONF_PRE_EMPHASIS + "OFF");
+                rmt.query_remote_cmd(rmt.CMD_2010M_FM_CONF_PRE_EMPHASIS + CH_1_STR + "OFF");
             else
             {
-                rmt.query_remote_cmd(rmt.CMD_2010M_FM_CONF_PRE_EMPHASIS + "ON");
+                rmt.query_remote_cmd(rmt.CMD_2010M_FM_CONF_PRE_EMPHASIS + CH_1_STR + "ON");
                 // The unit is stripped so only the number is sent. For example, "75uS" becomes
                 // "75".
                 rmt.query_remote_cmd("CONF:ANALOG:FM:TIME_CONSTANT " + CB_FM1_PRE_EMP.Text.Replace("uS", ""));

@@ -917,8 +917,10 @@ namespace LORDENIA
             read_2010m_eti_mdi_param_from_equip();
             read_2010m_am_param_from_equip();
             read_2010m_fm_param_from_equip();
-            // RF output and the FM channel are switched on during every sync.
+            // RF output and the FM channel are switched on during every sync; the play switch
+            // (BT_ETI_PLAY_START) shows the RF output.
             rcv_str = rmt.query_remote_cmd("CONF:SETUP:RF ON");
+            { rwc.gTxCH1_EN = 1; LB_ETI_PLAY_ON.Text = "ON"; rwc.Dlg_SetBkImg(BT_ETI_PLAY_START, func_aa_on_icon); }
             rcv_str = rmt.query_remote_cmd("CONF:ANALOG:FM:CHANNEL ON");
 
             // Each mode is tested by substring in this order: ETI, MDI, FM, AM. Reordering changes
@@ -971,8 +973,33 @@ namespace LORDENIA
         
 
 
+        /// <summary>
+        /// Shows the page of the checked mode (TAB_FM_AM holds them in GUI_2010M_* order) and only
+        /// that mode's button in the TX MODE bar; FM and AM take their band's power limits. Outside
+        /// a read-back, on a 2010M, the instrument is then switched to the mode and its settings
+        /// are read back, while gChaing_Mode_flag holds off the progress poll and stops the call
+        /// read_param_from_equip makes at its end here.
+        /// </summary>
         private void select_2010M_mode()
         {
+            int mode = RB_MDI.Checked ? GUI_2010M_MDI : RB_FM.Checked ? GUI_2010M_FM : RB_AM.Checked ? GUI_2010M_AM : GUI_2010M_ETI;
+            string[] mode_str = { "ETI", "MDI", "FM", "AM" };
+
+            rwc.Dlg_SetTabp(TAB_FM_AM, TAB_FM_AM.TabPages[mode]);
+            rwc.Dlg_Visible(BT_ETI, mode == GUI_2010M_ETI);
+            rwc.Dlg_Visible(BT_MDI, mode == GUI_2010M_MDI);
+            rwc.Dlg_Visible(BT_FMRDS, mode == GUI_2010M_FM);
+            rwc.Dlg_Visible(BT_AM, mode == GUI_2010M_AM);
+            if (mode == GUI_2010M_FM || mode == GUI_2010M_AM)
+                set_pow_minmax(mode_str[mode], LB_AM1_POW_UNIT, NUM_AM1_POW);
+
+            if (gRWC2010_SYNC_Flag == 1 || gChaing_Mode_flag == 1 || !this.Text.Contains("2010M"))
+                return;
+
+            gChaing_Mode_flag = 1;
+            rmt.query_remote_cmd("CONF:SETUP:TESTER_MODE " + mode_str[mode]);
+            read_param_from_equip();
+            gChaing_Mode_flag = 0;
         }
 
         /// <summary>

@@ -406,11 +406,10 @@ namespace LORDENIA
             {
                 if( RB_ETI.Checked || RB_MDI.Checked )
                 {
-                    // Progress values arrive as fractions 0..1 and are scaled to percent. For
-                    // example 0.2105 becomes 21. Assigning a value outside the bar's range throws,
-                    // and that is swallowed by the catch below.
-                    PRG_ETI_STREAM.Value = ( int )( eti_prog * 100.0 );
-                    PRG_MDI_STREAM.Value = ( int )( eti_prog * 100.0 );
+                    // Progress values arrive in percent and are scaled into the 0..10000 bars, so
+                    // 21.05 becomes 2105; the listener thread sets them through the UI thread.
+                    rwc.Dlg_SetPrgBar( PRG_ETI_STREAM, ( int )( eti_prog * 100.0 ) );
+                    rwc.Dlg_SetPrgBar( PRG_MDI_STREAM, ( int )( eti_prog * 100.0 ) );
 
 
                 }
@@ -419,7 +418,7 @@ namespace LORDENIA
 
                     if( CB_AM1_CONTENT_TYPE.Text.Contains( "WAVE" ) )
                     {
-                        PRG_AM1_STREAM.Value = ( int )( am_prog * 100.0 );
+                        rwc.Dlg_SetPrgBar( PRG_AM1_STREAM, ( int )( am_prog * 100.0 ) );
                     }
 
 
@@ -428,7 +427,7 @@ namespace LORDENIA
                 {
                     if( CB_FM1_CONTENT_TYPE.Text.Contains( "WAVE" ) )
                     {
-                        PRG_CH1_STREAM.Value = ( int )( fm_prog * 100.0 );
+                        rwc.Dlg_SetPrgBar( PRG_CH1_STREAM, ( int )( fm_prog * 100.0 ) );
                     }
 
                     // RDS progress is shown only when RDS plays from a file, with WAVE or STEREO
@@ -438,7 +437,7 @@ namespace LORDENIA
                         if( CB_FM1_CONTENT_TYPE.Text.Contains( "WAVE" )
                             || CB_FM1_CONTENT_TYPE.Text.Contains( "STEREO" ) )
                         {
-                            PRG_CH1_RDS.Value = ( int )( rds_prog * 100.0 );
+                            rwc.Dlg_SetPrgBar( PRG_CH1_RDS, ( int )( rds_prog * 100.0 ) );
                         }
                     }
 
@@ -780,9 +779,9 @@ namespace LORDENIA
                         break;
                     }
 
-                    // While the file list is being refreshed, status polling is held off so the
-                    // two don't share the socket.
-                    if( rmt.g_bUpdating_FileList_flag )
+                    // While the file list is being refreshed or a file is transferred, status
+                    // polling is held off so the two don't share the socket.
+                    if( rmt.g_bUpdating_FileList_flag || rmt.g_bDownThreadAlive )
                     {
                         System.Threading.Thread.Sleep( 10 );
                     }
@@ -1210,6 +1209,8 @@ namespace LORDENIA
             {
                 { rwc.gTxCH1_EN = 0; LB_ETI_PLAY_ON.Text = "OFF"; rwc.Dlg_SetBkImg( BT_ETI_PLAY_START, func_off_icon ); }
             }
+            // gTxCH1_EN is the RF output (TX) of the generator, the one every read-back switches on.
+            rmt.query_remote_cmd( "CONF:SETUP:RF " + LB_ETI_PLAY_ON.Text );
         }
 
         private void BT_M5_Click( object sender, EventArgs e )

@@ -13,77 +13,77 @@ namespace LORDENIA
             gModified_flag = 1;
             // Each AF box sends its own slot number followed by the value, then the whole AF list
             // is revalidated.
-            rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_AF_FREQ + CH_1_STR + "4" + " " + NUM_RDS1_AF_04_F.Value.ToString());
+            rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_AF_FREQ + "04" + " " + NUM_RDS1_AF_04_F.Value.ToString());
             check_rds1_af_freq_valid();
         }
 
         private void NUM_RDS1_AF_05_F_ValueChanged(object sender, EventArgs e)
         {
             gModified_flag = 1;
-            rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_AF_FREQ + CH_1_STR + "5" + " " + NUM_RDS1_AF_05_F.Value.ToString());
+            rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_AF_FREQ + "05" + " " + NUM_RDS1_AF_05_F.Value.ToString());
             check_rds1_af_freq_valid();
         }
 
         private void NUM_RDS1_AF_06_F_ValueChanged(object sender, EventArgs e)
         {
             gModified_flag = 1;
-            rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_AF_FREQ + CH_1_STR + "6" + " " + NUM_RDS1_AF_06_F.Value.ToString());
+            rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_AF_FREQ + "06" + " " + NUM_RDS1_AF_06_F.Value.ToString());
             check_rds1_af_freq_valid();
         }
 
         private void NUM_RDS1_AF_07_F_ValueChanged(object sender, EventArgs e)
         {
             gModified_flag = 1;
-            rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_AF_FREQ + CH_1_STR + "7" + " " + NUM_RDS1_AF_07_F.Value.ToString());
+            rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_AF_FREQ + "07" + " " + NUM_RDS1_AF_07_F.Value.ToString());
             check_rds1_af_freq_valid();
         }
 
         private void NUM_RDS1_AF_08_F_ValueChanged(object sender, EventArgs e)
         {
             gModified_flag = 1;
-            rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_AF_FREQ + CH_1_STR + "8" + " " + NUM_RDS1_AF_08_F.Value.ToString());
+            rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_AF_FREQ + "08" + " " + NUM_RDS1_AF_08_F.Value.ToString());
             check_rds1_af_freq_valid();
         }
 
         private void NUM_RDS1_AF_09_F_ValueChanged(object sender, EventArgs e)
         {
             gModified_flag = 1;
-            rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_AF_FREQ + CH_1_STR + "9" + " " + NUM_RDS1_AF_09_F.Value.ToString());
+            rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_AF_FREQ + "09" + " " + NUM_RDS1_AF_09_F.Value.ToString());
             check_rds1_af_freq_valid();
         }
 
         private void NUM_RDS1_AF_VAR_01_F_ValueChanged(object sender, EventArgs e)
         {
             gModified_flag = 1;
-            rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_AF_VAR_FREQ + CH_1_STR + "1" + " " + NUM_RDS1_AF_VAR_01_F.Value.ToString());
+            rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_AF_VAR_FREQ + "01" + " " + NUM_RDS1_AF_VAR_01_F.Value.ToString());
             check_rds1_af_freq_valid();
         }
 
         private void NUM_RDS1_AF_VAR_02_F_ValueChanged(object sender, EventArgs e)
         {
             gModified_flag = 1;
-            rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_AF_VAR_FREQ + CH_1_STR + "2" + " " + NUM_RDS1_AF_VAR_02_F.Value.ToString());
+            rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_AF_VAR_FREQ + "02" + " " + NUM_RDS1_AF_VAR_02_F.Value.ToString());
             check_rds1_af_freq_valid();
         }
 
         private void NUM_RDS1_AF_VAR_03_F_ValueChanged(object sender, EventArgs e)
         {
             gModified_flag = 1;
-            rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_AF_VAR_FREQ + CH_1_STR + "3" + " " + NUM_RDS1_AF_VAR_03_F.Value.ToString());
+            rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_AF_VAR_FREQ + "03" + " " + NUM_RDS1_AF_VAR_03_F.Value.ToString());
             check_rds1_af_freq_valid();
         }
 
         private void NUM_RDS1_AF_VAR_04_F_ValueChanged(object sender, EventArgs e)
         {
             gModified_flag = 1;
-            rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_AF_VAR_FREQ + CH_1_STR + "4" + " " + NUM_RDS1_AF_VAR_04_F.Value.ToString());
+            rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_AF_VAR_FREQ + "04" + " " + NUM_RDS1_AF_VAR_04_F.Value.ToString());
             check_rds1_af_freq_valid();
         }
 
         private void NUM_RDS1_AF_VAR_05_F_ValueChanged(object sender, EventArgs e)
         {
             gModified_flag = 1;
-            rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_AF_VAR_FREQ + CH_1_STR + "5" + " " + NUM_RDS1_AF_VAR_05_F.Value.ToString());
+            rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_AF_VAR_FREQ + "05" + " " + NUM_RDS1_AF_VAR_05_F.Value.ToString());
             check_rds1_af_freq_valid();
         }
 
@@ -134,9 +134,9 @@ namespace LORDENIA
         }
 
         /// <summary>
-        /// Sends the text configuration for channel 1. Because of the early returns, a checked RT
-        /// radio (off, RT or RT+) settles it, and the eRT settings are sent only when none of the
-        /// RT radios is checked.
+        /// Sends the text configuration for channel 1 of the family in gRds1_Rt_eRT_sel. The RT and
+        /// eRT radios are two groups, each always with one radio checked, so the RT radios settle
+        /// it only while RT is the selected family.
         /// </summary>
         private void send_cmd_rds_rt_cfg(int idx)
         {
@@ -146,20 +146,20 @@ namespace LORDENIA
             {
                 tmp_str = CH_1_STR;
 
-                if (RB_RDS1_RT_OFF.Checked == true)
+                if (gRds1_Rt_eRT_sel == _RT_SEL_ && RB_RDS1_RT_OFF.Checked == true)
                 {
                     rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_RT_MODE + tmp_str + "OFF");
                     return;
                 }
 
-                if (RB_RDS1_RT.Checked == true)
+                if (gRds1_Rt_eRT_sel == _RT_SEL_ && RB_RDS1_RT.Checked == true)
                 {
                     rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_RT_MODE + tmp_str + "RT");
                     rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_RT_CH + tmp_str + CB_RDS1_RT_CH.Text);
                     send_2010m_rt_text(idx);
                     return;
                 }
-                else if (RB_RDS1_RTP.Checked == true)
+                else if (gRds1_Rt_eRT_sel == _RT_SEL_ && RB_RDS1_RTP.Checked == true)
                 {
                     rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_RT_MODE + tmp_str + "RT+");
                     // The tag type is sent as the combo item text at the stored index, so the

@@ -40,6 +40,7 @@ namespace LORDENIA
                     BT_ADO_START.Enabled = true;
 
                     PN_AA_ONOFF.Visible = false;
+                    BT_A_SENS_RUN.Visible = true;
                 }
                 catch { }
             }
@@ -67,6 +68,7 @@ namespace LORDENIA
                     BT_ADO_START.Enabled = true;
 
                     PN_AA_ONOFF.Visible = true;
+                    BT_A_SENS_RUN.Visible = false;
                 }
                 catch { }
             }

@@ -69,8 +69,8 @@ namespace LORDENIA
         private void CB_RWC_TYPE_SelectedIndexChanged(object sender, EventArgs e)
         {
             // UDP is always selected on a type change. The TCP option is shown only for the
-            // RWC2010C type.
-            if (CB_RWC_TYPE.Text.Contains("RWC2010C"))
+            // DORRIBEX2010C type.
+            if (CB_RWC_TYPE.Text.Contains("DORRIBEX2010C"))
             {
                 RB_TCP.Visible = true;
                 RB_UDP.Checked = true;
@@ -90,6 +90,7 @@ namespace LORDENIA
                 BT_CONNECT_1.Text = "CONNECT";
                 BT_CONNECT_1.BackColor = Color.LightGray;
                 TB_EQP_IP_1.Enabled = true;
+                PN_TCP_UDP.Enabled = true;
                 try
                 {
                     if (rmt.rwcSock1 != null)

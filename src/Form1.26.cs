@@ -262,10 +262,12 @@ namespace LORDENIA
                 }
                 timer_run_all_check.Enabled = false;
                 BT_RUN_ALL_SCRT.Text = "RUN ALL";
-                BT_RUN_SCRIPT_1_Click(null, null);
-                BT_RUN_SCRIPT_2_Click(null, null);
-                BT_RUN_SCRIPT_3_Click(null, null);
-                BT_RUN_SCRIPT_4_Click(null, null);
+                // Each handler toggles its script, so only the ones still running are passed on:
+                // a script that has ended would be started again.
+                if (gRunScrip_Flag[0] == 1) BT_RUN_SCRIPT_1_Click(null, null);
+                if (gRunScrip_Flag[1] == 1) BT_RUN_SCRIPT_2_Click(null, null);
+                if (gRunScrip_Flag[2] == 1) BT_RUN_SCRIPT_3_Click(null, null);
+                if (gRunScrip_Flag[3] == 1) BT_RUN_SCRIPT_4_Click(null, null);
                 BT_RUN_ALL_SCRT.Image = run_img_s;
                 rwc.Dlg_Enable(BT_RUN_SCRIPT[0], true);
                 rwc.Dlg_Enable(BT_RUN_SCRIPT[1], true);

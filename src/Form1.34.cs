@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Drawing;
 using System.IO;
+using System.Threading;
 using System.Windows.Forms;
 
 namespace LORDENIA
@@ -28,8 +29,9 @@ namespace LORDENIA
             }
             else if (model.Contains("2010B") || model.Contains("2010C"))
             {
-                // The 2010B has no audio analyzer; CB_MODEL_SelectedIndexChanged_1 unticks
-                // CK_AUDIO_CMD_SHOW for it, so the AUDIO rows drop out through the filter below.
+                // The 2010B has no audio analyzer, so the filter below drops its AUDIO rows even
+                // while the hidden CK_AUDIO_CMD_SHOW is still ticked (at start, before
+                // CB_MODEL_SelectedIndexChanged_1 has unticked it).
                 cmds = dorribex2010_cmds;
             }
             else if (model.Contains("2010M"))
@@ -71,7 +73,7 @@ namespace LORDENIA
                          ((@CK_AM_CMD_SHOW.Checked) && (cmd.Contains(":AM:"))) ||
                          ((@CK_RDS_CMD_SHOW.Checked) && (cmd.Contains(":RDS:"))) ||
                          ((@CK_ETI_CMD_SHOW.Checked) && (cmd.Contains(":ETI:"))) ||
-                         ((@CK_AUDIO_CMD_SHOW.Checked) && (cmd.Contains(":AUDIO:"))))
+                         ((@CK_AUDIO_CMD_SHOW.Checked) && !model.Contains("2010B") && (cmd.Contains(":AUDIO:"))))
                 {
                     // Within a shown category a row is listed only if it is a READ: command with
                     // READ ticked, or a CONF: (or EXEC:) command with CONF ticked.
@@ -436,6 +438,17 @@ namespace LORDENIA
         }
 
         /// <summary>
+        /// The AM page's twin of NUM_FM1_PATHLOSS_ValueChanged: the path loss is one setup value of
+        /// the instrument, as the frequency is for NUM_AM1_FREQ and NUM_FM1_FREQ.
+        /// </summary>
+        private void NUM_AM1_PATHLOSS_ValueChanged(object sender, EventArgs e)
+        {
+            if (gRWC2010_SYNC_Flag == 1) return;
+
+            rmt.query_remote_cmd(rmt.CMD_2010M_CONF_RF_PATHLOSS + CH_1_STR + rwc.Dlg_GetNumVal(NUM_AM1_PATHLOSS).ToString());
+        }
+
+        /// <summary>
         /// While dragging, the start position is only mirrored into NUM_FM_WAVE_START; the command
         /// is sent once on release by TRK_FM_WAVE_START_MouseUp (Trk_file_start).
         /// </summary>
@@ -481,22 +494,129 @@ namespace LORDENIA
         }
 
         /// <summary>
-        /// Lists the planned measurement points in DGRID_ASENS: every frequency from START by STEP
-        /// for ITER steps, each with every power from START by STEP for ITER steps. The SINAD
-        /// cells stay empty until measured.
+        /// Lists the planned measurement points in DGRID_ASENS: REPEAT times, every frequency from
+        /// START by STEP for ITER steps, each with every power from START by STEP for ITER steps.
+        /// The SINAD cells stay empty until measured. BT_A_SENS_RUN_Click lists them again from
+        /// the settings shown when the run starts.
         /// </summary>
         private void NUM_ASENS_F_START_ValueChanged(object sender, EventArgs e)
         {
             DGRID_ASENS.Rows.Clear();
-            for (int f = 0; f < (int)NUM_ASENS_F_ITER.Value; f++)
+            for (int r = 0; r < (int)NUM_ASENS_ITER.Value; r++)
             {
-                decimal freq = NUM_ASENS_F_START.Value + f * NUM_ASENS_F_STEP.Value;
-                for (int p = 0; p < (int)NUM_ASENS_P_ITER.Value; p++)
+                for (int f = 0; f < (int)NUM_ASENS_F_ITER.Value; f++)
                 {
-                    decimal pow = NUM_ASENS_P_START.Value + p * NUM_ASENS_P_STEP.Value;
-                    DGRID_ASENS.Rows.Add(freq.ToString(), pow.ToString(), "", "");
+                    decimal freq = NUM_ASENS_F_START.Value + f * NUM_ASENS_F_STEP.Value;
+                    for (int p = 0; p < (int)NUM_ASENS_P_ITER.Value; p++)
+                    {
+                        decimal pow = NUM_ASENS_P_START.Value + p * NUM_ASENS_P_STEP.Value;
+                        DGRID_ASENS.Rows.Add(freq.ToString(), pow.ToString(), "", "");
+                    }
                 }
             }
+        }
+
+        /// <summary>
+        /// Starts the audio sensitivity run on ASens_thr over the points listed in DGRID_ASENS, or
+        /// stops the run in progress. The run needs the instrument connected and a contents file
+        /// of the chosen source.
+        /// </summary>
+        private void BT_A_SENS_RUN_Click(object sender, EventArgs e)
+        {
+            if (ASens_thr != null && ASens_thr.IsAlive)
+            {
+                ASens_thr.Abort();
+                BT_A_SENS_RUN.Text = "RUN";
+                return;
+            }
+            if (BT_CONNECT_1.Text.Equals("CONNECT"))
+            {
+                MessageBox.Show("Please, connect a DORRIBEX2010 first");
+                return;
+            }
+            if (CB_VALID_CONTENTS.Text.Equals("No Contents"))
+            {
+                MessageBox.Show("Please select a contents file");
+                return;
+            }
+
+            NUM_ASENS_F_START_ValueChanged(sender, e);
+            List<string[]> points = new List<string[]>();
+            foreach (DataGridViewRow row in DGRID_ASENS.Rows)
+            {
+                if (!row.IsNewRow) points.Add(new string[] { row.Cells[0].Value.ToString(), row.Cells[1].Value.ToString() });
+            }
+            foreach (var line in CHR_ASENS.Series) line.Points.Clear();
+            RTB_ASENS_CMD.Clear();
+
+            string source = CB_ASENS_SOURCE.Text;
+            string fname = get_fname_from_tabed_string(CB_VALID_CONTENTS.Text);
+            int sweep_points = (int)NUM_ASENS_P_ITER.Value;
+            int wait_ms = (int)NUM_ASENS_P_INTV.Value * 1000;
+            BT_A_SENS_RUN.Text = "STOP";
+            ASens_thr = new Thread(() => run_asens(source, fname, points, sweep_points, wait_ms));
+            ASens_thr.Start();
+        }
+
+        /// <summary>
+        /// The audio sensitivity run: puts the instrument in the source's mode with the contents
+        /// file, then for each point sets the frequency (when it changes) and the power, waits the
+        /// power interval and reads the left and right SINAD into the point's row and into
+        /// CHR_ASENS, SINAD over power, a left and a right line per power sweep. The commands go
+        /// through query_cmd_asens, which logs them and the replies in RTB_ASENS_CMD.
+        /// </summary>
+        void run_asens(string source, string fname, List<string[]> points, int sweep_points, int wait_ms)
+        {
+            try
+            {
+                rmt.query_cmd_asens("CONF:SETUP:TESTER_MODE " + source);
+                if (source.Equals("ETI"))
+                    rmt.query_cmd_asens("CONF:ETI:CONFIG:ETI_CONTENTS " + fname);
+                else if (source.Equals("MDI"))
+                    rmt.query_cmd_asens("CONF:ETI:CONFIG:MDI_CONTENTS " + fname);
+                else
+                    rmt.query_cmd_asens("CONF:ANALOG:" + source + ":CONTENTS " + fname.ToUpper());
+
+                string freq = "";
+                for (int i = 0; i < points.Count; i++)
+                {
+                    if (!points[i][0].Equals(freq))
+                    {
+                        freq = points[i][0];
+                        rmt.query_cmd_asens(rmt.CMD_2010M_CONF_FREQ + CH_1_STR + freq);
+                    }
+                    rmt.query_cmd_asens(rmt.CMD_2010M_CONF_POW_DBM + CH_1_STR + points[i][1]);
+                    Thread.Sleep(wait_ms);
+
+                    string sinad_l = rmt.query_cmd_asens(rmt.CMD_2010M_AUDID_READ_SINAD_L).Trim();
+                    string sinad_r = rmt.query_cmd_asens(rmt.CMD_2010M_AUDID_READ_SINAD_R).Trim();
+                    int row = i;
+                    int line = (2 * (i / sweep_points)) % CHR_ASENS.Series.Count;
+                    DGRID_ASENS.Invoke((EventHandler)delegate
+                    {
+                        double pow = double.Parse(points[row][1]);
+                        double val;
+                        // A reply that is no number is shown as it came and not drawn.
+                        if (double.TryParse(sinad_l, out val))
+                        {
+                            sinad_l = val.ToString("F2");
+                            CHR_ASENS.Series[line].Points.AddXY(pow, val);
+                        }
+                        if (double.TryParse(sinad_r, out val))
+                        {
+                            sinad_r = val.ToString("F2");
+                            CHR_ASENS.Series[line + 1].Points.AddXY(pow, val);
+                        }
+                        DGRID_ASENS.Rows[row].Cells[2].Value = sinad_l;
+                        DGRID_ASENS.Rows[row].Cells[3].Value = sinad_r;
+                    });
+                }
+            }
+            catch (Exception)
+            {
+                // A lost link ends the run.
+            }
+            BT_A_SENS_RUN.Invoke((EventHandler)delegate { BT_A_SENS_RUN.Text = "RUN"; });
         }
 
         /// <summary>

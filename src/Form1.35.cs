@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
@@ -164,28 +163,26 @@ namespace LORDENIA
         /// <summary>
         /// Builds the TMC message table of channel ch in the layout that get_tmc_messages reads:
         /// column 0 the row number, column 1 "Skip", columns 2 and 3 the diversion and direction
-        /// bits (sent as 1/0), columns 4 to 7 the extent, event, location and duration codes. New
-        /// rows start as false/0, so no cell is ever empty. Without a file name the table starts
-        /// empty. A file holds messages in the form they are sent, "D Dir Extent Event Location
-        /// Duration", one per line or separated by commas. The ring position starts again at 0,
-        /// and TMC sending pauses while the table is loaded.
+        /// bits (sent as 1/0), columns 4 to 7 the extent, event, location and duration codes. The
+        /// grid holds its rows itself (Mono's grid loses what is typed into the new row of a
+        /// bound table); DGRID_TMC_1_CellValueChanged fills the other cells of a new row, so no
+        /// cell is left empty. Without a file name the table starts empty. A file holds messages
+        /// in the form they are sent, "D Dir Extent Event Location Duration", one per line or
+        /// separated by commas. The ring position starts again at 0, and TMC sending pauses while
+        /// the table is loaded.
         /// </summary>
         void load_tmc_message(string fileName, int ch)
         {
             TMC_loading_flag[ch] = 1;
 
-            DataTable tmc_table = new DataTable();
-            DataColumn no_col = tmc_table.Columns.Add("No", typeof(int));
-            no_col.AutoIncrement = true;
-            no_col.AutoIncrementSeed = 1;
-            no_col.ReadOnly = true;
-            tmc_table.Columns.Add("Skip", typeof(bool)).DefaultValue = false;
-            tmc_table.Columns.Add("D", typeof(bool)).DefaultValue = false;
-            tmc_table.Columns.Add("Dir", typeof(bool)).DefaultValue = false;
-            tmc_table.Columns.Add("Extent", typeof(int)).DefaultValue = 0;
-            tmc_table.Columns.Add("Event", typeof(int)).DefaultValue = 0;
-            tmc_table.Columns.Add("Location", typeof(int)).DefaultValue = 0;
-            tmc_table.Columns.Add("Duration", typeof(int)).DefaultValue = 0;
+            DataGridView tmc_grid = myTmcTable[ch];
+            tmc_grid.Rows.Clear();
+            tmc_grid.Columns.Clear();
+            tmc_grid.Columns.Add(new DataGridViewTextBoxColumn { Name = "No", ReadOnly = true });
+            foreach (string name in new string[] { "Skip", "D", "Dir" })
+                tmc_grid.Columns.Add(new DataGridViewCheckBoxColumn { Name = name, TrueValue = true, FalseValue = false });
+            foreach (string name in new string[] { "Extent", "Event", "Location", "Duration" })
+                tmc_grid.Columns.Add(new DataGridViewTextBoxColumn { Name = name, ValueType = typeof(int) });
 
             if (fileName != null && gSUPPORT_TMC_FILE)
             {
@@ -197,7 +194,7 @@ namespace LORDENIA
                         {
                             string[] f = msg.Split(new char[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries);
                             if (f.Length < 6) continue;
-                            tmc_table.Rows.Add(null, false, f[0] == "1", f[1] == "1", int.Parse(f[2]), int.Parse(f[3]), int.Parse(f[4]), int.Parse(f[5]));
+                            tmc_grid.Rows.Add(tmc_grid.Rows.Count, false, f[0] == "1", f[1] == "1", int.Parse(f[2]), int.Parse(f[3]), int.Parse(f[4]), int.Parse(f[5]));
                         }
                     }
                 }
@@ -207,8 +204,7 @@ namespace LORDENIA
                 }
             }
 
-            myTmcTable[ch].DataSource = tmc_table;
-            myTmcTable[ch].AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
+            tmc_grid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
             myTmcPtr[ch] = 0;
 
             TMC_loading_flag[ch] = 0;
@@ -408,7 +404,7 @@ namespace LORDENIA
         {
             gModified_flag = 1;
             gDgrid_del_flag = 1;
-            ((DataTable)DGRID_TMC_1.DataSource).Rows.Clear();
+            DGRID_TMC_1.Rows.Clear();
             myTmcPtr[0] = 0;
             gDgrid_del_flag = 0;
         }
@@ -438,14 +434,25 @@ namespace LORDENIA
         }
 
         /// <summary>
-        /// The code columns are typed int, so the grid itself refuses text that is not a number;
-        /// a change marks the settings as modified unless the table is being loaded.
+        /// A change marks the settings as modified unless the table is being loaded. The grid
+        /// starts a new row with empty cells, so the first value given to a row fills its other
+        /// empty cells (number, false, 0) under TMC_loading_flag, which keeps these fills from
+        /// coming back here and do_tmc_messaging from sending the row half-filled.
         /// </summary>
         private void DGRID_TMC_1_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
             if (TMC_loading_flag[0] == 1) return;
 
             gModified_flag = 1;
+            if (e.RowIndex < 0) return;
+            TMC_loading_flag[0] = 1;
+            DataGridViewRow row = DGRID_TMC_1.Rows[e.RowIndex];
+            for (int i = 0; i < row.Cells.Count; i++)
+            {
+                if (i != e.ColumnIndex && row.Cells[i].Value == null)
+                    row.Cells[i].Value = (i == 0) ? e.RowIndex + 1 : (i < 4) ? (object)false : 0;
+            }
+            TMC_loading_flag[0] = 0;
         }
 
         /// <summary>

@@ -172,11 +172,15 @@ namespace LORDENIA
         /// </summary>
         void load_default_val()
         {
-            // The cached RT and eRT texts are cleared before the controls are reloaded.
+            // The cached RT and eRT texts are cleared before the controls are reloaded. The boxes
+            // are emptied too, so that reloading them raises TextChanged even when the default
+            // equals the text shown, and the default text and its hex are stored for the family.
             RDS1_RT_HL_t = "";
             RDS1_RT_TEXT_t = "";
             RDS1_eRT_HL_t = "";
             RDS1_eRT_TEXT_t = "";
+            RTB_RDS1_RT_HL.Text = "";
+            RTB_RDS1_RT_TEXT.Text = "";
             NUM_FM1_FREQ.Value = fm1_freq;
             NUM_FM1_VOL.Value = fm1_vol;
             NUM_FM1_DEV.Value = fm1_dev;
@@ -484,8 +488,8 @@ namespace LORDENIA
             remov_wait_win();
         }
         /// <summary>
-        /// The 2010M layout hides data edit, DRM and ETI. The visible buttons move into consecutive
-        /// slots, so the analyzer takes slot 1 and script takes slot 2.
+        /// The 2010M layout hides data edit and DRM, and keeps the stream player, its generator page.
+        /// The visible buttons move into consecutive slots: analyzer 1, script 2, player 3.
         /// </summary>
         void set_menu_btn_for_2010m()
         {
@@ -493,12 +497,13 @@ namespace LORDENIA
             rwc.Dlg_Visible(BT_DATA_EDIT, false);
             rwc.Dlg_Visible(BT_SCRIPT, USE_SCRIPT);
             rwc.Dlg_Visible(BT_DRM_MIN_REQ, false);
-            rwc.Dlg_Visible(BT_ETI_PLAY, false);
+            rwc.Dlg_Visible(BT_ETI_PLAY, true);
             rwc.Dlg_Visible(BT_AUDIO_ANALYZER, true);
             rwc.Dlg_Visible(BT_SHOW_STREAMING_PN, false);
             rwc.Dlg_Location(BT_FILE, new Point(MAIN_MENU_BT_0, 10));
             rwc.Dlg_Location(BT_AUDIO_ANALYZER, new Point(MAIN_MENU_BT_1, 10));
             rwc.Dlg_Location(BT_SCRIPT, new Point(MAIN_MENU_BT_2, 10));
+            rwc.Dlg_Location(BT_ETI_PLAY, new Point(MAIN_MENU_BT_3, 10));
         }
         /// <summary>
         /// The 2010B layout hides the audio analyzer and shows the streaming panel button. Script

@@ -745,6 +745,7 @@ namespace LORDENIA
             this.NUM_AM1_PATHLOSS.Size = new System.Drawing.Size(94, 18);
             this.NUM_AM1_PATHLOSS.TabIndex = 6;
             this.NUM_AM1_PATHLOSS.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.NUM_AM1_PATHLOSS.ValueChanged += new System.EventHandler(this.NUM_AM1_PATHLOSS_ValueChanged);
             // 
             // label370 - dB
             // 
@@ -1222,7 +1223,7 @@ namespace LORDENIA
             this.LB_AA_ON.TabIndex = 1;
             this.LB_AA_ON.Text = "OFF";
             // 
-            // BT_A_SENS_RUN - no handler and no sensitivity test runner exist, hidden
+            // BT_A_SENS_RUN - shown with the sensitivity view (CK_SEL_ASENS_CheckedChanged)
             // 
             this.BT_A_SENS_RUN.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(55)))), ((int)(((byte)(55)))), ((int)(((byte)(55)))));
             this.BT_A_SENS_RUN.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
@@ -1235,6 +1236,7 @@ namespace LORDENIA
             this.BT_A_SENS_RUN.Text = "RUN";
             this.BT_A_SENS_RUN.UseVisualStyleBackColor = false;
             this.BT_A_SENS_RUN.Visible = false;
+            this.BT_A_SENS_RUN.Click += new System.EventHandler(this.BT_A_SENS_RUN_Click);
             // 
             // SPL_ADO_PANEL (Part13 adds the Panel1/Panel2 contents and sets the size and splitter)
             // 

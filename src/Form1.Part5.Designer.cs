@@ -973,6 +973,7 @@ namespace LORDENIA {
             this.RB_TYPE_TEXT_2_1.Text = "RT+";
             this.RB_TYPE_TEXT_2_1.UseVisualStyleBackColor = true;
             this.RB_TYPE_TEXT_2_1.Visible = false;
+            this.RB_TYPE_TEXT_2_1.CheckedChanged += new System.EventHandler(this.RB_TYPE_TEXT_2_CheckedChanged);
             // 
             // RB_TYPE_TEXT_3_1
             // 
@@ -986,6 +987,7 @@ namespace LORDENIA {
             this.RB_TYPE_TEXT_3_1.Text = "eRT+";
             this.RB_TYPE_TEXT_3_1.UseVisualStyleBackColor = true;
             this.RB_TYPE_TEXT_3_1.Visible = false;
+            this.RB_TYPE_TEXT_3_1.CheckedChanged += new System.EventHandler(this.RB_TYPE_TEXT_3_CheckedChanged);
             // 
             // RB_TYPE_TEXT_3
             // 

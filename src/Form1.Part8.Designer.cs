@@ -745,6 +745,8 @@ namespace LORDENIA
             // groupBox16
             // 
             this.groupBox16.BackColor = System.Drawing.Color.Transparent;
+            this.groupBox16.Controls.Add(this.panel25);
+            this.groupBox16.Controls.Add(this.PN_SET_POWER);
             this.groupBox16.Controls.Add(this.panel33);
             this.groupBox16.Controls.Add(this.PN_FM_AM);
             this.groupBox16.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Bold);
@@ -803,8 +805,6 @@ namespace LORDENIA
             // 
             this.TABP_ETI_PARAM.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(30)))), ((int)(((byte)(30)))), ((int)(((byte)(30)))));
             this.TABP_ETI_PARAM.Controls.Add(this.CB_DAB_CH);
-            this.TABP_ETI_PARAM.Controls.Add(this.panel25);
-            this.TABP_ETI_PARAM.Controls.Add(this.PN_SET_POWER);
             this.TABP_ETI_PARAM.Controls.Add(this.panel39);
             this.TABP_ETI_PARAM.Controls.Add(this.label129);
             this.TABP_ETI_PARAM.Controls.Add(this.label130);
@@ -820,10 +820,10 @@ namespace LORDENIA
             this.TABP_ETI_PARAM.TabIndex = 0;
             this.TABP_ETI_PARAM.Text = "ETI";
             // 
-            // panel25
+            // panel25 - the power row sits above the mode pages: every mode sets the power (NUM_AM1_POW)
             // 
             this.panel25.Controls.Add(this.label86);
-            this.panel25.Location = new System.Drawing.Point(26, 70);
+            this.panel25.Location = new System.Drawing.Point(31, 18);
             this.panel25.Name = "panel25";
             this.panel25.Size = new System.Drawing.Size(76, 22);
             this.panel25.TabIndex = 124;
@@ -844,7 +844,7 @@ namespace LORDENIA
             // 
             this.PN_SET_POWER.Controls.Add(this.panel1);
             this.PN_SET_POWER.Controls.Add(this.LB_AM1_POW_UNIT);
-            this.PN_SET_POWER.Location = new System.Drawing.Point(104, 68);
+            this.PN_SET_POWER.Location = new System.Drawing.Point(109, 16);
             this.PN_SET_POWER.Name = "PN_SET_POWER";
             this.PN_SET_POWER.Size = new System.Drawing.Size(150, 26);
             this.PN_SET_POWER.TabIndex = 125;

@@ -480,9 +480,9 @@ namespace LORDENIA
         {
             gModified_flag = 1;
 
-            // The per-entry handler sends the channel string and a one-digit index, then
-            // revalidates so that highlighting follows every edit.
-            rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_AF_FREQ + CH_1_STR + "1 " + NUM_RDS1_AF_01_F.Value.ToString());
+            // The per-entry handler sends its entry under the two-digit name send_cmds_rds1_af
+            // uses (AF_01), then revalidates so that highlighting follows every edit.
+            rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_AF_FREQ + "01 " + NUM_RDS1_AF_01_F.Value.ToString());
 
             check_rds1_af_freq_valid();
         }
@@ -490,7 +490,7 @@ namespace LORDENIA
         {
             gModified_flag = 1;
 
-            rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_AF_FREQ + CH_1_STR + "2 " + NUM_RDS1_AF_02_F.Value.ToString());
+            rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_AF_FREQ + "02 " + NUM_RDS1_AF_02_F.Value.ToString());
 
             check_rds1_af_freq_valid();
         }
@@ -498,7 +498,7 @@ namespace LORDENIA
         {
             gModified_flag = 1;
 
-            rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_AF_FREQ + CH_1_STR + "3 " + NUM_RDS1_AF_03_F.Value.ToString());
+            rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_AF_FREQ + "03 " + NUM_RDS1_AF_03_F.Value.ToString());
 
             check_rds1_af_freq_valid();
         }

@@ -210,7 +210,9 @@ namespace LORDENIA
         {
             var destRect = new Rectangle(0, 0, width, height);
             var destImage = new Bitmap(width, height);
-            destImage.SetResolution(image.HorizontalResolution, image.VerticalResolution);
+            // libgdiplus (Mono) reports 0 dpi for every bitmap and refuses it back in SetResolution.
+            if (image.HorizontalResolution > 0)
+                destImage.SetResolution(image.HorizontalResolution, image.VerticalResolution);
             using (Graphics graphics = Graphics.FromImage(destImage))
             {
                 // SourceCopy writes pixels without blending them with the blank destination.
@@ -475,7 +477,9 @@ namespace LORDENIA
 
         private void CK_VIEW_RWC2010M_SCR_CheckedChanged(object sender, EventArgs e)
         {
-            if (CK_VIEW_RWC2010M_SCR.Checked != true)
+            rwc.Dlg_Visible(PB_RWC2010M_SCR, CK_VIEW_RWC2010M_SCR.Checked);
+            // No image is there before the first screen has arrived.
+            if (CK_VIEW_RWC2010M_SCR.Checked != true && PB_RWC2010M_SCR.Image != null)
             {
                 // Disposing leaves the disposed image assigned to the picture box.
                 PB_RWC2010M_SCR.Image.Dispose();

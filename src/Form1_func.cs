@@ -217,7 +217,8 @@ namespace LORDENIA
 				// A null SelectedItem throws here, because nothing before this line checks that an
 				// item is selected.
 				LB_EXTRACT_FNAME.Text = LIST_SAVED_RWC.SelectedItem.ToString();
-				int result = rmt.file_extract_saved_params(dir_saved, LB_EXTRACT_FNAME.Text, eExt_tgt_type, 0);
+				// The slot is the list position, as dl_saved_param_file_pc_2_rwc_thrd writes it.
+				int result = rmt.file_extract_saved_params(dir_saved, LB_EXTRACT_FNAME.Text, eExt_tgt_type, LIST_SAVED_RWC.SelectedIndex);
 				Thread.Sleep(500);
 				if (result != 0)
 				{
@@ -828,8 +829,18 @@ namespace LORDENIA
 			}
 		}
 
+		/// <summary>
+		/// DRM text is UTF-8 only, so unlike set_dab_cond no character set is sent. The text flag
+		/// of the stream (CONF:DRM:STREAM:TEXT_FLAG in the command table) is switched on so that
+		/// the stream carries the text and its headline.
+		/// </summary>
 		private void set_drm_cond()
 		{
+			if (BT_CONNECT_1.Text.Equals("CONNECT"))
+			{
+				return;
+			}
+			rmt.query_remote_cmd(rmt.rwcSock1, "CONF:DRM:STREAM:TEXT_FLAG " + rwc.Dlg_GetNumVal(NUM_COMP_IDX).ToString() + " ON\n");
 		}
 
 		private void set_rds_cond(int idx)

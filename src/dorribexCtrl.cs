@@ -218,9 +218,9 @@ namespace LORDENIA
                     ctrl.Invoke(_ProgBar, new object[] { ctrl, value });
                 else
                 {
-                    // The value is clamped to 0..100 before assignment, because a value outside
-                    // the bar's range would throw and be lost in the catch.
-                    value = value > 100 ? 100 : value < 0 ? 0 : value;
+                    // The value is clamped to the bar's range before assignment, because a value
+                    // outside it would throw and be lost in the catch.
+                    value = value > ctrl.Maximum ? ctrl.Maximum : value < 0 ? 0 : value;
                     ctrl.Value = value;
                 }
             }

@@ -90,7 +90,8 @@ namespace LORDENIA
         /// RF setup commands for the 2010M set. Frequency and power are sent as separate commands.
         /// </summary>
         public string CMD_2010M_CONF_FREQ = "CONF:SETUP:FREQUENCY";
-        public string CMD_2010M_CONF_RF_PATHLOSS = "CONF:TX:PATHLOSS";
+        // The 2010M's own command list (init_dorribex2010m_cmd) sets the path loss under SETUP.
+        public string CMD_2010M_CONF_RF_PATHLOSS = "CONF:SETUP:PATH_LOSS";
         public string CMD_2010M_CONF_POW_DBM = "CONF:SETUP:POWER:DBM";
         public string CMD_2010M_CONF_POW_DBUV = "CONF:SETUP:POWER:DBUV";
 

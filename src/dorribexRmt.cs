@@ -41,8 +41,8 @@ namespace LORDENIA
         public int gCommanding_flag;
         public int gkeyPressed_flag;
         /// <summary>
-        /// Set to 1 elsewhere while screen data is being fetched. query_cmd and query_cmd_asens
-        /// wait on it for about 50 ms at most, then send anyway.
+        /// Set to 1 elsewhere while screen data is being fetched. query_cmd waits on it for 2 s
+        /// and query_cmd_asens for about 50 ms at most, then they send anyway.
         /// </summary>
         public int gGettingScr_flag;
         public int gControlling_flag;
@@ -292,7 +292,7 @@ namespace LORDENIA
         /// because each rebuilds tx_data and reads into rd_data.
         /// </summary>
         byte[] tx_data = new byte[2048];
-        byte[] rd_data = new byte[2048];
+        byte[] rd_data = new byte[1024 * 6];    // file_streaming reads a whole 6144-byte ETI frame into it
         int MAX_DATA_CHUNK_SIZE = 2048;
 
         /// <summary>
@@ -1381,7 +1381,9 @@ namespace LORDENIA
             }
             Color CmdColor = Color.Black;
             Color RspColor = Color.Blue;
-            int wdcnt = 10;
+            // A screen fetch takes hundreds of replies on the same socket, so the command waits
+            // up to 2 s for one under way to end instead of taking one of its replies.
+            int wdcnt = 400;
 
             while (gGettingScr_flag == 1)
             {
@@ -2054,14 +2056,13 @@ namespace LORDENIA
                                         // Slides a 4-byte window one byte at a time. Bytes 1..3
                                         // form a 24-bit value that is compared with the two sync
                                         // patterns, and the search gives up after 6145 bytes. gfs
-                                        // is not advanced inside this loop, so each pass reads the
-                                        // byte at the same offset.
+                                        // steps one byte per pass, so it ends just past the sync.
                                         do
                                         {
                                             rd_data[0] = rd_data[1];
                                             rd_data[1] = rd_data[2];
                                             rd_data[2] = rd_data[3];
-                                            fs_strm.Seek(gfs, SeekOrigin.Begin);
+                                            fs_strm.Seek(gfs++, SeekOrigin.Begin);
                                             fs_strm.Read(rd_data, 3, 1);
                                             _chk_ETI_MNSCEX = 0xFFFFFF &
                                                     (((UInt32)rd_data[1] << 16)
@@ -2078,9 +2079,9 @@ namespace LORDENIA
                                         fs_strm.Read(rd_data, 4, max_dat_size_real - 4);
                                         data_frame_size = 0;
                                         ++frame_cnt;
-                                        // After the sync search the offset goes back to the chosen
-                                        // start percent.
-                                        gfs = (long)(gRtxStartPosition * flength / 100);
+                                        // After the sync search the offset moves on to the frame
+                                        // that follows the one just read.
+                                        gfs += max_dat_size_real - 4;
                                     }
                                     else
                                     {
@@ -2459,6 +2460,9 @@ namespace LORDENIA
             {
                 return -1;
             }
+            // A screen fetch already under way ends first; getting_stat starts none while
+            // g_bDownThreadAlive is set.
+            while (gGettingScr_flag == 1) System.Threading.Thread.Sleep(10);
 
 
             int bufsize = 0;
@@ -2764,6 +2768,7 @@ namespace LORDENIA
             long gpos = 0;
             // Sets the run flag on entry, so a stop request made before this call is lost.
             g_bDownThreadAlive = true;
+            while (gGettingScr_flag == 1) System.Threading.Thread.Sleep(10);
             long tot_sz = 0;
             int ret_ans = 0;
             int cmd_res_to = 5;

@@ -301,6 +301,21 @@ namespace LORDENIA
                     else
                         enable_row = 0;
                 }
+                else if ((@CK_CMD_FILT_SYSTEM.Checked) && (cmd.Contains(":SYSTEM:") || cmd.Contains("*")))
+                {
+                    // The common commands (*IDN?) carry no READ:/CONF: prefix; they are queries,
+                    // so they go with READ, as in load_script_cmds_2100.
+                    if (@CK_CMD_FILT_READ.Checked && (cmd.Contains("READ:") || cmd.Contains("*")))
+                    {
+                        enable_row = 1;
+                    }
+                    else if (@CK_CMD_FILT_CONF.Checked && cmd.Contains("CONF:"))
+                    {
+                        enable_row = 1;
+                    }
+                    else
+                        enable_row = 0;
+                }
                 else if ((@CK_CMD_FILT_FM.Checked) && (cmd.Contains(":FM_TX:")))
                 {
                     if (@CK_CMD_FILT_READ.Checked && cmd.Contains("READ:"))
@@ -372,11 +387,11 @@ namespace LORDENIA
                     }
                     else {
 
-                        // Only rows without "*" follow the select-all checkbox, and only they take
-                        // Idx and Param from columns 2 and 3 of the command entry. Column 1 of the
-                        // entry is not used.
+                        // Only rows without "*" follow the select-all checkbox of the 2100 panel,
+                        // and only they take Idx and Param from columns 2 and 3 of the command
+                        // entry. Column 1 of the entry is not used.
                         listv.Rows.Add(
-                                @CK_SCR_DAB_SEL_ALL.Checked,
+                                @CK_SCR_CM_SEL_ALL.Checked,
                                 rwc2100f_cmds[chk_l][0],
                                 ch_num,
                                 rwc2100f_cmds[chk_l][2],

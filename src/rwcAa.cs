@@ -192,10 +192,8 @@ namespace LORDENIA
             // is forwarded and this call returns without drawing.
             if (myChart.InvokeRequired)
 			{
-				// The forwarded call passes ck_find_peak, ck_wave_auto and ck_sptr_log as false,
-				// ck_sptr_max_hold as true and pk_x as 0, so a marshalled call loses the caller's
-				// flags and peak index.
-				myChart.Invoke(_chartsetter, myChart, chr_idx, xValues , YValues, ck_find_peak = false, ck_wave_auto = false, ck_sptr_log = false, ck_sptr_max_hold = true, pk_x = 0); // Yeah we have to call this function again to set chart.
+				// The forwarded call passes the caller's flags and peak index on.
+				myChart.Invoke(_chartsetter, myChart, chr_idx, xValues , YValues, ck_find_peak, ck_wave_auto, ck_sptr_log, ck_sptr_max_hold, pk_x); // Yeah we have to call this function again to set chart.
                 return;
 			}
 

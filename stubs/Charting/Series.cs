@@ -180,6 +180,13 @@ namespace System.Windows.Forms.DataVisualization.Charting
             series.Changed();
         }
 
+        // Appends one point and returns its index.
+        public int AddXY(double xValue, params object[] yValue)
+        {
+            Add(new DataPoint { XValue = xValue, YValues = yValue.Select(v => Convert.ToDouble(v)).ToArray() });
+            return Count - 1;
+        }
+
         // Replaces the points by one per value, with X = 1, 2, 3, ... and one Y value from each
         // list.
         public void DataBindY(params IEnumerable[] yValue)

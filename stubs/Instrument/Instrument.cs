@@ -349,9 +349,14 @@ namespace StandIn
                     string slot = int.TryParse(args, out s) ? SlotFile(s) : null;
                     return slot == null ? "NAK\n" : Path.GetFileName(slot).Substring(3) + "\n";
                 case "READ:ETI:CONFIG:CONTENTS": return Content("ETI:CONFIG") ?? "NONE";
+                // The 2010M's page shows and sets its power in dBuV only (LB_AM1_POW_UNIT).
+                case "READ:SETUP:POWER": if (Model == "2010M") return F(Num(Get("SETUP:POWER", "")) + 107) + "\n"; break;
             }
             string path = head.StartsWith("READ:") ? head.Substring(5) : head;
             string last = path.Substring(path.LastIndexOf(':') + 1);
+            if (path.StartsWith("AUDIO:"))
+                foreach (var m in Measures())
+                    if (m.Key == last.ToLowerInvariant()) return F(m.Value) + "\n";
             if (last == "CONTENTS_PROG" || last == "WAVE_PROG" || last == "RDS_PROG")
                 return Progress(Channel(path)).ToString("0.0000", Inv) + "\n";
             return Get(path, args) + "\n";
@@ -394,7 +399,12 @@ namespace StandIn
                 return;
             }
             if (head == "EXEC:AUDIO:AVG_RESET") { avgCount = 0; return; }
-            if (head.EndsWith(":CONTENTS_RST")) { contentStart[Channel(head.Substring(5))] = clock.ElapsedMilliseconds; return; }
+            if (head.EndsWith(":CONTENTS_RST"))
+            {
+                string ch = Channel(head.Substring(5));
+                contentStart[ch] = clock.ElapsedMilliseconds - (long)(Num(args) / 100 * Seconds(ch) * 1000);
+                return;
+            }
             if (head == "EXEC:TOUCH")
             {
                 var xy = args.Split(' ');
@@ -560,12 +570,15 @@ namespace StandIn
             return Files().FirstOrDefault(f => f.EndsWith(".eti", StringComparison.OrdinalIgnoreCase) || f.EndsWith(".mdi", StringComparison.OrdinalIgnoreCase));
         }
 
-        /// <summary>Play position 0..1 of the channel's file, looping at the file's byte rate.</summary>
-        double Progress(string ch)
+        /// <summary>
+        /// Play time in seconds of the channel's file at its byte rate, 0 without one. The name
+        /// matches whatever its case, as on the SD card (the client sends analog contents in upper case).
+        /// </summary>
+        double Seconds(string ch)
         {
             string name = Content(ch);
-            string p = name == null ? null : Path.Combine(Folder, name);
-            if (p == null || !File.Exists(p)) return 0;
+            string p = name == null ? null : Files().Where(f => string.Equals(f, name, StringComparison.OrdinalIgnoreCase)).Select(f => Path.Combine(Folder, f)).FirstOrDefault();
+            if (p == null) return 0;
             long size = new FileInfo(p).Length;
             if (size == 0) return 0;
             double rate = 16000;
@@ -580,10 +593,18 @@ namespace StandIn
                     int br = BitConverter.ToInt32(h, 28);
                     if (br > 0) rate = br;
                 }
+            return size / rate;
+        }
+
+        /// <summary>Play position of the channel's file in percent, looping: the client's bars and
+        /// start positions (CONTENTS_RST) run 0..100, shown x100 on 0..10000 controls.</summary>
+        double Progress(string ch)
+        {
+            double s = Seconds(ch);
+            if (s == 0) return 0;
             long start;
             contentStart.TryGetValue(ch, out start);
-            double played = (clock.ElapsedMilliseconds - start) / 1000.0 * rate;
-            return (played % size) / size;
+            return (clock.ElapsedMilliseconds - start) / 1000.0 % s / s * 100;
         }
 
         // ---------------------------------------------------------------- binary transfers
@@ -609,7 +630,7 @@ namespace StandIn
                 case 0x8497:
                     if (IsTmc(b, field, datagramLen)) return Tmc(b, n, field);
                     if (Model == "2010B") return Stream(b, n);
-                    return Audio();
+                    return Audio(b[4] == 2);
             }
             return new byte[] { 0x01 };
         }
@@ -716,14 +737,26 @@ namespace StandIn
             if (stereo && sm.Contains("RIGHT_ONLY")) al = 0;
         }
 
-        /// <summary>[N u16][N x (L, R) 24-bit] of the samples produced since the last request (2,000,000 counts = 1 V).</summary>
-        byte[] Audio()
+        /// <summary>
+        /// [N u16][N x (L, R) 24-bit] of the samples produced since the last request (2,000,000 counts
+        /// = 1 V). With AUDIO:TRIGGER LEFT or RIGHT the first chunk of a frame starts at a rising zero
+        /// crossing of that channel.
+        /// </summary>
+        byte[] Audio(bool first)
         {
             long now = clock.ElapsedTicks;
             int n = (int)Math.Min(4095, Math.Max(0, (now - lastAudio) * (double)AudioFs / Stopwatch.Frequency));
             lastAudio = now;
             double fl, al, fr, ar;
             Tone(out fl, out al, out fr, out ar);
+            string trigger = Get("AUDIO:TRIGGER", "");
+            double ft = trigger == "LEFT" ? fl : trigger == "RIGHT" ? fr : 0;
+            if (first && ft > 0)
+            {
+                double skip = (2 * Math.PI - (trigger == "LEFT" ? phaseL : phaseR)) * AudioFs / (2 * Math.PI * ft);
+                phaseL = (phaseL + 2 * Math.PI * fl * skip / AudioFs) % (2 * Math.PI);
+                phaseR = (phaseR + 2 * Math.PI * fr * skip / AudioFs) % (2 * Math.PI);
+            }
             var r = new byte[2 + 6 * n];
             r[0] = (byte)n; r[1] = (byte)(n >> 8);
             for (int i = 0; i < n; i++)
@@ -769,26 +802,39 @@ namespace StandIn
 
         static string F(double v) { return v.ToString("0.######", Inv); }
 
-        /// <summary>Read-outs of the generated tone; the only noise is the 24-bit quantisation (LSB/sqrt 12).</summary>
+        /// <summary>The measurement report, with the averaging count that each report moves on by one.</summary>
         string Measurement()
         {
-            double fl, al, fr, ar;
-            Tone(out fl, out al, out fr, out ar);
             int avg = (int)Num(Get("AUDIO:AVG_NUM", ""));
             avgCount = Math.Min(Math.Max(1, avg), avgCount + 1);
             var sb = new StringBuilder("{\"rwc" + Model.ToLowerInvariant() + "_meas\":[{\"avg_n\":" + avgCount);
-            foreach (var c in new[] { Tuple.Create("l", fl, al), Tuple.Create("r", fr, ar) })
+            foreach (var m in Measures()) sb.Append(",\"" + m.Key + "\":" + F(m.Value));
+            return sb.Append("}]}").ToString();
+        }
+
+        /// <summary>
+        /// Read-outs of the generated tone by report key (freq_l, sinad_r, ...), also the answers to
+        /// READ:AUDIO:FREQ_L? and the like; the only noise is the 24-bit quantisation (LSB/sqrt 12).
+        /// A silent channel has no level keys. Separation is the channel's level over the other's.
+        /// </summary>
+        List<KeyValuePair<string, double>> Measures()
+        {
+            double fl, al, fr, ar;
+            Tone(out fl, out al, out fr, out ar);
+            var list = new List<KeyValuePair<string, double>>();
+            foreach (var c in new[] { Tuple.Create("l", fl, al, ar), Tuple.Create("r", fr, ar, al) })
             {
-                double rms = c.Item3 / Math.Sqrt(2), noise = 1 / Math.Sqrt(12) / 2e6;
-                sb.Append(",\"freq_" + c.Item1 + "\":" + F(c.Item3 > 0 ? c.Item2 : 0) + ",\"rms_" + c.Item1 + "\":" + F(rms) + ",\"pk_pk_" + c.Item1 + "\":" + F(2 * c.Item3));
+                double rms = c.Item3 / Math.Sqrt(2), other = c.Item4 / Math.Sqrt(2), noise = 1 / Math.Sqrt(12) / 2e6;
+                Action<string, double> add = (key, v) => list.Add(new KeyValuePair<string, double>(key + "_" + c.Item1, v));
+                add("freq", c.Item3 > 0 ? c.Item2 : 0); add("rms", rms); add("pk_pk", 2 * c.Item3);
                 if (rms > 0)
                 {
                     double snr = 20 * Math.Log10(rms / noise);
-                    sb.Append(",\"dbu_" + c.Item1 + "\":" + F(20 * Math.Log10(rms / 0.7746)) + ",\"snr_" + c.Item1 + "\":" + F(snr) + ",\"sinad_" + c.Item1 + "\":" + F(snr)
-                        + ",\"thdn_" + c.Item1 + "\":" + F(100 * noise / rms) + ",\"thd_" + c.Item1 + "\":0");
+                    add("dbu", 20 * Math.Log10(rms / 0.7746)); add("snr", snr); add("sinad", snr);
+                    add("thdn", 100 * noise / rms); add("thd", 0); add("sep", 20 * Math.Log10(rms / Math.Max(other, noise)));
                 }
             }
-            return sb.Append("}]}").ToString();
+            return list;
         }
 
         // ---------------------------------------------------------------- screen
@@ -802,7 +848,7 @@ namespace StandIn
             {
                 "RWC" + Model + "  " + mode + "  RF " + Get("SETUP:RF", ""),
                 "FREQ " + Get("SETUP:FREQUENCY", "") + " MHz  POW " + Get("SETUP:POWER", "") + " dBm",
-                (Content(ch) ?? "no contents") + "  " + (Progress(ch) * 100).ToString("0", Inv) + "%",
+                (Content(ch) ?? "no contents") + "  " + Progress(ch).ToString("0", Inv) + "%",
                 keyMode == 2 ? editTarget + " = " + edit + "_" : "KEY MODE " + keyMode.ToString("00") + "  TAB " + (subTab + 1) + "  ROW " + cursor,
             };
             if (touchX >= 0) lines.Add("TOUCH " + touchX + "," + touchY);

@@ -1,6 +1,10 @@
 using System;
 using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
+using System.Text;
 using System.Windows.Forms;
 using StandIn;
 
@@ -40,6 +44,8 @@ namespace LORDENIA.Tests
             (typeof(Form1).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)?.GetValue(Form) as T)
             ?? throw new ArgumentException("no field " + name);
 
+        public string Text(string name) => Ui.Run(() => Get<Control>(name).Text);
+
         /// <summary>Starts an instrument stand-in of the model on address:5001, with a fresh folder.</summary>
         public static Instrument StartInstrument(string model, string address = "127.0.0.11")
         {
@@ -48,6 +54,32 @@ namespace LORDENIA.Tests
             var instrument = new Instrument(model, address, 5001, folder);
             instrument.Start();
             return instrument;
+        }
+
+        /// <summary>Sets the stand-in's state with a text command, as another controller on the network would.</summary>
+        public static void Send(Instrument instrument, string command)
+        {
+            using (var u = new UdpClient())
+            {
+                u.Client.ReceiveTimeout = 3000;
+                var to = new IPEndPoint(instrument.Address, instrument.Port);
+                var b = Encoding.ASCII.GetBytes(command + "\n");
+                u.Send(b, b.Length, to);
+                u.Receive(ref to);
+            }
+        }
+
+        public static string[] CommandsSince(Instrument instrument, int from) => instrument.Commands.Skip(from).ToArray();
+
+        /// <summary>Raises a control's event as Windows Forms does, through its protected On... method.</summary>
+        public static void Raise(Control c, string method, EventArgs e) =>
+            c.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null).Invoke(c, new object[] { e });
+
+        public static Form WaitForForm(Func<Form, bool> which, string what)
+        {
+            Form form = null;
+            Ui.WaitFor(() => (form = Application.OpenForms.Cast<Form>().FirstOrDefault(which)) != null, 15000, what);
+            return form;
         }
 
         /// <summary>Types the instrument's address into slot 1..4 and presses its CONNECT button.</summary>
