@@ -82,6 +82,29 @@ namespace LORDENIA.Tests
             return form;
         }
 
+        /// <summary>Presses a button of the open message box (of any thread) and returns the box's text once it is gone.</summary>
+        public static string AnswerMessageBox(string button)
+        {
+            Form box = null;
+            Button pressed = null;
+            Ui.WaitFor(() =>
+            {
+                box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
+                pressed = box?.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == button);
+                return pressed != null && pressed.IsHandleCreated;
+            }, 15000, "a message box");
+            var text = Ui.Run(() => box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box) as string);
+            // A box of a worker thread may take the click before it is shown, and drop it: the
+            // click is repeated until the box is gone.
+            Ui.WaitFor(() =>
+            {
+                if (!Application.OpenForms.Cast<Form>().Contains(box)) return true;
+                try { box.BeginInvoke((Action)(() => pressed.PerformClick())); } catch (InvalidOperationException) { }   // closing meanwhile
+                return false;
+            }, 15000, "the message box to close");
+            return text;
+        }
+
         /// <summary>Types the instrument's address into slot 1..4 and presses its CONNECT button.</summary>
         public void Connect(Instrument instrument, int slot = 1)
         {

@@ -39,18 +39,6 @@ namespace LORDENIA.Tests
             }
         });
 
-        /// <summary>Presses a button of the open message box and returns the box's text.</summary>
-        static string AnswerMessageBox(string button)
-        {
-            var box = WaitForForm(f => f.GetType().Name == "MessageBoxForm", "a message box");
-            return Ui.Run(() =>
-            {
-                var text = box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box) as string;
-                box.Controls.OfType<Button>().First(b => b.Text.Replace("&", "") == button).PerformClick();
-                return text;
-            });
-        }
-
         /// <summary>Types a path into the file dialog with this title and presses its Open button.</summary>
         static void AnswerFileDialog(string title, string path)
         {

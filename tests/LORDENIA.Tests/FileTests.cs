@@ -72,7 +72,7 @@ namespace LORDENIA.Tests
 
                 Select(app, "LST_PC_FILES", "a.wav", "b.eti");
                 PressKey(app, "LST_PC_FILES", Keys.Delete);
-                Assert.StartsWith("2 files will be deleted.", Answer(DialogResult.Yes));
+                Assert.StartsWith("2 files will be deleted.", AnswerMessageBox("Yes"));
                 Ui.WaitFor(() => Names(app, "LST_PC_FILES").Length == 2, what: "the list after the delete");
 
                 Assert.Equal(new[] { "d.dmb", "c.mp2" }, Names(app, "LST_PC_FILES"));
@@ -143,7 +143,7 @@ namespace LORDENIA.Tests
                 Ui.WaitFor(() => Names(app, "LST_RWC_FLIST").Length == 3, what: "the instrument list");
                 Select(app, "LST_RWC_FLIST", "a.wav", "b.eti");
                 app.Click("BT_EXTRACT_FILE_TO_PC");
-                Assert.Contains("copyright", Answer(DialogResult.Yes));
+                Assert.Contains("copyright", AnswerMessageBox("Yes"));
                 Ui.WaitFor(() => Shown(app, "PN_FDOWN_WARNING"), what: "the extract option panel");
                 app.Click("BT_GO_FTP_FDOWN");
                 WaitForForm(app, "LST_PC_FILES", 2);
@@ -167,7 +167,7 @@ namespace LORDENIA.Tests
 
                 Select(app, "LST_RWC_FLIST", "a.wav", "c.rds");
                 app.Click("BT_DEL_FILE_OF_RWC");
-                Assert.StartsWith("2 files will be deleted.", Answer(DialogResult.Yes));
+                Assert.StartsWith("2 files will be deleted.", AnswerMessageBox("Yes"));
                 WaitForList(app, instrument, "CONF:SETUP:FILE:DELETE c.rds");
                 Assert.Equal(new[] { "b.eti" }, Names(app, "LST_RWC_FLIST"));
                 Assert.Contains("CONF:SETUP:FILE:DELETE a.wav", instrument.Commands);
@@ -176,7 +176,7 @@ namespace LORDENIA.Tests
                 Ui.WaitFor(() => (int)app.Get<object>("gDeletingFileFlag") == 0, what: "the first delete to finish");
                 Select(app, "LST_RWC_FLIST", "b.eti");
                 PressKey(app, "LST_RWC_FLIST", Keys.Delete);
-                Assert.StartsWith("1 files will be deleted.", Answer(DialogResult.Yes));
+                Assert.StartsWith("1 files will be deleted.", AnswerMessageBox("Yes"));
                 WaitForList(app, instrument, "CONF:SETUP:FILE:DELETE b.eti");
                 Assert.Empty(Names(app, "LST_RWC_FLIST"));
                 Assert.Empty(Directory.GetFiles(instrument.Folder));
@@ -196,7 +196,7 @@ namespace LORDENIA.Tests
                 Ui.WaitFor(() => Names(app, "LST_RWC_FLIST").Length == 2, what: "the instrument list");
 
                 app.Click("BT_FORMAT_SD");
-                Assert.StartsWith("SD in RWC2010x will be formatted", Answer(DialogResult.Yes));
+                Assert.StartsWith("SD in RWC2010x will be formatted", AnswerMessageBox("Yes"));
                 Ui.WaitFor(() => Shown(app, "PN_FORMAT_SD_WIN"), what: "the format window");
                 Ui.WaitFor(() => !Shown(app, "PN_FORMAT_SD_WIN") && Ui.Run(() => app.Get<Control>("TAB_MAIN").Enabled), what: "the end of the format");
 
@@ -281,7 +281,7 @@ namespace LORDENIA.Tests
 
                 Select(app, "LST_RWC_FLIST", "a.wav", "c.rds");
                 app.Click("BT_DEL_FILE_OF_RWC");
-                Answer(DialogResult.Yes);
+                AnswerMessageBox("Yes");
                 WaitForList(app, instrument, "CONF:SETUP:FILE:DELETE 2 0 2");
                 Assert.Equal(new[] { "b.eti" }, Names(app, "LST_RWC_FLIST"));
                 Assert.Equal(new[] { "b.eti" }, Directory.GetFiles(instrument.Folder).Select(Path.GetFileName));
@@ -424,24 +424,6 @@ namespace LORDENIA.Tests
             var c = app.Get<Control>(name);
             Ui.Run(() => c.Focus());
             Ui.Post(() => Raise(c, "OnKeyDown", new KeyEventArgs(key)));
-        }
-
-        /// <summary>Waits for a message box (of any thread), presses its button for the answer and returns its text.</summary>
-        static string Answer(DialogResult answer)
-        {
-            Form box = null;
-            Button button = null;
-            Ui.WaitFor(() =>
-            {
-                box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
-                var buttons = (Button[])box?.GetType().GetField("buttons", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
-                button = buttons?.FirstOrDefault(b => b != null && b.Text == answer.ToString());
-                return button != null && button.IsHandleCreated;
-            }, what: "a message box");
-            var text = (string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
-            box.BeginInvoke((Action)(() => button.PerformClick()));
-            Ui.WaitFor(() => !Application.OpenForms.Cast<Form>().Contains(box), what: "the message box to close");
-            return text;
         }
 
         /// <summary>Waits until a transfer is over (the form enabled again) and the list holds n rows.</summary>

@@ -58,16 +58,11 @@ namespace LORDENIA.Tests
         static void WaitForClosed(AppForm app, Form box) =>
             Ui.WaitFor(() => !Application.OpenForms.Cast<Form>().Contains(box) && app.Form.Enabled && app.Form.CanFocus, 15000, "the box to close");
 
-        /// <summary>Presses a button of the open message box and returns the box's text.</summary>
+        /// <summary>Answers the open message box and waits until the form takes clicks again.</summary>
         static string AnswerMessageBox(AppForm app, string button)
         {
-            var box = WaitForForm(f => f.GetType().Name == "MessageBoxForm", "a message box");
-            var text = Ui.Run(() =>
-            {
-                box.Controls.OfType<Button>().First(b => b.Text.Replace("&", "") == button).PerformClick();
-                return box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box) as string;
-            });
-            WaitForClosed(app, box);
+            var text = AppForm.AnswerMessageBox(button);
+            Ui.WaitFor(() => app.Form.Enabled && app.Form.CanFocus, 15000, "the form to take clicks");
             return text;
         }
 
