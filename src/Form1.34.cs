@@ -105,25 +105,7 @@ namespace LORDENIA
                 }
             }
 
-            DGRID_CMD.DataSource = listv;
-            // Same column widths as load_script_cmds_2100f.
-            DGRID_CMD.Columns[0].Width = 25;
-            DGRID_CMD.Columns[1].Width = 200;
-            DGRID_CMD.Columns[2].Width = 25;
-            DGRID_CMD.Columns[3].Width = 25;
-            DGRID_CMD.Columns[4].Width = 100;
-
-            // Empty cells take no argument, so they are made read-only. The trailing new-row line
-            // is skipped.
-            for (int i = 0; i < DGRID_CMD.Rows.Count - 1; i++)
-            {
-                if (DGRID_CMD.Rows[i].Cells[2].Value.ToString().Length == 0)
-                    DGRID_CMD.Rows[i].Cells[2].ReadOnly = true;
-                if (DGRID_CMD.Rows[i].Cells[3].Value.ToString().Length == 0)
-                    DGRID_CMD.Rows[i].Cells[3].ReadOnly = true;
-                if (DGRID_CMD.Rows[i].Cells[4].Value.ToString().Length == 0)
-                    DGRID_CMD.Rows[i].Cells[4].ReadOnly = true;
-            }
+            show_cmd_table(listv);
         }
 
         private void CK_ETI_CMD_SHOW_CheckedChanged(object sender, EventArgs e)

@@ -401,6 +401,15 @@ namespace LORDENIA
                 }
             }
 
+            show_cmd_table(listv);
+        }
+
+        /// <summary>
+        /// Shows a command table (Add, Command, Ch, Idx, Param) in DGRID_CMD, as load_cmd and
+        /// load_script_cmds_2100f build it.
+        /// </summary>
+        void show_cmd_table(System.Data.DataTable listv)
+        {
             DGRID_CMD.DataSource = listv;
             // Column widths are set by position, so they assume the column order Add, Command, Ch,
             // Idx, Param.
