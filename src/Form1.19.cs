@@ -40,12 +40,16 @@ namespace LORDENIA
             sel_main_menu();
         }
 
+        // One font for every owner-drawn combo: a new Font object per draw was left to the
+        // finalizer thread, and a test run under Mono crashed in libgdiplus deleting such a font.
+        Font combo_font = new Font("Calibri", 9);
+
         private void cbxDesign_DrawItem(object sender, DrawItemEventArgs e)
         {
             ComboBox Combo = sender as ComboBox;
             // Mono's Font setter repaints on every new Font object (.NET only on a different font),
             // so setting it on each draw repainted forever: set it only when it differs.
-            if (!Combo.Font.Equals(new Font("Calibri", 9))) Combo.Font = new Font("Calibri", 9);
+            if (!Combo.Font.Equals(combo_font)) Combo.Font = combo_font;
 
             if (Combo != null)
             {

@@ -23,7 +23,15 @@ namespace LORDENIA.Tests
         {
             DocDir = docDir ?? Path.Combine(Path.GetTempPath(), "lordenia-test-" + Guid.NewGuid().ToString("N"));
             SetDocDir(DocDir);
-            Form = Ui.Run(() => { var f = new Form1(); f.Show(); return f; });
+            Form = Ui.Run(() =>
+            {
+                // The pointer rests off the form, as a user's does while the test works: a pointer
+                // left over a control would raise its hover events (the DRM tests' set-up text).
+                Cursor.Position = new System.Drawing.Point(Screen.PrimaryScreen.Bounds.Right - 1, Screen.PrimaryScreen.Bounds.Bottom - 1);
+                var f = new Form1();
+                f.Show();
+                return f;
+            });
         }
 
         static void SetDocDir(string dir)
@@ -122,6 +130,10 @@ namespace LORDENIA.Tests
         public void Click(string name)
         {
             var control = Get<Control>(name);
+            // A button takes a click only while it and its parents are shown and enabled (the form
+            // is disabled while a transfer or a read-back runs), as for a user.
+            if (control is Button)
+                Ui.WaitFor(() => control.CanSelect, 15000, name + " to take clicks");
             Ui.Post(() =>
             {
                 if (control is Button b) b.PerformClick();
