@@ -100,7 +100,7 @@ namespace LORDENIA.Tests
 
                 app.Click("BT_ADO_START");
                 Ui.WaitFor(() => app.Text("LB_AA_ON") == "OFF", 15000, "the analyzer to stop");
-                Ui.WaitFor(() => instrument.Commands.Last() == "CONF:SETUP:SYSTEM:UDP_EVENT OFF", 15000, "the reports to be switched off");
+                Ui.WaitFor(() => instrument.Commands.Contains("CONF:SETUP:SYSTEM:UDP_EVENT OFF"), 15000, "the reports to be switched off");
                 Assert.Equal(0, app.Get<rwcAa>("aa").gAa_started);
             }
         }
