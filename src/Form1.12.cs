@@ -781,6 +781,8 @@ namespace LORDENIA
                     set_enabled_for_del_files();
                 }
             }
+            else
+                set_enabled_for_del_files();
             gDeletingFileFlag = 0;
             Thread.Sleep(1000);
         }
@@ -846,7 +848,7 @@ namespace LORDENIA
                 // bar.
                 gFtpFileDlPercent = (int)(byteIn / totalByte * 100);
                 gFtpFileDlPercent = gFtpFileDlPercent < 100 ? gFtpFileDlPercent : 100;
-                LB_FACTORY_FILES_PER.Text = gFtpFileDlPercent.ToString() + " %";
+                rwc.Dlg_SetText(LB_FACTORY_FILES_PER, gFtpFileDlPercent.ToString() + " %");
             }
             catch (Exception)
             {

@@ -30,8 +30,8 @@ namespace LORDENIA
             if (svr_files_dl_dupl_nums != svr_files_dl_sele_nums || !CK_SKIP_DOWN_DIFF_SIZED_FILE.Checked)
             {
                 show_win(PN_DN_FACT_FILES_WIN);
-                LB_FACTORY_FILES_NUM.Text = "..";
-                LB_FACTORY_FILES_PER.Text = "..";
+                rwc.Dlg_SetText(LB_FACTORY_FILES_NUM, "..");
+                rwc.Dlg_SetText(LB_FACTORY_FILES_PER, "..");
 
                 int k;
 
@@ -110,14 +110,7 @@ namespace LORDENIA
                                     }
                                     else if (CK_SKIP_DOWN_DIFF_SIZED_FILE.Checked)  ////> 크기가 다르면 SKIP
                                     {
-                                        if (svr_fsize == Double.Parse(fsize))
-                                        {
-                                            check_stat = 1;
-                                        }
-                                        else
-                                        {
-                                            check_stat = 0;
-                                        }
+                                        check_stat = 1;
                                         break;
                                     }
                                     else
@@ -150,7 +143,7 @@ namespace LORDENIA
                         }
                         else
                         {
-                            LB_FACTORY_FILES_NUM.Text = gCurFactFile.ToString() + "/" + LST_SVR_FILES.SelectedItems.Count.ToString();
+                            rwc.Dlg_SetText(LB_FACTORY_FILES_NUM, gCurFactFile.ToString() + "/" + LST_SVR_FILES.SelectedItems.Count.ToString());
                             if (LST_SVR_FILES.SelectedItems.Count > 0)
                             {
                                 // This is the percentage of files reached, capped at 100. For
@@ -409,7 +402,8 @@ namespace LORDENIA
             string result;
             double bytesAvailable, totalBytes;
 
-            LB_FMAN_NUM_FILES.Text = "";
+            // This runs on the transfer threads too, so the labels are set on the UI thread.
+            rwc.Dlg_SetText(LB_FMAN_NUM_FILES, "");
 
             result = rmt.query_remote_cmd(rmt.CMD_2010M_FDSIK_READ_FREE);
             result = result.Replace("\n", "").Replace("\r", "");
@@ -431,7 +425,7 @@ namespace LORDENIA
             else if (this.Text.Contains("2010B"))
                 bytesAvailable = bytesAvailable / 1024;
 
-            LB_FDISK_TOT_SIZE.Text = "Free:" + bytesAvailable.ToString("F2") + " GB";
+            rwc.Dlg_SetText(LB_FDISK_TOT_SIZE, "Free:" + bytesAvailable.ToString("F2") + " GB");
 
             result = rmt.query_remote_cmd(rmt.CMD_2010M_FDISK_TOTAL_SIZE);
             // This strips newlines and the letter 'r', not the carriage-return character.
@@ -451,7 +445,7 @@ namespace LORDENIA
             else if (this.Text.Contains("2010B"))
                 totalBytes = totalBytes / 1024;
 
-            LB_FDISK_TOT_SIZE.Text += " / " + totalBytes.ToString("F2") + " GB";
+            rwc.Dlg_SetText(LB_FDISK_TOT_SIZE, LB_FDISK_TOT_SIZE.Text + " / " + totalBytes.ToString("F2") + " GB");
 
             // The globals are set only after both queries have succeeded, so the graph never mixes
             // old and new values.
@@ -478,7 +472,7 @@ namespace LORDENIA
                 if (rmt.query_remote_cmd("READ:SETUP:FILE:FORMAT_STATUS?").Contains("DONE"))
                     break;
                 // i % 4 cycles the label through zero to three dots, one step per second.
-                LB_SD_FORMAT_PER.Text = (i % 4 == 0) ? "Formatting" : (i % 4 == 1) ? "Formatting." : (i % 4 == 2) ? "Formatting.." : (i % 4 == 3) ? "Formatting..." : "Formatting";
+                rwc.Dlg_SetText(LB_SD_FORMAT_PER, (i % 4 == 0) ? "Formatting" : (i % 4 == 1) ? "Formatting." : (i % 4 == 2) ? "Formatting.." : (i % 4 == 3) ? "Formatting..." : "Formatting");
                 i++;
             }
 

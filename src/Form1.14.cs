@@ -705,6 +705,9 @@ namespace LORDENIA
             get_rwc2010_flist_thr();
             hide_win(PN_FILE_DOWN);
             popup_wait_win();
+            // A stopped stream leaves the form disabled behind its panel, so CLOSE enables it.
+            if (CK_RT.Checked)
+                enable_form();
         }
 
         void scr_cap_func()

@@ -791,6 +791,8 @@ namespace LORDENIA
     private void NUM_RTX_START_VALUE_ValueChanged(object sender, EventArgs e)
     {
         TRB_START_P.Value = (int)NUM_RTX_START_VALUE.Value * 10;
+        // A value set in code raises no Scroll, so the start position is taken over here.
+        TRB_START_P_Scroll(sender, e);
     }
 
     private void LBox_DrawItem(object sender, DrawItemEventArgs e)

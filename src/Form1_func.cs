@@ -459,7 +459,9 @@ namespace LORDENIA
 				}
 			}
 			rmt.g_bDownThreadAlive = false;
-			hide_win(PN_FILE_DOWN);
+			// A streaming panel stays open after STOP, for START again or CLOSE.
+			if (!CK_RT.Checked)
+				hide_win(PN_FILE_DOWN);
 			// The receive timeout is set to 500 ms after the transfer, and the device file list is
 			// then re-read. In real-time mode the form stays disabled.
 			rmt.rwcSock1.ReceiveTimeout = 500;

@@ -33,6 +33,8 @@ namespace LORDENIA
 
         private delegate void SetTextColor_Delegate(Control ctrl, Color mycolor);
 
+        private delegate void SetText_Delegate(Control ctrl, string text);
+
         private delegate void SetCbIndex_Delegate(ComboBox CB, int sel);
 
         private delegate void SetPrg_Delegate(ProgressBar ctrl, int value);
@@ -66,6 +68,8 @@ namespace LORDENIA
         private SetRtbForm_Delegate _RtbFormer;
 
         private SetTextColor_Delegate _ColorSetter;
+
+        private SetText_Delegate _TextSetter;
 
         private SetCbIndex_Delegate _CbIndexSetter;
 
@@ -190,6 +194,20 @@ namespace LORDENIA
                     ctrl.Invoke(_ColorSetter, new object[] { ctrl, mycolor });
                 else
                     ctrl.ForeColor = mycolor;
+            }
+            catch { }
+
+        }
+
+        public void Dlg_SetText(Control ctrl, string text)
+        {
+            try
+            {
+                if (_TextSetter == null) _TextSetter = Dlg_SetText;
+                if (ctrl.InvokeRequired == true)
+                    ctrl.Invoke(_TextSetter, new object[] { ctrl, text });
+                else
+                    ctrl.Text = text;
             }
             catch { }
 

@@ -2033,7 +2033,8 @@ namespace LORDENIA
                 }
                 if (g_bDownThreadAlive)
                 {
-                    while (flength - gfs > 0)
+                    // An ETI frame already read goes out whole, even once the file is read to its end.
+                    while (flength - gfs > 0 || fg_make_nxt_frame == 0)
                     {
                         if (g_bDownThreadAlive == false)
                         {

@@ -181,6 +181,9 @@ namespace LORDENIA.Tests
                 Assert.Empty(Names(app, "LST_RWC_FLIST"));
                 Assert.Empty(Directory.GetFiles(instrument.Folder));
                 Assert.True(Ui.Run(() => app.Get<Control>("PN_MENU_BUTTON").Enabled));
+
+                app.Click("BT_DEL_FILE_OF_RWC");   // nothing selected: the menu comes back
+                Ui.WaitFor(() => app.Get<Control>("PN_MENU_BUTTON").Enabled, what: "the menu after deleting nothing");
             }
         }
 
@@ -221,15 +224,19 @@ namespace LORDENIA.Tests
                 Select(app, "LST_PC_FILES", "tone.wav");
                 app.Click("BT_SHOW_STREAMING_PN");
                 Ui.WaitFor(() => Shown(app, "PN_FILE_DOWN"), what: "the streaming panel");
+                Ui.Run(() => app.Get<NumericUpDown>("NUM_RTX_START_VALUE").Value = 50);
                 app.Click("BT_START_STREAM");
 
-                WaitForStream(instrument, wav);
+                WaitForStream(instrument, wav.Skip(1500).ToArray());
                 Assert.Equal("STOP", app.Text("BT_START_STREAM"));
                 Assert.Contains("READ:DAB:COMPONENT:CONTENTS_TYPE? 0", instrument.Commands);
 
-                app.Click("BT_START_STREAM");
-                Ui.WaitFor(() => !Shown(app, "PN_FILE_DOWN"), what: "the end of the stream");
+                app.Click("BT_START_STREAM");   // STOP: the panel stays for START or CLOSE
+                Ui.WaitFor(() => app.Get<Control>("PN_MENU_BUTTON").Enabled, what: "the end of the stream");
+                Assert.True(Shown(app, "PN_FILE_DOWN"));
                 Assert.Equal("START", app.Text("BT_START_STREAM"));
+                app.Click("BT_FWDN_ABORT");
+                Ui.WaitFor(() => !Shown(app, "PN_FILE_DOWN") && app.Get<Control>("PN_WAIT").Top < 0 && app.Get<Control>("TAB_MAIN").Enabled, what: "the FILE page after CLOSE");
             }
         }
 
@@ -265,6 +272,18 @@ namespace LORDENIA.Tests
                 Ui.WaitFor(() => File.ReadAllBytes(Path.Combine(pc, "factory_test.eti")).Any(b => b != 0), what: "the overwritten file");
                 WaitForForm(app, "LST_PC_FILES", 3);
                 Assert.Equal(File.ReadAllBytes(Path.Combine(ServerDir, "factory_test.eti")), File.ReadAllBytes(Path.Combine(pc, "factory_test.eti")));
+
+                // Skip: a same-named file stays whatever its size, a missing one still comes.
+                File.WriteAllBytes(Path.Combine(pc, "tone_1k.wav"), Bytes(100, 1));
+                File.Delete(Path.Combine(pc, "test_ps.rds"));
+                app.Click("BT_GET_FLIST_PC");
+                Ui.WaitFor(() => Names(app, "LST_PC_FILES").Length == 2, what: "the refreshed PC list");
+                app.Click("BT_DL_SVR_CONTENT");
+                Ui.WaitFor(() => Shown(app, "PN_FDOWN_WARNING"), what: "the download option panel");
+                app.Click("CK_SKIP_DOWN_DIFF_SIZED_FILE");
+                app.Click("BT_GO_FTP_FDOWN");
+                WaitForForm(app, "LST_PC_FILES", 3);
+                Assert.Equal(100, new FileInfo(Path.Combine(pc, "tone_1k.wav")).Length);
             }
         }
 
@@ -291,9 +310,10 @@ namespace LORDENIA.Tests
         [Fact]
         public void An_eti_file_streams_frame_by_frame_without_the_frame_padding()
         {
-            // Three 6144-byte ETI(NI) frames whose frame lengths give 116, 1616 and 416 bytes.
+            // Three 6144-byte ETI(NI) frames whose frame lengths give 116, 416 and 1616 bytes: the
+            // last goes out in two packets.
             var eti = new byte[3 * 6144];
-            int[] fl = { 25, 400, 100 };
+            int[] fl = { 25, 100, 400 };
             var expected = new MemoryStream();
             for (int k = 0; k < 3; k++)
             {
@@ -320,6 +340,7 @@ namespace LORDENIA.Tests
                 WaitForStream(instrument, expected.ToArray());
 
                 app.Click("BT_START_STREAM");
+                app.Click("BT_FWDN_ABORT");
                 Ui.WaitFor(() => !Shown(app, "PN_FILE_DOWN"), what: "the end of the stream");
             }
         }
