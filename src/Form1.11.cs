@@ -285,15 +285,26 @@ namespace LORDENIA
                 // X11 UI, so the UI thread brings the line into view.
                 TREE_SCRIPTOR[idx].Invoke((EventHandler)delegate { TREE_SCRIPTOR[idx].Nodes[i].EnsureVisible(); });
                 // The current line is highlighted while it runs. The saved ForeColor is restored
-                // afterwards.
-                TREE_SCRIPTOR[idx].Nodes[i].BackColor = Color.Yellow;
-                clr = TREE_SCRIPTOR[idx].Nodes[i].ForeColor;
-                TREE_SCRIPTOR[idx].Nodes[i].ForeColor = Color.Black;
+                // afterwards. Both are done on the UI thread: a colour set from this thread repaints
+                // the tree from here, where Mono can throw and end the run with its flag still set.
+                TREE_SCRIPTOR[idx].Invoke((EventHandler)delegate
+                {
+                    TREE_SCRIPTOR[idx].Nodes[i].BackColor = Color.Yellow;
+                    clr = TREE_SCRIPTOR[idx].Nodes[i].ForeColor;
+                    TREE_SCRIPTOR[idx].Nodes[i].ForeColor = Color.Black;
+                });
                 strCmd = TREE_SCRIPTOR[idx].Nodes[i].ToString().Replace("TreeNode: ", "");
 
-                send_script_cmd(idx,i,strCmd);
-                TREE_SCRIPTOR[idx].Nodes[i].BackColor = TREE_SCRIPTOR[idx].BackColor;
-                TREE_SCRIPTOR[idx].Nodes[i].ForeColor = clr;
+                // A stop aborts the thread, mostly while it waits here; the line is unmarked all the same.
+                try { send_script_cmd(idx,i,strCmd); }
+                finally
+                {
+                    TREE_SCRIPTOR[idx].Invoke((EventHandler)delegate
+                    {
+                        TREE_SCRIPTOR[idx].Nodes[i].BackColor = TREE_SCRIPTOR[idx].BackColor;
+                        TREE_SCRIPTOR[idx].Nodes[i].ForeColor = clr;
+                    });
+                }
                 // The stop check comes after the send, so the highlight is already cleared before
                 // leaving.
                 if (gRunScrip_Flag[idx] == 0)
@@ -558,6 +569,8 @@ namespace LORDENIA
                 gRunScrip_Flag[0] = 0;
                 script_run_thr_1.Abort();
                 rwc.Dlg_SetBkImg(BT_RUN_SCRIPT[0], play_img);
+                // The aborted thread never reaches its own end, so its slot is freed here.
+                PN_CLEAR_BOX_1.Enabled = true;
             }
             if (gShow_Script_Err_Msg == 1)
             {
@@ -597,6 +610,7 @@ namespace LORDENIA
                     gRunScrip_Flag[1] = 0;
                     script_run_thr_2.Abort();
                     rwc.Dlg_SetBkImg(BT_RUN_SCRIPT[1], play_img);
+                    PN_CLEAR_BOX_2.Enabled = true;
                 }
                 if (gShow_Script_Err_Msg == 1)
                 {
@@ -637,6 +651,7 @@ namespace LORDENIA
                     gRunScrip_Flag[2] = 0;
                     rwc.Dlg_SetBkImg(BT_RUN_SCRIPT[2], play_img);
                     script_run_thr_3.Abort();
+                    PN_CLEAR_BOX_3.Enabled = true;
                 }
                 if (gShow_Script_Err_Msg == 1)
                 {
@@ -676,6 +691,7 @@ namespace LORDENIA
                     gRunScrip_Flag[3] = 0;
                     rwc.Dlg_SetBkImg(BT_RUN_SCRIPT[3], play_img);
                     script_run_thr_4.Abort();
+                    PN_CLEAR_BOX_4.Enabled = true;
                 }
                 if (gShow_Script_Err_Msg == 1)
                 {
@@ -842,7 +858,7 @@ namespace LORDENIA
                 // Turning AA off goes through the normal click path and gets 1 s to complete.
                 if (CK_AA_ON.Checked == true)
                 {
-                    click_aa_onoff();
+                    BT_ADO_START_Click(null, null);
                     Thread.Sleep(1000);
                 }
 

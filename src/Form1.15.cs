@@ -580,10 +580,7 @@ namespace LORDENIA
 
                 BT_MRR_7_4_TREE.Text = STR_MINUS_SYM;
                 BT_MRR_7_5_TREE.Text = STR_MINUS_SYM;
-                // This text matches neither STR_PLUS_SYM nor STR_MINUS_SYM. As a result,
-                // set_mrr_gbox_size gives panel 7.6 the expanded size, and the all-minus check
-                // that follows does not match.
-                BT_MRR_7_6_TREE.Text = @"▽+";
+                BT_MRR_7_6_TREE.Text = STR_MINUS_SYM;
                 BT_MRR_7_7_TREE.Text = STR_MINUS_SYM;
                 BT_MRR_7_8_TREE.Text = STR_MINUS_SYM;
                 BT_MRR_7_9_TREE.Text = STR_MINUS_SYM;

@@ -484,6 +484,8 @@ namespace LORDENIA
             rwc.Dlg_Location(BT_AUDIO_ANALYZER, new Point(MAIN_MENU_BT_3, 10));
             rwc.Dlg_Location(BT_SCRIPT, new Point(MAIN_MENU_BT_4, 10));
             rwc.Dlg_Location(BT_ETI_PLAY, new Point(MAIN_MENU_BT_5, 10));
+            // The instrument type combo lies on top of the buttons it may overlap.
+            rwc.Dlg_Visible(CB_RWC_TYPE, true);
             rwc.Dlg_Enable(BT_CONNECT_1, true);
             remov_wait_win();
         }

@@ -245,7 +245,7 @@ namespace LORDENIA
 
                     // A running script on this slot blocks disconnecting. The button stays
                     // "CONNECTED" and the user must stop the script first.
-                    if (BT_RUN_SCRIPT_1.Text.Equals("STOP"))
+                    if (gRunScrip_Flag[0] == 1)
                     {
                         myBT.Enabled = true;
                         remov_wait_win();
@@ -307,7 +307,7 @@ namespace LORDENIA
                 }
                 else
                 {
-                    if (BT_RUN_SCRIPT_2.Text.Equals("STOP"))
+                    if (gRunScrip_Flag[1] == 1)
                     {
                         remov_wait_win();
                         myBT.Enabled = true;
@@ -363,7 +363,7 @@ namespace LORDENIA
                 }
                 else
                 {
-                    if (BT_RUN_SCRIPT_3.Text.Equals("STOP"))
+                    if (gRunScrip_Flag[2] == 1)
                     {
                         remov_wait_win();
                         myBT.Enabled = true;
@@ -416,7 +416,7 @@ namespace LORDENIA
                 }
                 else
                 {
-                    if (BT_RUN_SCRIPT_4.Text.Equals("STOP"))
+                    if (gRunScrip_Flag[3] == 1)
                     {
                         remov_wait_win();
                         myBT.Enabled = true;

@@ -88,6 +88,7 @@ namespace LORDENIA.Tests
                 Assert.Equal("▷", app.Text("BT_DRM_MRR_TREE_TOP"));
                 app.Click("BT_DRM_MRR_TREE_TOP");
                 Ui.WaitFor(() => p74.Height == 96 && p79.Height == 105 && p75.Top == p74.Bottom, 5000, "all tests to unfold");
+                Assert.Equal("▽", app.Text("BT_MRR_7_6_TREE"));
 
                 var picture = app.Get<PictureBox>("PB_DRM_MR_ENV");
                 Hover(app, "GR_MRR_7_4");

@@ -120,6 +120,8 @@ namespace LORDENIA.Tests
             using (var app = new AppForm())
             {
                 var type = app.Get<ComboBox>("CB_RWC_TYPE");
+                // the combo lies on top of the menu buttons, so a click on it reaches it
+                Assert.Same(type, Ui.Run(() => type.Parent.GetChildAtPoint(new Point(type.Left + type.Width / 2, type.Top + type.Height / 2))));
                 Ui.Run(() => type.SelectedIndex = 1);
                 Assert.True(Visible(app, "RB_TCP"));
                 app.Click("RB_TCP");
@@ -235,6 +237,8 @@ namespace LORDENIA.Tests
                     app.Connect(instrument);
                     app.Click("BT_AUDIO_ANALYZER");
                     Ui.WaitFor(() => Field<Thread>(app, "getting_stat_thr")?.IsAlive == true, 5000, "the state polling");
+                    app.Click("BT_ADO_START");
+                    Ui.WaitFor(() => app.Text("LB_AA_ON") == "ON", 5000, "the analyzer");
                     poll = Field<Thread>(app, "getting_stat_thr");
                     listener = Field<Thread>(app, "thr_udp_listener");
                     timer = app.Get<System.Windows.Forms.Timer>("timer_get_stat");
@@ -245,7 +249,8 @@ namespace LORDENIA.Tests
 
                 Assert.True(poll.Join(5000) && listener.Join(5000));
                 Assert.False(timer.Enabled);
-                Assert.Equal("*SAVE SAVE_00", instrument.Commands.Last());
+                Assert.Contains("*SAVE SAVE_00", instrument.Commands);
+                Assert.Equal("OFF", instrument.State("SETUP:SYSTEM:UDP_EVENT"));   // the analyzer is switched off
                 Assert.True(File.Exists(Path.Combine(app.DocDir, "ini", "rwc2010x.ini")));
                 Assert.True(File.Exists(Path.Combine(app.DocDir, "ini", "RWC2010_TESTED_PARAMS.ini")));
                 using (new UdpClient(instrument.EventPort)) { }   // the listener's port is free again

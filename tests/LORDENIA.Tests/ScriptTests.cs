@@ -347,11 +347,14 @@ namespace LORDENIA.Tests
                 Ui.WaitFor(() => app.Get<int[]>("gRunScrip_Flag")[1] == 0 && CommandsSince(c, fromC).Length == 1, 15000, "slot 2 to end while slot 1 waits");
                 Assert.Equal(new[] { "CONF:SETUP:FREQUENCY 95.5", "READ:SETUP:FREQUENCY?" }, CommandsSince(m, fromM));
                 Assert.True(Ui.Run(() => app.Get<Button>("BT_RUN_ALL_SCRT").Text == "STOP ALL" && app.Get<Button>("BT_RUN_ALL_SCRT").Enabled));
+                app.Click("BT_CONNECT_1");   // a running script holds its instrument
+                Assert.Equal("CONNECTED", app.Text("BT_CONNECT_1"));
 
                 app.Click("BT_RUN_ALL_SCRT");
                 Ui.WaitFor(() => app.Get<int[]>("gRunScrip_Flag").All(f => f == 0), 15000, "every script to stop");
                 Assert.Equal("RUN ALL", Ui.Run(() => app.Get<Button>("BT_RUN_ALL_SCRT").Text));
                 Assert.True(Ui.Run(() => app.Get<Button>("BT_RUN_SCRIPT_1").Enabled));
+                Assert.True(Ui.Run(() => app.Get<Control>("PN_CLEAR_BOX_1").Enabled && app.Get<TreeView[]>("TREE_SCRIPTOR")[0].Nodes[1].BackColor != Color.Yellow));
                 Thread.Sleep(1000);   // a wait that was not stopped ends within 0.1 s and sends its next line
                 Assert.Equal(new[] { "CONF:SETUP:POWER -5" }, CommandsSince(c, fromC));
                 Assert.Equal(2, CommandsSince(m, fromM).Length);
