@@ -1098,6 +1098,9 @@ namespace LORDENIA
             update_flist_listbox(dir_saved, LIST_SAVED_PC);
         }
 
+        // The instrument slot of each LIST_SAVED_RWC entry, by list position.
+        int[] gSavedSlot = new int[10];
+
         private void update_saved_file_list()
         {
             if (BT_CONNECT_1.Text.Equals("CONNECTED"))
@@ -1127,6 +1130,7 @@ namespace LORDENIA
                         read_str = rmt.query_remote_cmd(send_str);
                         if((read_str.Length>0 )&&(read_str.Contains("NAK")==false))
                         {
+                            gSavedSlot[LIST_SAVED_RWC.Items.Count] = i;
                             // CR and LF are stripped from each reply before it is shown.
                             LIST_SAVED_RWC.Items.Add(read_str.Replace("\r","").Replace("\n", ""));
                         }

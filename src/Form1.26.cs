@@ -37,9 +37,9 @@ namespace LORDENIA
             }
             else if (renaming_target == 1)
             {
-                // The instrument file is addressed by its list position, not its name. The RWC
-                // selection must still be the one shown when the panel opened.
-                rmt.query_remote_cmd("CONF:SETUP:SYSTEM:SAVE_NAME " + LIST_SAVED_RWC.SelectedIndex.ToString() + " " + TB_RENAME_SAVED_NEW_FNAME.Text);
+                // The instrument file is addressed by its slot, not its name. The RWC selection
+                // must still be the one shown when the panel opened.
+                rmt.query_remote_cmd("CONF:SETUP:SYSTEM:SAVE_NAME " + gSavedSlot[LIST_SAVED_RWC.SelectedIndex].ToString() + " " + TB_RENAME_SAVED_NEW_FNAME.Text);
                 update_saved_file_list();
             }
             hide_win(PN_RENAME_SAVE_FILE);

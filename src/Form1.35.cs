@@ -457,7 +457,8 @@ namespace LORDENIA
 
         /// <summary>
         /// Delete removes the selected messages (not the empty new row) under gDgrid_del_flag, as
-        /// BT_CLEAR_TMC_1_Click does for all of them.
+        /// BT_CLEAR_TMC_1_Click does for all of them. The grid's own Delete is off
+        /// (AllowUserToDeleteRows), since Mono's grid acts on the key even when it is handled here.
         /// </summary>
         private void DGRID_TMC_1_KeyDown(object sender, KeyEventArgs e)
         {

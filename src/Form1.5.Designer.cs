@@ -280,6 +280,7 @@ namespace LORDENIA
             // 
             // DGRID_TMC_1
             // 
+            this.DGRID_TMC_1.AllowUserToDeleteRows = false;
             this.DGRID_TMC_1.AllowUserToResizeColumns = false;
             this.DGRID_TMC_1.AllowUserToResizeRows = false;
             this.DGRID_TMC_1.BackgroundColor = System.Drawing.Color.FromArgb(((int)(((byte)(32)))), ((int)(((byte)(33)))), ((int)(((byte)(41)))));

@@ -175,7 +175,12 @@ namespace LORDENIA
                                     check_option_2010mc(); // check option
 
                                     read_2010m_freq_pow_from_equip(2);   // frequency, power get(2), audio frequency get (20)
+                                    // On connect the page takes the instrument's own mode: a 2010M is read
+                                    // back, and no mode is sent while gChaing_Mode_flag is held.
+                                    gChaing_Mode_flag = 1;
+                                    if (response.Contains("2010M")) read_param_from_equip();
                                     select_2010M_mode();                 // talk, mod, lcl, rlcl
+                                    gChaing_Mode_flag = 0;
 
                                     if (response.Contains("2010M") || response.Contains("2010C"))
                                     {

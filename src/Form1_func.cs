@@ -217,8 +217,7 @@ namespace LORDENIA
 				// A null SelectedItem throws here, because nothing before this line checks that an
 				// item is selected.
 				LB_EXTRACT_FNAME.Text = LIST_SAVED_RWC.SelectedItem.ToString();
-				// The slot is the list position, as dl_saved_param_file_pc_2_rwc_thrd writes it.
-				int result = rmt.file_extract_saved_params(dir_saved, LB_EXTRACT_FNAME.Text, eExt_tgt_type, LIST_SAVED_RWC.SelectedIndex);
+				int result = rmt.file_extract_saved_params(dir_saved, LB_EXTRACT_FNAME.Text, eExt_tgt_type, gSavedSlot[LIST_SAVED_RWC.SelectedIndex]);
 				Thread.Sleep(500);
 				if (result != 0)
 				{
@@ -509,7 +508,7 @@ namespace LORDENIA
 					string filePath = TB_SAVED_PATH.Text + "\\" + LIST_SAVED_PC.SelectedItem.ToString();
 					rmt.query_remote_cmd(rmt.rwcSock1, "CONF:SETUP:FILE:DOWNLOAD ON\n");
 					Thread.Sleep(500);
-					rmt.file_downloading(filePath, 2, LIST_SAVED_RWC.SelectedIndex);
+					rmt.file_downloading(filePath, 2, gSavedSlot[LIST_SAVED_RWC.SelectedIndex]);
 					rmt.query_remote_cmd(rmt.rwcSock1, "CONF:SETUP:FILE:DOWNLOAD OFF\n");
 				}
 			}

@@ -172,7 +172,7 @@ namespace LORDENIA.Tests
                 var savedDir = Path.Combine(app.DocDir, "saved_params");
                 var slots = Directory.CreateDirectory(Path.Combine(instrument.Folder, "saved")).FullName;
                 File.WriteAllText(Path.Combine(slots, "00_CITY"), "CONF:SETUP:FREQUENCY 174.928\n");
-                File.WriteAllText(Path.Combine(slots, "01_HIGHWAY"), "CONF:SETUP:FREQUENCY 227.360\n");
+                File.WriteAllText(Path.Combine(slots, "02_HIGHWAY"), "CONF:SETUP:FREQUENCY 227.360\n");   // slot 1 empty
                 File.WriteAllText(Path.Combine(savedDir, "MYSET"), "CONF:SETUP:FREQUENCY 202.928\n");
                 OpenDataPage(app, instrument);
 
@@ -201,7 +201,7 @@ namespace LORDENIA.Tests
                 Ui.Run(() => app.Get<TextBox>("TB_RENAME_SAVED_NEW_FNAME").Text = "ROAD");
                 app.Click("BT_RENAME_SAVED_OK");
                 Ui.WaitFor(() => Items(rwcList).SequenceEqual(new[] { "MYSET", "ROAD" }), 15000, "the renamed instrument set");
-                Assert.True(File.Exists(Path.Combine(slots, "01_ROAD")));
+                Assert.True(File.Exists(Path.Combine(slots, "02_ROAD")));
 
                 Ui.Run(() => pcList.SelectedItem = "HIGHWAY");
                 app.Click("BT_RENAME_SAVED_PC");

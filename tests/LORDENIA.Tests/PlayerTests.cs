@@ -91,9 +91,11 @@ namespace LORDENIA.Tests
                 Send(instrument, "CONF:ANALOG:RDS:RDS_MODE FILE");
                 Send(instrument, "CONF:ANALOG:AM:AM_INDEX 40");
                 Send(instrument, "CONF:SETUP:POWER:DBUV 60");
+                Send(instrument, "CONF:SETUP:TESTER_MODE AM");   // by another controller
                 app.Connect(instrument);
                 Open(app);
-                Assert.Equal("ETI", instrument.State("SETUP:TESTER_MODE"));
+                Assert.Equal("AM", instrument.State("SETUP:TESTER_MODE"));   // connecting keeps it and shows it
+                Assert.True(Get(app, "RB_AM", c => ((RadioButton)c).Checked));
                 Assert.Equal(60m, Num(app, "NUM_AM1_POW"));
 
                 Mode(app, "RB_FM", "TABP_FM");

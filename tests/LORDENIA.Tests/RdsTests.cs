@@ -383,10 +383,10 @@ namespace LORDENIA.Tests
                 Ui.WaitFor(() => instrument.TmcMessages.Contains("0 1 3 402 3084 2"), 15000, "the edited message");
                 Assert.DoesNotContain(instrument.TmcMessages, m => m.Contains("999"));
 
-                // Delete removes the selected row, CLEAR all of them
-                Ui.Run(() => { grid.ClearSelection(); grid.Rows[1].Selected = true; });
+                // Delete removes the selected row only, CLEAR all of them
+                Ui.Run(() => { grid.ClearSelection(); grid.Rows[0].Selected = true; });
                 Ui.Run(() => Raise(grid, "OnKeyDown", new KeyEventArgs(Keys.Delete)));
-                Assert.Equal(new[] { "402", "401" }, Ui.Run(() => grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells[5].Value.ToString()).ToArray()));
+                Assert.Equal(new[] { "999", "401" }, Ui.Run(() => grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells[5].Value.ToString()).ToArray()));
                 app.Click("BT_CLEAR_TMC_1");
                 Ui.WaitFor(() => grid.Rows.Count == 1, 5000, "the grid to clear");
 
