@@ -404,7 +404,9 @@ namespace LORDENIA
                 // The series takes its point count from them.
                 aa.set_sptr_xaxis(CK_LOG_SPTR.Checked);
 
-                int dataSize = aa.gAaDataSize;
+                // The size is the X axis's own: the audio thread may switch aa.gAaDataSize to a newly
+                // chosen size meanwhile.
+                int dataSize = aa.gSptrXaxis.Length;
 
 
                 double[] yValues = new double[dataSize];
