@@ -269,7 +269,8 @@ namespace LORDENIA.Tests
                 Ui.WaitFor(() => Shown(app, "PN_FDOWN_WARNING"), what: "the download option panel");
                 app.Click("CK_OW_FILES");
                 app.Click("BT_GO_FTP_FDOWN");
-                Ui.WaitFor(() => File.ReadAllBytes(Path.Combine(pc, "factory_test.eti")).Any(b => b != 0), what: "the overwritten file");
+                // The file is read only once the download has closed it (Mono refuses a read meanwhile).
+                Ui.WaitFor(() => { try { return File.ReadAllBytes(Path.Combine(pc, "factory_test.eti")).Any(b => b != 0); } catch (IOException) { return false; } }, what: "the overwritten file");
                 WaitForForm(app, "LST_PC_FILES", 3);
                 Assert.Equal(File.ReadAllBytes(Path.Combine(ServerDir, "factory_test.eti")), File.ReadAllBytes(Path.Combine(pc, "factory_test.eti")));
 
