@@ -29,7 +29,7 @@ namespace LORDENIA
             // and settles each file itself.
             if (svr_files_dl_dupl_nums != svr_files_dl_sele_nums || !CK_SKIP_DOWN_DIFF_SIZED_FILE.Checked)
             {
-                show_win(PN_DN_FACT_FILES_WIN);
+                PN_DN_FACT_FILES_WIN.Invoke((EventHandler)delegate { show_win(PN_DN_FACT_FILES_WIN); });
                 rwc.Dlg_SetText(LB_FACTORY_FILES_NUM, "..");
                 rwc.Dlg_SetText(LB_FACTORY_FILES_PER, "..");
 
@@ -127,7 +127,7 @@ namespace LORDENIA
                     // goes on to download.
                     if (check_stat != 1)
                     {
-                        LB_CUR_FACT_FILE.Text = trimed_string + " " + svr_fsize.ToString() + " MB";
+                        rwc.Dlg_SetText(LB_CUR_FACT_FILE, trimed_string + " " + svr_fsize.ToString() + " MB");
                         gCurFactFile = k + 1;
 
                         string fname = FTP_FILE_SVR_PATH + trimed_string;
@@ -183,9 +183,13 @@ namespace LORDENIA
             gStopFactFileDn_flag = 0;
             gtimer_dl_elapsed_en = 0;
             gGoFtpFdown_flag = 0;
-            hide_win(PN_DN_FACT_FILES_WIN);
-            update_pc_content_list(LST_PC_FILES, TB_CUR_PATH.Text, LB_NUM_XFER_FILES);
-            enable_form();
+            // The panel, the list and the form are worked on the UI thread.
+            PN_DN_FACT_FILES_WIN.Invoke((EventHandler)delegate
+            {
+                hide_win(PN_DN_FACT_FILES_WIN);
+                update_pc_content_list(LST_PC_FILES, TB_CUR_PATH.Text, LB_NUM_XFER_FILES);
+                enable_form();
+            });
             rwc.Dlg_Enable(this, true);
         }
 

@@ -45,6 +45,7 @@ namespace LORDENIA.Tests
 
                 app.Click("BT_GO_FTP_FDOWN");
                 WaitForForm(app, "LST_PC_FILES", 3);
+                Assert.False(Shown(app, "PN_DN_FACT_FILES_WIN"));
 
                 foreach (var f in ServerFiles)
                     Assert.Equal(File.ReadAllBytes(Path.Combine(ServerDir, f)), File.ReadAllBytes(Path.Combine(Contents(app), f)));
