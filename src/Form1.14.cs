@@ -714,7 +714,9 @@ namespace LORDENIA
         {
             try
             {
-                LB_STATUS_BAR.Text = "Screen Capture thru LAN\n";
+                // The continuous screen view calls this from its own thread. The label is hidden, so it
+                // has no handle to invoke on and Dlg_SetText would set it here; the form invokes instead.
+                Invoke((EventHandler)delegate { LB_STATUS_BAR.Text = "Screen Capture thru LAN\n"; });
                 rwc.Dlg_SetPrgBar(PROG_BAR, 0);
                 SaveFileDialog saveFileDialog1 = new SaveFileDialog();
                 saveFileDialog1.Filter = "Bitmap File|*.bmp";
@@ -777,8 +779,8 @@ namespace LORDENIA
             catch (Exception)
             {				
             }
-            // The capture list refreshes even after a cancel or an error.
-            update_bmp_list(LST_CAPT_BMP, TB_PIC_PATH.Text);
+            // The capture list refreshes even after a cancel or an error, on the UI thread.
+            Invoke((EventHandler)delegate { update_bmp_list(LST_CAPT_BMP, TB_PIC_PATH.Text); });
         }
         
 
