@@ -39,7 +39,8 @@ namespace LORDENIA
             List<string> myFslist = null;
             myFslist = getFtpListFiles();
 
-            hide_win(PN_WAIT_WINDOW);
+            // The panel, the lists and the form are worked on the UI thread.
+            Invoke((EventHandler)delegate { hide_win(PN_WAIT_WINDOW); });
             if (myFslist == null)
             {
                 if (gUpdate_SvrFlist_flag_abort != 1)
@@ -49,14 +50,14 @@ namespace LORDENIA
             }
             else
             {
-                LST_SVR_FILES.DataSource = myFslist;
+                Invoke((EventHandler)delegate { LST_SVR_FILES.DataSource = myFslist; });
             }
 
-            enable_form();
+            Invoke((EventHandler)delegate { enable_form(); });
             // The flag is reset here, after the null check above reads it, so the next list
             // request starts clear.
             gUpdate_SvrFlist_flag_abort = 0;
-            TB_WAIT_UPDATING_MSG.Text = "Updating file information";
+            rwc.Dlg_SetText(TB_WAIT_UPDATING_MSG, "Updating file information");
             return;
         }
 
@@ -110,7 +111,7 @@ namespace LORDENIA
 
                 for (int i = 0; i < fListTemp.Count; i++)
                 {
-                    TB_WAIT_UPDATING_MSG.Text = "Updating file information " + (i + 1).ToString() + " of " + fListTemp.Count.ToString();
+                    rwc.Dlg_SetText(TB_WAIT_UPDATING_MSG, "Updating file information " + (i + 1).ToString() + " of " + fListTemp.Count.ToString());
 
                     // Each selected name costs one extra FTP round trip for its size, so the wait
                     // text above shows progress as "i of n" before the request goes out.
@@ -151,13 +152,13 @@ namespace LORDENIA
                 streamReader.Close();
                 response.Close();
 
-                TB_WAIT_UPDATING_MSG.Text = "";
+                rwc.Dlg_SetText(TB_WAIT_UPDATING_MSG, "");
 
                 myFslist = fListTemp;
             }
             catch (Exception)
             {
-                hide_win(PN_WAIT_WINDOW);
+                Invoke((EventHandler)delegate { hide_win(PN_WAIT_WINDOW); });
                 myFslist = null;
             }
 
