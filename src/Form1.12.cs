@@ -210,6 +210,12 @@ namespace LORDENIA
 
         private void popup_wait_win()
         {
+            // A worker thread hands this to the UI thread, which owns the controls.
+            if (InvokeRequired)
+            {
+                Invoke((EventHandler)delegate { popup_wait_win(); });
+                return;
+            }
             PN_WAIT.BringToFront();
             rwc.Dlg_Location(PN_WAIT, new Point(Size.Width / 2 - PN_WAIT.Size.Width / 2, Size.Height / 2 - PN_WAIT.Size.Height / 2));
 
@@ -619,6 +625,12 @@ namespace LORDENIA
         {
             if (rmt.g_bUpdating_FileList_flag)
                 return;
+            // A worker thread hands this to the UI thread, which owns the controls.
+            if (InvokeRequired)
+            {
+                Invoke((EventHandler)delegate { run_dorribex_flist_fnc(); });
+                return;
+            }
             run_dorribex_flist_fnc();
         }
 
@@ -887,6 +899,12 @@ namespace LORDENIA
 
         private void show_win(Panel myPn)
         {
+            // A worker thread hands this to the UI thread, which owns the controls.
+            if (InvokeRequired)
+            {
+                Invoke((EventHandler)delegate { show_win(myPn); });
+                return;
+            }
 
             // The debug panel is placed 50 px in from the bottom-right corner. Every other panel
             // is centred.
@@ -908,6 +926,12 @@ namespace LORDENIA
 
         private void hide_win(Panel myPn)
         {
+            // A worker thread hands this to the UI thread, which owns the controls.
+            if (InvokeRequired)
+            {
+                Invoke((EventHandler)delegate { hide_win(myPn); });
+                return;
+            }
             if (myPn == PN_FDOWN_WARNING)
             {
                 // Panels are hidden by moving them 100 px beyond the top-left corner and sending

@@ -673,6 +673,12 @@ namespace LORDENIA
 
         private void enable_form()
         {
+            // A worker thread hands this to the UI thread, which owns the controls.
+            if (InvokeRequired)
+            {
+                Invoke((EventHandler)delegate { enable_form(); });
+                return;
+            }
             rwc.Dlg_Enable(PN_MENU_BUTTON, true);
             rwc.Dlg_Enable(TAB_MAIN, true);
             // Restores multi-select, which BT_SHOW_STREAMING_PN_Click narrows to a single

@@ -1077,6 +1077,12 @@ namespace LORDENIA
        
         private void update_flist_listbox(string folderPath, ListBox listBox)
         {
+            // A worker thread hands this to the UI thread, which owns the controls.
+            if (InvokeRequired)
+            {
+                Invoke((EventHandler)delegate { update_flist_listbox(folderPath, listBox); });
+                return;
+            }
             // The existing list is cleared only after the folder check passes, so an invalid path
             // leaves the old entries showing.
             if (!Directory.Exists(folderPath))
@@ -1105,6 +1111,12 @@ namespace LORDENIA
 
         private void update_saved_file_list()
         {
+            // A worker thread hands this to the UI thread, which owns the controls.
+            if (InvokeRequired)
+            {
+                Invoke((EventHandler)delegate { update_saved_file_list(); });
+                return;
+            }
             if (BT_CONNECT_1.Text.Equals("CONNECTED"))
             {
 

@@ -282,6 +282,12 @@ namespace LORDENIA
         /// </summary>
         void update_pc_content_list(ListBox list, string path, TextBox countBox, int mode = 0)
         {
+            // A worker thread hands this to the UI thread, which owns the controls.
+            if (InvokeRequired)
+            {
+                Invoke((EventHandler)delegate { update_pc_content_list(list, path, countBox, mode); });
+                return;
+            }
             // Another routine is recounting the PC list.
             if (gBlock_update_pc_flist == 1)
                 return;

@@ -23,9 +23,9 @@ namespace LORDENIA
 			// transferred and only the clean-up below runs.
 			if (extr_files_dl_dupl_nums != extr_files_dl_sele_nums || !CK_SKIP_DOWN_DIFF_SIZED_FILE.Checked)
 			{
-				LST_PC_FILES.Enabled = false;
-				LST_RWC_FLIST.Enabled = false;
-				LB_EXTRACT_FNAME.Text = "";
+				rwc.Dlg_Enable(LST_PC_FILES, false);
+				rwc.Dlg_Enable(LST_RWC_FLIST, false);
+				rwc.Dlg_SetText(LB_EXTRACT_FNAME, "");
 				gDlElapsed_time = 0;
 				gtimer_dl_elapsed_en = 1;
 				rmt.g_bDownThreadAlive = true;
@@ -64,7 +64,7 @@ namespace LORDENIA
 						i = LST_RWC_FLIST.SelectedItems.Count;
 						break;
 					}
-					LB_EXTRACT_FNAME.Text = "(" + (i + 1).ToString() + "/" + LST_RWC_FLIST.SelectedItems.Count.ToString() + ")" + get_fname_from_tabed_string(LST_RWC_FLIST.SelectedItems[i].ToString());
+					rwc.Dlg_SetText(LB_EXTRACT_FNAME, "(" + (i + 1).ToString() + "/" + LST_RWC_FLIST.SelectedItems.Count.ToString() + ")" + get_fname_from_tabed_string(LST_RWC_FLIST.SelectedItems[i].ToString()));
 					// The row is split on flist_size_fname_disc, and fields[0] is taken as the
 					// size and fields[2] as the name. Both are lower-cased so that the PC
 					// comparison ignores case.
@@ -79,7 +79,7 @@ namespace LORDENIA
 					pcFname = "";
 					pcSize = "";
 					(pcFname, pcSize) = get_finfo_from_tabed_list(LST_PC_FILES, fname);
-					LB_EXTRACT_FNAME.Text = fname;
+					rwc.Dlg_SetText(LB_EXTRACT_FNAME, fname);
 					// A file not found on the PC is always transferred. An existing file is
 					// overwritten only when CK_OW_FILES is checked, or when the size-compare box
 					// is checked and the sizes differ. In every other case it is skipped.
@@ -144,9 +144,9 @@ namespace LORDENIA
 					{
 						int count = LST_RWC_FLIST.SelectedItems.Count;
 						fname = get_fname_from_tabed_string(LST_RWC_FLIST.SelectedItems[i].ToString());
-						LB_EXTRACT_FNAME.Text = fname + " " + get_fsize_from_tabed_string(LST_RWC_FLIST.SelectedItems[i].ToString());
+						rwc.Dlg_SetText(LB_EXTRACT_FNAME, fname + " " + get_fsize_from_tabed_string(LST_RWC_FLIST.SelectedItems[i].ToString()));
 						gCurExtrFile = i + 1;
-						LB_EXTRACT_FILES_NUM.Text = gCurExtrFile.ToString() + "/" + count.ToString();
+						rwc.Dlg_SetText(LB_EXTRACT_FILES_NUM, gCurExtrFile.ToString() + "/" + count.ToString());
 						try
 						{
 							if (skipFlags[i] == 0)
@@ -177,9 +177,9 @@ namespace LORDENIA
 			rmt.g_bDownThreadAlive = false;
 			hide_win(PN_EXTRACT);
 			popup_wait_win();
-			LST_PC_FILES.Enabled = true;
-			LST_RWC_FLIST.Enabled = true;
-			LST_PC_FILES.ClearSelected();
+			rwc.Dlg_Enable(LST_PC_FILES, true);
+			rwc.Dlg_Enable(LST_RWC_FLIST, true);
+			Invoke((EventHandler)delegate { LST_PC_FILES.ClearSelected(); });
 			update_pc_content_list(LST_PC_FILES, TB_CUR_PATH.Text, LB_NUM_XFER_FILES);
 			Thread.Sleep(1000);
 			rwc.Dlg_Enable(TB_CUR_PATH, true);
@@ -199,9 +199,9 @@ namespace LORDENIA
 			rwc.Dlg_Enable(TB_CUR_PATH, false);
 			disable_form();
 			int eExt_tgt_type = 0;
-			LIST_SAVED_RWC.Enabled = false;
-			LIST_SAVED_PC.Enabled = false;
-			LB_EXTRACT_FNAME.Text = "";
+			rwc.Dlg_Enable(LIST_SAVED_RWC, false);
+			rwc.Dlg_Enable(LIST_SAVED_PC, false);
+			rwc.Dlg_SetText(LB_EXTRACT_FNAME, "");
 			eExt_tgt_type = 2;
 			gExtElapsed_time = 0;
 			gtimer_ext_elapsed_en = 1;
@@ -216,7 +216,7 @@ namespace LORDENIA
 			{
 				// A null SelectedItem throws here, because nothing before this line checks that an
 				// item is selected.
-				LB_EXTRACT_FNAME.Text = LIST_SAVED_RWC.SelectedItem.ToString();
+				rwc.Dlg_SetText(LB_EXTRACT_FNAME, LIST_SAVED_RWC.SelectedItem.ToString());
 				int result = rmt.file_extract_saved_params(dir_saved, LB_EXTRACT_FNAME.Text, eExt_tgt_type, gSavedSlot[LIST_SAVED_RWC.SelectedIndex]);
 				Thread.Sleep(500);
 				if (result != 0)
@@ -226,9 +226,9 @@ namespace LORDENIA
 			}
 			rmt.g_bDownThreadAlive = false;
 			hide_win(PN_EXTRACT);
-			LIST_SAVED_RWC.Enabled = true;
-			LIST_SAVED_PC.Enabled = true;
-			LIST_SAVED_PC.ClearSelected();
+			rwc.Dlg_Enable(LIST_SAVED_RWC, true);
+			rwc.Dlg_Enable(LIST_SAVED_PC, true);
+			Invoke((EventHandler)delegate { LIST_SAVED_PC.ClearSelected(); });
 			update_flist_listbox(dir_saved, LIST_SAVED_PC);
 			enable_form();
 			rwc.Dlg_Enable(TB_CUR_PATH, true);
@@ -249,15 +249,15 @@ namespace LORDENIA
 			disable_form();
 			if (pc_files_dl_dupl_nums != pc_files_dl_sele_nums || !CK_SKIP_DOWN_DIFF_SIZED_FILE.Checked)
 			{
-				LB_RT_TX_FNAME.Text = "";
-				LST_PC_FILES.Enabled = false;
-				LST_RWC_FLIST.Enabled = false;
+				rwc.Dlg_SetText(LB_RT_TX_FNAME, "");
+				rwc.Dlg_Enable(LST_PC_FILES, false);
+				rwc.Dlg_Enable(LST_RWC_FLIST, false);
 				gDlElapsed_time = 0;
 				gtimer_dl_elapsed_en = 1;
 				gDnIndex = 0;
 				if (CK_RT.Checked)
 				{
-					BT_START_STREAM.Text = "STOP";
+					rwc.Dlg_SetText(BT_START_STREAM, "STOP");
 					// The streaming loop repeats the same file until the stop flag is cleared or
 					// file_streaming returns non-zero, which also clears the flag.
 					do
@@ -267,7 +267,7 @@ namespace LORDENIA
 							break;
 						}
 						string fname = get_fname_from_tabed_string(LST_PC_FILES.SelectedItem.ToString());
-						LB_RT_TX_FNAME.Text = fname;
+						rwc.Dlg_SetText(LB_RT_TX_FNAME, fname);
 						fname = TB_CUR_PATH.Text + "\\" + fname;
 						if (rmt.file_streaming(fname) != 0)
 						{
@@ -311,11 +311,11 @@ namespace LORDENIA
 							aborted = true;
 							break;
 						}
-						LB_RT_TX_FNAME.Text = "(" + (i + 1).ToString() + "/" + LST_PC_FILES.SelectedItems.Count.ToString() + ")" + get_fname_from_tabed_string(LST_PC_FILES.SelectedItems[i].ToString());
+						rwc.Dlg_SetText(LB_RT_TX_FNAME, "(" + (i + 1).ToString() + "/" + LST_PC_FILES.SelectedItems.Count.ToString() + ")" + get_fname_from_tabed_string(LST_PC_FILES.SelectedItems[i].ToString()));
 						pcFname = get_fname_from_tabed_string(LST_PC_FILES.SelectedItems[i].ToString().ToLower());
 						pcSize = get_fsize_from_list(LST_PC_FILES.SelectedItems[i].ToString().ToLower());
 						pcSize = pcSize.ToLower().Replace(" ", "");
-						LB_RT_TX_FNAME.Text = pcFname;
+						rwc.Dlg_SetText(LB_RT_TX_FNAME, pcFname);
 						// The device listing is looked up by the lower-cased PC name and split on
 						// tabs into size, index and name. The index is used to build the delete
 						// command.
@@ -399,7 +399,7 @@ namespace LORDENIA
 						// The device list is bound to a new empty list, so while sending it shows
 						// only the files that succeeded. Each success refreshes it through its
 						// CurrencyManager.
-						LST_RWC_FLIST.DataSource = downloadedList;
+						Invoke((EventHandler)delegate { LST_RWC_FLIST.DataSource = downloadedList; });
 						// Download mode is entered only when at least one file is actually going
 						// to be sent.
 						if (LST_PC_FILES.SelectedItems.Count > skipCount)
@@ -415,16 +415,16 @@ namespace LORDENIA
 									break;
 								}
 								gCurCntsFile = i + 1;
-								LB_CNTS_FILES_NUM.Text = gCurCntsFile.ToString() + "/" + LST_PC_FILES.SelectedItems.Count.ToString();
+								rwc.Dlg_SetText(LB_CNTS_FILES_NUM, gCurCntsFile.ToString() + "/" + LST_PC_FILES.SelectedItems.Count.ToString());
 								if (skipFlags[i] == 1)
 								{
-									LB_RT_TX_FNAME.Text = get_fname_from_tabed_string(LST_PC_FILES.SelectedItems[i].ToString()) + " " + get_fsize_from_list(LST_PC_FILES.SelectedItems[i].ToString()) + " :Skip";
+									rwc.Dlg_SetText(LB_RT_TX_FNAME, get_fname_from_tabed_string(LST_PC_FILES.SelectedItems[i].ToString()) + " " + get_fsize_from_list(LST_PC_FILES.SelectedItems[i].ToString()) + " :Skip");
 								}
 								else
 								{
 									pcFname = get_fname_from_tabed_string(LST_PC_FILES.SelectedItems[i].ToString());
 									fullPath = TB_CUR_PATH.Text + "\\" + pcFname;
-									LB_RT_TX_FNAME.Text = pcFname + " " + get_fsize_from_list(LST_PC_FILES.SelectedItems[i].ToString());
+									rwc.Dlg_SetText(LB_RT_TX_FNAME, pcFname + " " + get_fsize_from_list(LST_PC_FILES.SelectedItems[i].ToString()));
 									try
 									{
 										if (skipFlags[i] == 0)
@@ -435,7 +435,7 @@ namespace LORDENIA
 											if (result == 0)
 											{
 												downloadedList.Add(LST_PC_FILES.SelectedItems[i].ToString());
-												((CurrencyManager)(LST_RWC_FLIST.BindingContext[LST_RWC_FLIST.DataSource])).Refresh();
+												Invoke((EventHandler)delegate { ((CurrencyManager)(LST_RWC_FLIST.BindingContext[LST_RWC_FLIST.DataSource])).Refresh(); });
 											}
 										}
 									}
@@ -465,8 +465,8 @@ namespace LORDENIA
 			// then re-read. In real-time mode the form stays disabled.
 			rmt.rwcSock1.ReceiveTimeout = 500;
 			popup_wait_win();
-			LST_PC_FILES.Enabled = true;
-			LST_RWC_FLIST.Enabled = true;
+			rwc.Dlg_Enable(LST_PC_FILES, true);
+			rwc.Dlg_Enable(LST_RWC_FLIST, true);
 			if (!CK_RT.Checked)
 			{
 				enable_form();
@@ -491,8 +491,8 @@ namespace LORDENIA
 			disable_form();
 			if (pc_files_dl_dupl_nums != pc_files_dl_sele_nums || !CK_SKIP_DOWN_DIFF_SIZED_FILE.Checked)
 			{
-				LIST_SAVED_PC.Enabled = false;
-				LIST_SAVED_RWC.Enabled = false;
+				rwc.Dlg_Enable(LIST_SAVED_PC, false);
+				rwc.Dlg_Enable(LIST_SAVED_RWC, false);
 				gDlElapsed_time = 0;
 				gtimer_dl_elapsed_en = 1;
 				rmt.g_bDownThreadAlive = true;
@@ -515,8 +515,8 @@ namespace LORDENIA
 			rwc.Dlg_Enable(PN_MENU_BUTTON, true);
 			rwc.Dlg_Enable(TAB_MAIN, true);
 			rmt.g_bDownThreadAlive = false;
-			LIST_SAVED_PC.Enabled = true;
-			LIST_SAVED_RWC.Enabled = true;
+			rwc.Dlg_Enable(LIST_SAVED_PC, true);
+			rwc.Dlg_Enable(LIST_SAVED_RWC, true);
 			gDlElapsed_time = 0;
 			gtimer_dl_elapsed_en = 0;
 			gGoFtpFdown_flag = 0;
