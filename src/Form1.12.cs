@@ -881,7 +881,7 @@ namespace LORDENIA
                 gftp_done_flag = 1;
                 gStopFactFileDn_flag = 0;
                 _WebClient.CancelAsync();
-                Invoke((EventHandler)delegate { hide_win(PN_DN_FACT_FILES_WIN); });
+                hide_win(PN_DN_FACT_FILES_WIN);
                 return;
             }
 
@@ -890,8 +890,7 @@ namespace LORDENIA
 
         public void _DownloadFileCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
-            // The WebClient raises this on a pool thread: the list is refreshed on the UI thread.
-            Invoke((EventHandler)delegate { update_pc_content_list(LST_PC_FILES, TB_CUR_PATH.Text, LB_NUM_XFER_FILES); });
+            update_pc_content_list(LST_PC_FILES, TB_CUR_PATH.Text, LB_NUM_XFER_FILES);
             // Signals completion after the PC list has been refreshed, whether the download
             // finished or was cancelled.
             gftp_done_flag = 1;

@@ -39,8 +39,7 @@ namespace LORDENIA
             List<string> myFslist = null;
             myFslist = getFtpListFiles();
 
-            // The panel, the lists and the form are worked on the UI thread.
-            Invoke((EventHandler)delegate { hide_win(PN_WAIT_WINDOW); });
+            hide_win(PN_WAIT_WINDOW);
             if (myFslist == null)
             {
                 if (gUpdate_SvrFlist_flag_abort != 1)
@@ -50,10 +49,11 @@ namespace LORDENIA
             }
             else
             {
+                // The list is filled on the UI thread.
                 Invoke((EventHandler)delegate { LST_SVR_FILES.DataSource = myFslist; });
             }
 
-            Invoke((EventHandler)delegate { enable_form(); });
+            enable_form();
             // The flag is reset here, after the null check above reads it, so the next list
             // request starts clear.
             gUpdate_SvrFlist_flag_abort = 0;
@@ -158,7 +158,7 @@ namespace LORDENIA
             }
             catch (Exception)
             {
-                Invoke((EventHandler)delegate { hide_win(PN_WAIT_WINDOW); });
+                hide_win(PN_WAIT_WINDOW);
                 myFslist = null;
             }
 
