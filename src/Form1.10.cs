@@ -581,33 +581,33 @@ namespace LORDENIA
         /// </summary>
         private void scrip_thrd_1()
         {
-            PN_CLEAR_BOX_1.Enabled = false;
+            rwc.Dlg_Enable(PN_CLEAR_BOX_1, false);
             run_script(0);
             rwc.Dlg_SetBkImg(BT_RUN_SCRIPT[0], play_img);
             // Only script 1 resets its gRunScrip_Flag slot here.
             gRunScrip_Flag[0] = 0;
-            PN_CLEAR_BOX_1.Enabled = true;
+            rwc.Dlg_Enable(PN_CLEAR_BOX_1, true);
         }
         private void scrip_thrd_2()
         {
-            PN_CLEAR_BOX_2.Enabled = false;
+            rwc.Dlg_Enable(PN_CLEAR_BOX_2, false);
             run_script(1);
             rwc.Dlg_SetBkImg(BT_RUN_SCRIPT[1], play_img);
-            PN_CLEAR_BOX_2.Enabled = true;
+            rwc.Dlg_Enable(PN_CLEAR_BOX_2, true);
         }
         private void scrip_thrd_3()
         {
-            PN_CLEAR_BOX_3.Enabled = false;
+            rwc.Dlg_Enable(PN_CLEAR_BOX_3, false);
             run_script(2);
             rwc.Dlg_SetBkImg(BT_RUN_SCRIPT[2], play_img);
-            PN_CLEAR_BOX_3.Enabled = true;
+            rwc.Dlg_Enable(PN_CLEAR_BOX_3, true);
         }
         private void scrip_thrd_4()
         {
-            PN_CLEAR_BOX_4.Enabled = false;
+            rwc.Dlg_Enable(PN_CLEAR_BOX_4, false);
             run_script(3);
             rwc.Dlg_SetBkImg(BT_RUN_SCRIPT[3], play_img);
-            PN_CLEAR_BOX_4.Enabled = true;
+            rwc.Dlg_Enable(PN_CLEAR_BOX_4, true);
         }
         /// <summary>
         /// Builds a string usable in a file name by replacing colons, spaces and slashes with

@@ -238,9 +238,9 @@ namespace LORDENIA
         /// </summary>
         void run_script(int idx)
         {
-            TB_FOR_CNT_1ST[idx].Text = "0";
-            TB_FOR_CNT_2ND[idx].Text = "0";
-            TB_FOR_CNT_3RD[idx].Text = "0";
+            rwc.Dlg_SetText(TB_FOR_CNT_1ST[idx], "0");
+            rwc.Dlg_SetText(TB_FOR_CNT_2ND[idx], "0");
+            rwc.Dlg_SetText(TB_FOR_CNT_3RD[idx], "0");
             
 
             int i = 0;
@@ -309,16 +309,19 @@ namespace LORDENIA
                 // leaving.
                 if (gRunScrip_Flag[idx] == 0)
                 {
-                    TREE_SCRIPTOR[idx].Nodes[i].BackColor = TREE_SCRIPTOR[idx].BackColor;
-                    TREE_SCRIPTOR[idx].Nodes[i].ForeColor = clr;
+                    TREE_SCRIPTOR[idx].Invoke((EventHandler)delegate
+                    {
+                        TREE_SCRIPTOR[idx].Nodes[i].BackColor = TREE_SCRIPTOR[idx].BackColor;
+                        TREE_SCRIPTOR[idx].Nodes[i].ForeColor = clr;
+                    });
                     break;
                 }
 
                 // The outer counter shows the pass in progress (1-based). The inner counters show
                 // completed passes.
-                TB_FOR_CNT_1ST[idx].Text = (for_run_cnt + 1).ToString();
-                TB_FOR_CNT_2ND[idx].Text = sub_for_run_cnt.ToString();
-                TB_FOR_CNT_3RD[idx].Text = sub_sub_for_run_cnt.ToString();
+                rwc.Dlg_SetText(TB_FOR_CNT_1ST[idx], (for_run_cnt + 1).ToString());
+                rwc.Dlg_SetText(TB_FOR_CNT_2ND[idx], sub_for_run_cnt.ToString());
+                rwc.Dlg_SetText(TB_FOR_CNT_3RD[idx], sub_sub_for_run_cnt.ToString());
 
                 // Reaching a START_FOR from above reloads its own counter and every counter nested
                 // inside it. A jump back lands on the START_FOR index and the for-loop's i++ moves
@@ -408,8 +411,8 @@ namespace LORDENIA
             // This runs on both normal finish and stop, so the button and the flag always return
             // to the idle state.
             gRunScrip_Flag[idx] = 0;
-            BT_RUN_SCRIPT[idx].Text = "RUN";
-            BT_RUN_SCRIPT[idx].BackgroundImage = (BT_RUN_SCRIPT[idx].Text.Contains("RUN")) ? play_img : stop_img;
+            rwc.Dlg_SetText(BT_RUN_SCRIPT[idx], "RUN");
+            rwc.Dlg_SetBkImg(BT_RUN_SCRIPT[idx], (BT_RUN_SCRIPT[idx].Text.Contains("RUN")) ? play_img : stop_img);
 
             // Run All is enabled again only when all four scripts are idle. During a run-all
             // (gShow_Script_Err_Msg 0) the button is STOP ALL and stays enabled, as in the
@@ -527,8 +530,8 @@ namespace LORDENIA
         /// </summary>
         void set_endis_run_all_btn()
         {
-            if(gRunScrip_Flag[0]==0&& gRunScrip_Flag[1]==0&& gRunScrip_Flag[2]==0&& gRunScrip_Flag[3]==0)BT_RUN_ALL_SCRT.Enabled = true;            
-            else BT_RUN_ALL_SCRT.Enabled = false;
+            if(gRunScrip_Flag[0]==0&& gRunScrip_Flag[1]==0&& gRunScrip_Flag[2]==0&& gRunScrip_Flag[3]==0)rwc.Dlg_Enable(BT_RUN_ALL_SCRT, true);            
+            else rwc.Dlg_Enable(BT_RUN_ALL_SCRT, false);
         }
         private void BT_RUN_SCRIPT_1_Click(object sender, EventArgs e)
         {            

@@ -712,7 +712,8 @@ namespace LORDENIA
                 if (gDel_dorribex_files_mode == 1)
                     dlgresult = DialogResult.Yes;
                 else
-                    dlgresult = MessageBox.Show(file_lb.SelectedItems.Count.ToString() + " files will be deleted.\nWant to delete file?\n", "Delete Confirm", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                    // The question is asked on the UI thread, which draws the boxes.
+                    dlgresult = (DialogResult)Invoke((Func<DialogResult>)(() => MessageBox.Show(file_lb.SelectedItems.Count.ToString() + " files will be deleted.\nWant to delete file?\n", "Delete Confirm", MessageBoxButtons.YesNo, MessageBoxIcon.Question)));
                 if (DialogResult.Yes == dlgresult)
                 {
                     string fname = "";

@@ -195,6 +195,12 @@ namespace LORDENIA
 
         private void get_duplicated_file_nums_btw_list(ListBox srcList, ListBox tarList, int mode)
         {
+            // A worker thread hands this to the UI thread, which owns the controls.
+            if (InvokeRequired)
+            {
+                Invoke((EventHandler)delegate { get_duplicated_file_nums_btw_list(srcList, tarList, mode); });
+                return;
+            }
             int l;
             int j;
             int find_nums = 0;
@@ -382,6 +388,12 @@ namespace LORDENIA
 
         private void resize_used_disk_graph()
         {
+            // A worker thread hands this to the UI thread, which owns the controls.
+            if (InvokeRequired)
+            {
+                Invoke((EventHandler)delegate { resize_used_disk_graph(); });
+                return;
+            }
             // This is the used share of the bar width. For example, a total of 8 and free of 2 on
             // a 400-pixel panel gives 300.
             int used_diskbar_width = (int)(((gTotalDiskSize - gFreeDiskSize) / gTotalDiskSize) * (double)(PN_FREE_DISK.Size.Width));
@@ -484,8 +496,8 @@ namespace LORDENIA
             enable_form();
             hide_win(PN_FORMAT_SD_WIN);
 
-            LST_RWC_FLIST.Items.Clear();
-            LB_RWC_FLIST_DESC.Text = "No file";
+            Invoke((EventHandler)delegate { LST_RWC_FLIST.Items.Clear(); });
+            rwc.Dlg_SetText(LB_RWC_FLIST_DESC, "No file");
         }
 
         private void BT_FORMAT_SD_Click(object sender, EventArgs e)

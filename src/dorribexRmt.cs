@@ -1345,7 +1345,7 @@ namespace LORDENIA
             // check flush buffer
             if (gflush_lan == 1)
             {
-                rtb_dbg.AppendText("flushing lan rxbuf\n");
+                SetRtbText(rtb_dbg, Color.Black, "flushing lan rxbuf\n");
                 sock.ReceiveTimeout = 1;
                 while (true)
                 {
