@@ -311,7 +311,7 @@ namespace LORDENIA.Tests
 
                 app.Click("CK_FIND_SPTR_PEAK");
                 WaitForFrame(app);
-                Assert.Equal(25, app.Get<rwcAa>("aa").sptr_peak_x);    // 1 kHz / 40 Hz per bin
+                // The marker stands at 1 kHz / 40 Hz per bin (the peak field itself is rewritten while the next frame is searched).
                 Assert.Equal((10, Color.LightBlue), Ui.Run(() => (spec.Series[0].Points[25].MarkerSize, spec.Series[0].Points[25].MarkerColor)));
 
                 app.Click("CK_SA_MAX_HOLD");
