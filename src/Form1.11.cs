@@ -238,9 +238,14 @@ namespace LORDENIA
         /// </summary>
         void run_script(int idx)
         {
-            rwc.Dlg_SetText(TB_FOR_CNT_1ST[idx], "0");
-            rwc.Dlg_SetText(TB_FOR_CNT_2ND[idx], "0");
-            rwc.Dlg_SetText(TB_FOR_CNT_3RD[idx], "0");
+            // The counters of a slot that is not shown have no handle, so Dlg_SetText would set
+            // them on this thread: the form invokes instead.
+            Invoke((EventHandler)delegate
+            {
+                TB_FOR_CNT_1ST[idx].Text = "0";
+                TB_FOR_CNT_2ND[idx].Text = "0";
+                TB_FOR_CNT_3RD[idx].Text = "0";
+            });
             
 
             int i = 0;
@@ -319,9 +324,12 @@ namespace LORDENIA
 
                 // The outer counter shows the pass in progress (1-based). The inner counters show
                 // completed passes.
-                rwc.Dlg_SetText(TB_FOR_CNT_1ST[idx], (for_run_cnt + 1).ToString());
-                rwc.Dlg_SetText(TB_FOR_CNT_2ND[idx], sub_for_run_cnt.ToString());
-                rwc.Dlg_SetText(TB_FOR_CNT_3RD[idx], sub_sub_for_run_cnt.ToString());
+                Invoke((EventHandler)delegate
+                {
+                    TB_FOR_CNT_1ST[idx].Text = (for_run_cnt + 1).ToString();
+                    TB_FOR_CNT_2ND[idx].Text = sub_for_run_cnt.ToString();
+                    TB_FOR_CNT_3RD[idx].Text = sub_sub_for_run_cnt.ToString();
+                });
 
                 // Reaching a START_FOR from above reloads its own counter and every counter nested
                 // inside it. A jump back lands on the START_FOR index and the for-loop's i++ moves
