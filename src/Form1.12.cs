@@ -348,7 +348,9 @@ namespace LORDENIA
                 if(mybin == null)
                 {
                     rmt.g_bDownThreadAlive = false;
+                    remov_wait_win();
                     rmt.g_bUpdating_FileList_flag = false;
+                    BT_GET_RWC_FLIST.Enabled = true;
                     return;
                 }
 
@@ -856,7 +858,7 @@ namespace LORDENIA
                 myDebug_msg(gStopFactFileDn_flag.ToString() + "\n" + e.BytesReceived.ToString() + "\n");
                 double byteIn = e.BytesReceived;
                 double totalByte = e.TotalBytesToReceive;
-                byteIn += byteIn;
+
                 // The percentage is capped at 100 before it reaches the label and the progress
                 // bar.
                 gFtpFileDlPercent = (int)(byteIn / totalByte * 100);
@@ -998,8 +1000,8 @@ namespace LORDENIA
             request.Method = WebRequestMethods.Ftp.GetFileSize;
             try
             {
-                FtpWebResponse response = (FtpWebResponse)request.GetResponse();
-                return true;
+                using (FtpWebResponse response = (FtpWebResponse)request.GetResponse())
+                    return true;
             }
             catch (WebException ex)
             {
