@@ -700,11 +700,17 @@ namespace LORDENIA
             {
                 // Streaming sends one file, so the list is limited to a single selection until
                 // enable_form restores it.
+                object selected_file = LST_PC_FILES.SelectedItem;
+                if (selected_file == null)
+                {
+                    return;
+                }
                 LST_PC_FILES.SelectionMode = SelectionMode.One;
+                LST_PC_FILES.SelectedItem = selected_file;
                 // Spaces are removed first, and then tabs become spaces. This way a name shown as
                 // "a\tb" becomes "a b", with tabs acting as the only separators.
-                LB_RT_TX_FNAME.Text = LST_PC_FILES
-                    .SelectedItem.ToString()
+                LB_RT_TX_FNAME.Text = selected_file
+                    .ToString()
                     .Replace(" ", "")
                     .Replace("\t", " ");
                 disable_form();
