@@ -923,6 +923,8 @@ namespace LORDENIA
                 // Arrow keys move the selection, so the totals are recounted.
                 if (e.KeyCode == Keys.Down || e.KeyCode == Keys.Up)
                 {
+                    pc_files_dl_dupl_nums = 0;
+                    pc_files_dl_sele_nums = 0;
                     update_files_info(LST_PC_FILES, LB_NUM_XFER_FILES, 1);
                 }
                 
