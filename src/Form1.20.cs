@@ -331,6 +331,7 @@ namespace LORDENIA
                     // minus and dot, are sent by name rather than as the raw character. A new key
                     // should use the same name the device already gets for that character.
                     case Keys.OemBackslash:
+                    case Keys.OemPipe:
                         if (ModifierKeys == Keys.Shift)
                             rmt.query_remote_cmd(rmt.rwcSock1, "KEY:|" + ASCII.LF);
                         else

@@ -90,6 +90,9 @@ namespace LORDENIA.Tests
                 app.Click("BT_ENTER");
                 Ui.WaitFor(() => instrument.State("SETUP:FREQUENCY") == "205", 15000, "the typed frequency");
                 Assert.Equal(new[] { "KEY:FREQ", "KEY:2", "KEY:0", "KEY:5", "KEY:ENTER" }, instrument.Commands.Where(c => c.StartsWith("KEY:")).ToArray());
+                // The backslash key of a US keyboard is OemPipe.
+                Ui.Run(() => Raise(screen, "OnKeyUp", new KeyEventArgs(Keys.OemPipe)));
+                Ui.WaitFor(() => instrument.Commands.Contains("KEY:BACK_SLASH"), 15000, "the backslash key");
 
                 // A 2010C takes touches in LCD pixels; a click past the picture's edge is clamped.
                 var size = Ui.Run(() => screen.Size);
