@@ -397,7 +397,7 @@ namespace LORDENIA
             foreach( var item in rwc2010m_prog )
             {
                 eti_prog = ( double )item[ "eti_prog" ];
-                am_prog = ( double )item[ "am_prog" ];
+                am_prog = ( double? )item[ "am_prog" ] ?? 0.0;
                 fm_prog = ( double )item[ "fm_prog" ];
                 rds_prog = ( double )item[ "rds_prog" ];
             }
@@ -1094,20 +1094,20 @@ namespace LORDENIA
                             if( myStr.Contains( "2010m_prog" ) )
                             {
                                 /* update only progress bar */
-                                update_progress_bar( myStr );
+                                this.Invoke( new Action<string>( update_progress_bar ), myStr );
                             }
                             else if( myStr.Contains( "2010c_prog" ) )
                             {
                                 /* update only progress bar */
-                                update_progress_bar( myStr );
+                                this.Invoke( new Action<string>( update_progress_bar ), myStr );
                             }
                             else if( myStr.Contains( "2010m_meas" ) )
                             {
-                                update_meas_value( myStr );
+                                this.Invoke( new Action<string>( update_meas_value ), myStr );
                             }
                             else if( myStr.Contains( "2010c_meas" ) )
                             {
-                                update_meas_value( myStr );
+                                this.Invoke( new Action<string>( update_meas_value ), myStr );
                             }
 
                         }
