@@ -52,6 +52,13 @@ namespace LORDENIA
             check_rds1_af_freq_valid();
         }
 
+        private void NUM_RDS1_AF_10_F_ValueChanged(object sender, EventArgs e)
+        {
+            gModified_flag = 1;
+            rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_AF_FREQ + "10" + " " + NUM_RDS1_AF_10_F.Value.ToString());
+            check_rds1_af_freq_valid();
+        }
+
         private void NUM_RDS1_AF_VAR_01_F_ValueChanged(object sender, EventArgs e)
         {
             gModified_flag = 1;

@@ -435,6 +435,7 @@ namespace LORDENIA
             this.NUM_RDS1_AF_10_F.TabIndex = 6;
             this.NUM_RDS1_AF_10_F.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.NUM_RDS1_AF_10_F.Value = new decimal(new int[] { 897, 0, 0, 65536 });
+            this.NUM_RDS1_AF_10_F.ValueChanged += new System.EventHandler(this.NUM_RDS1_AF_10_F_ValueChanged);
             // 
             // PN_RDS_1_AF_05
             // 

@@ -216,6 +216,11 @@ namespace LORDENIA.Tests
                 Assert.True(Visible(app, "LB_RDS1_AF_WARN"));
                 Assert.Equal(Color.Yellow, Ui.Run(() => app.Get<NumericUpDown>("NUM_RDS1_AF_03_F").ForeColor));
                 Assert.Equal(Color.LightSkyBlue, Ui.Run(() => app.Get<NumericUpDown>("NUM_RDS1_AF_02_F").ForeColor));
+                // the tenth entry is sent like the others
+                SetNum(app, "NUM_RDS1_AF_NUM", 10);
+                SetNum(app, "NUM_RDS1_AF_10_F", 99.5m);
+                Assert.Equal("99.5", instrument.State("ANALOG:RDS:AF_10"));
+                SetNum(app, "NUM_RDS1_AF_NUM", 3);
 
                 // method B: the variant list is shown and sent; a variant equal to an entry is marked
                 n = instrument.Commands.Length;
