@@ -58,7 +58,7 @@ namespace LORDENIA
             {
                 tempDataTable.Rows.Add(command_check, "READ:SYSTEM:IP_TYPE?", "", "", "");
             }
-            if (CK_CMD_FILT_READ.Checked && CK_CMD_FILT_SYSTEM.Checked)
+            if (CK_CMD_FILT_CONF.Checked && CK_CMD_FILT_SYSTEM.Checked)
             {
                 tempDataTable.Rows.Add(command_check, "CONF:SYSTEM:IP_TYPE", "", "", "DYNAMIC");
             }
@@ -67,7 +67,7 @@ namespace LORDENIA
             {
                 tempDataTable.Rows.Add(command_check, "READ:SYSTEM:IP_ADDR?", "", "", "");
             }
-            if (CK_CMD_FILT_READ.Checked && CK_CMD_FILT_SYSTEM.Checked)
+            if (CK_CMD_FILT_CONF.Checked && CK_CMD_FILT_SYSTEM.Checked)
             {
                 tempDataTable.Rows.Add(command_check, "CONF:SYSTEM:IP_ADDR", "", "", "192.168.0.100");
             }
