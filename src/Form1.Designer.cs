@@ -415,7 +415,7 @@ namespace LORDENIA
 				this.CHR_AUDIO_SIGNAL.SaveImage("chart.bmp", ChartImageFormat.Bmp);
 				global::System.Threading.Thread.Sleep(100);
 				global::System.IO.FileStream fileStream = new global::System.IO.FileStream("chart.bmp", global::System.IO.FileMode.Open, global::System.IO.FileAccess.Read);
-				global::System.Windows.Forms.Clipboard.SetDataObject(Image.FromStream(fileStream));
+				global::System.Windows.Forms.Clipboard.SetDataObject(new Bitmap(Image.FromStream(fileStream)));
 				fileStream.Close();
 			}
 		}
@@ -433,7 +433,7 @@ namespace LORDENIA
 				this.CHR_AUDIO_SPEC.SaveImage("chart.bmp", ChartImageFormat.Bmp);
 				global::System.Threading.Thread.Sleep(100);
 				global::System.IO.FileStream fileStream = new global::System.IO.FileStream("chart.bmp", global::System.IO.FileMode.Open, global::System.IO.FileAccess.Read);
-				global::System.Windows.Forms.Clipboard.SetDataObject(Image.FromStream(fileStream));
+				global::System.Windows.Forms.Clipboard.SetDataObject(new Bitmap(Image.FromStream(fileStream)));
 				fileStream.Close();
 			}
 		}
