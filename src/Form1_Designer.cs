@@ -417,6 +417,7 @@ namespace LORDENIA
             this.CB_FM1_MODULATION.Name = "CB_FM1_MODULATION";
             this.CB_FM1_MODULATION.Size = new System.Drawing.Size(100, 25);
             this.CB_FM1_MODULATION.TabIndex = 17;
+            this.CB_FM1_MODULATION.DrawItem += new System.Windows.Forms.DrawItemEventHandler(this.cbxDesign_DrawItem);
             // 
             // CB_DAB_FREQ_LIST
             // 
