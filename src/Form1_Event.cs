@@ -481,8 +481,10 @@ namespace LORDENIA
             // No image is there before the first screen has arrived.
             if (CK_VIEW_RWC2010M_SCR.Checked != true && PB_RWC2010M_SCR.Image != null)
             {
-                // Disposing leaves the disposed image assigned to the picture box.
-                PB_RWC2010M_SCR.Image.Dispose();
+                // The image is released and the picture box is cleared.
+                Image old_img = PB_RWC2010M_SCR.Image;
+                PB_RWC2010M_SCR.Image = null;
+                old_img.Dispose();
             }
         }
 
