@@ -322,6 +322,7 @@ namespace LORDENIA
         }
         private void Del_mac_cmd_in_script()
         {
+            if (gRunScrip_Flag[gSelScripter] == 1) return;
             int isContains = 0;
             try
             {
@@ -402,11 +403,11 @@ namespace LORDENIA
             }
             else if (e.KeyCode == Keys.S)
             {
-                insert_start_for();
+                if (gScrForCntMax_flag[gSelScripter] == 0) insert_start_for();
             }
             else if (e.KeyCode == Keys.E)
             {
-                insert_end_for();
+                if (gScrEndforCntMax_flag[gSelScripter] == 0) insert_end_for();
             }
             else if (e.KeyCode == Keys.W)
             {

@@ -250,7 +250,7 @@ namespace LORDENIA.Tests
         }
 
         [Fact]
-        public void Validation_marks_a_stray_END_FOR_and_takes_more_loops_than_it_tracks()
+        public void Validation_marks_a_stray_END_FOR_and_the_loop_keys_keep_the_three_loop_limit()
         {
             using (var app = new AppForm())
             {
@@ -259,14 +259,14 @@ namespace LORDENIA.Tests
                 var colors = Ui.Run(() => app.Get<TreeView>("TREE_SCRIPTOR_1").Nodes.Cast<TreeNode>().Select(n => n.ForeColor).ToArray());
                 Assert.Equal(new[] { Color.White, Color.Orange, Color.DeepSkyBlue, Color.Orange }, colors);
 
-                // The S and E keys add loops without the FOR buttons' three-loop limit.
+                // The S and E keys keep the FOR buttons' three-loop limit.
                 Write(app, 3, "CONF:SETUP:POWER -10");
                 Ui.Run(() => { var t = app.Get<TreeView>("TREE_SCRIPTOR_3"); t.SelectedNode = t.Nodes[0]; Raise(t, "OnClick", EventArgs.Empty); });
                 for (int i = 0; i < 4; i++) Key(app, 3, Keys.S);
-                Ui.Run(() => { var t = app.Get<TreeView>("TREE_SCRIPTOR_3"); t.SelectedNode = t.Nodes[4]; });
+                Ui.Run(() => { var t = app.Get<TreeView>("TREE_SCRIPTOR_3"); t.SelectedNode = t.Nodes[3]; });
                 for (int i = 0; i < 4; i++) Key(app, 3, Keys.E);
-                Assert.Equal(9, Lines(app, 3).Length);
-                Assert.Equal(4, Lines(app, 3).Count(l => l.Contains("START_FOR")));
+                Assert.Equal(7, Lines(app, 3).Length);
+                Assert.Equal(3, Lines(app, 3).Count(l => l.Contains("START_FOR")));
                 Assert.True(Ui.Run(() => app.Get<Panel>("PN_SCR_FOR3_3").Visible));
             }
         }
