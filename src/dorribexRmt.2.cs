@@ -103,9 +103,9 @@ namespace LORDENIA
 
 
         /// <summary>
-        /// Holds the same CONF text as CMD_2010M_CONF_FREQ, not a READ query.
+        /// READ query matching CMD_2010M_CONF_FREQ.
         /// </summary>
-        public string CMD_2010M_READ_FREQ = "CONF:SETUP:FREQUENCY";
+        public string CMD_2010M_READ_FREQ = "READ:SETUP:FREQUENCY?";
         public string CMD_2010M_READ_RF_PATHLOSS = "READ:TX:PATHLOSS?";
         public string CMD_2010M_FM_READ_POW_DBM = "READ:SETUP:POWER:DBM?";
         public string CMD_2010M_FM_READ_POW_DBUV = "READ:SETUP:POWER:DBUV?";
