@@ -706,31 +706,27 @@ namespace LORDENIA
 
                 try
                 {
-                    // The reports arrive on the listener thread: the boxes are set on the UI thread.
-                    Invoke( ( EventHandler )delegate
-                    {
-                        // Frequency arrives in Hz and is shown in kHz. For example 1000 Hz displays as
-                        // 1.000.
-                        TB_AA_FREQ_R.Text = ( audio_freq_r / 1000 ).ToString( "F3" );
-                        TB_AA_FREQ_L.Text = ( audio_freq_l / 1000 ).ToString( "F3" );
-                        TB_AA_SINAD_R.Text = ( audio_sinad_r ).ToString( "F2" );
-                        TB_AA_SINAD_L.Text = ( audio_sinad_l ).ToString( "F2" );
-                        TB_AA_SNR_R.Text = ( audio_snr_r ).ToString( "F2" );
-                        TB_AA_SNR_L.Text = ( audio_snr_l ).ToString( "F2" );
-                        TB_AA_THDN_R.Text = ( audio_thdn_r ).ToString( "F3" );
-                        TB_AA_THDN_L.Text = ( audio_thdn_l ).ToString( "F3" );
-                        TB_AA_THD_R.Text = ( audio_thd_r ).ToString( "F3" );
-                        TB_AA_THD_L.Text = ( audio_thd_l ).ToString( "F3" );
-                        TB_AA_AUDIO_VPP_R.Text = ( audio_pkpk_r ).ToString( "F5" );
-                        TB_AA_AUDIO_VPP_L.Text = ( audio_pkpk_l ).ToString( "F5" );
-                        TB_AA_AUDIO_VRMS_R.Text = ( audio_rms_r ).ToString( "F5" );
-                        TB_AA_AUDIO_VRMS_L.Text = ( audio_rms_l ).ToString( "F5" );
-                        TB_AA_AUDIO_DBU_L.Text = ( audio_dbu_l ).ToString( "F3" );
-                        TB_AA_AUDIO_DBU_R.Text = ( audio_dbu_r ).ToString( "F3" );
-                        TB_AA_AUDIO_SEP_L.Text = ( audio_sep_l ).ToString( "F3" );
-                        TB_AA_AUDIO_SEP_R.Text = ( audio_sep_r ).ToString( "F3" );
-                        TB_AA_AVGD.Text = ( audio_avgn ).ToString( );
-                    } );
+                    // Frequency arrives in Hz and is shown in kHz. For example 1000 Hz displays as
+                    // 1.000.
+                    TB_AA_FREQ_R.Text = ( audio_freq_r / 1000 ).ToString( "F3" );
+                    TB_AA_FREQ_L.Text = ( audio_freq_l / 1000 ).ToString( "F3" );
+                    TB_AA_SINAD_R.Text = ( audio_sinad_r ).ToString( "F2" );
+                    TB_AA_SINAD_L.Text = ( audio_sinad_l ).ToString( "F2" );
+                    TB_AA_SNR_R.Text = ( audio_snr_r ).ToString( "F2" );
+                    TB_AA_SNR_L.Text = ( audio_snr_l ).ToString( "F2" );
+                    TB_AA_THDN_R.Text = ( audio_thdn_r ).ToString( "F3" );
+                    TB_AA_THDN_L.Text = ( audio_thdn_l ).ToString( "F3" );
+                    TB_AA_THD_R.Text = ( audio_thd_r ).ToString( "F3" );
+                    TB_AA_THD_L.Text = ( audio_thd_l ).ToString( "F3" );
+                    TB_AA_AUDIO_VPP_R.Text = ( audio_pkpk_r ).ToString( "F5" );
+                    TB_AA_AUDIO_VPP_L.Text = ( audio_pkpk_l ).ToString( "F5" );
+                    TB_AA_AUDIO_VRMS_R.Text = ( audio_rms_r ).ToString( "F5" );
+                    TB_AA_AUDIO_VRMS_L.Text = ( audio_rms_l ).ToString( "F5" );
+                    TB_AA_AUDIO_DBU_L.Text = ( audio_dbu_l ).ToString( "F3" );
+                    TB_AA_AUDIO_DBU_R.Text = ( audio_dbu_r ).ToString( "F3" );
+                    TB_AA_AUDIO_SEP_L.Text = ( audio_sep_l ).ToString( "F3" );
+                    TB_AA_AUDIO_SEP_R.Text = ( audio_sep_r ).ToString( "F3" );
+                    TB_AA_AVGD.Text = ( audio_avgn ).ToString( );
                 }
                 catch
                 {
