@@ -120,6 +120,7 @@ namespace LORDENIA
                     request.Credentials = new NetworkCredential("ftpuser", "<FTP_PASSWORD>");
                     response = (FtpWebResponse)request.GetResponse();
                     long size = response.ContentLength;
+                    response.Close();
 
                     // The size is shown in MiB with three decimals, put in front of the file name
                     // by the format pieces. For example, 3145728 bytes gives 3145728 / 1024 / 1024
