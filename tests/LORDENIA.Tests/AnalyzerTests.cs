@@ -76,8 +76,6 @@ namespace LORDENIA.Tests
             Ui.WaitFor(() => !Application.OpenForms.Cast<Form>().Any(f => f.Text == title) && File.Exists(path), 15000, "the saved file");
         }
 
-        // ------------------------------------------------------------ J60
-
         [Fact]
         public void Start_draws_both_channels_and_the_spectrum_peak_at_the_instruments_tone_and_stop_ends_the_reports()
         {
@@ -119,8 +117,6 @@ namespace LORDENIA.Tests
             }
         }
 
-        // ------------------------------------------------------------ J61
-
         [Fact]
         public void Readouts_show_the_instruments_reports_per_channel_and_dbu_delta_is_relative_to_the_next_report()
         {
@@ -159,8 +155,6 @@ namespace LORDENIA.Tests
                 Assert.Equal("dBu", app.Text("label241"));
             }
         }
-
-        // ------------------------------------------------------------ J62
 
         [Fact]
         public void Settings_reach_the_instrument_and_manual_reference_frequency_enables_its_boxes()
@@ -239,8 +233,6 @@ namespace LORDENIA.Tests
                 Assert.Equal(1000, PeakHz(app, 4096));
             }
         }
-
-        // ------------------------------------------------------------ J63
 
         [Fact]
         public void Chart_tools_set_the_scales_cursors_log_axis_panes_and_save_the_chart_as_an_image()
@@ -323,8 +315,6 @@ namespace LORDENIA.Tests
                 Ui.WaitFor(() => spec.Series[1].Points.Count == 0, 15000, "the held trace to go");
             }
         }
-
-        // ------------------------------------------------------------ J64
 
         [Fact]
         public void Audio_sensitivity_runs_the_planned_points_fills_grid_and_chart_and_writes_the_report()

@@ -53,8 +53,6 @@ namespace LORDENIA.Tests
 
         static string[] Items(ListBox list) => Ui.Run(() => list.Items.Cast<object>().Select(o => o.ToString()).ToArray());
 
-        // ------------------------------------------------------------ J20
-
         [Fact]
         public void Remote_screen_shows_the_instrument_display_and_follows_its_changes()
         {
@@ -70,8 +68,6 @@ namespace LORDENIA.Tests
                 Ui.WaitFor(() => Pixels(screen) != before, 15000, "the screen to follow the new frequency");
             }
         }
-
-        // ------------------------------------------------------------ J21
 
         [Fact]
         public void Soft_keys_pc_keys_and_touches_on_the_screen_drive_the_instrument()
@@ -128,8 +124,6 @@ namespace LORDENIA.Tests
             }
         }
 
-        // ------------------------------------------------------------ J22
-
         [Fact]
         public void Screen_capture_is_saved_as_bmp_listed_shown_and_copied()
         {
@@ -161,8 +155,6 @@ namespace LORDENIA.Tests
                 Assert.True(Ui.Run(() => Clipboard.ContainsImage()));
             }
         }
-
-        // ------------------------------------------------------------ J23
 
         [Fact]
         public void Saved_sets_are_listed_extracted_written_back_and_renamed()
@@ -236,8 +228,6 @@ namespace LORDENIA.Tests
             }
         }
 
-        // ------------------------------------------------------------ J24
-
         [Fact]
         public void Amplifier_calibrations_are_added_chosen_and_deleted()
         {
@@ -277,8 +267,6 @@ namespace LORDENIA.Tests
                 Assert.Contains("The same Serial number file is already downloaded", Ui.WaitForMessageBox());
             }
         }
-
-        // ------------------------------------------------------------ J25
 
         /// <summary>Clicks a protocol tab of the text editor as the user does.</summary>
         static void Tab(AppForm app, string page) =>
@@ -412,8 +400,6 @@ namespace LORDENIA.Tests
             }
         }
 
-        // ------------------------------------------------------------ J26
-
         [Fact]
         public void History_brings_back_the_last_texts_in_turn()
         {
@@ -439,8 +425,6 @@ namespace LORDENIA.Tests
                 Assert.StartsWith("HISTORY ", app.Text("BT_TE_HISTORY"));
             }
         }
-
-        // ------------------------------------------------------------ J27
 
         /// <summary>Types text at the end of the body, as the caret stands after typing.</summary>
         static void TypeAtEnd(AppForm app, string text) => Ui.Run(() =>

@@ -16,10 +16,8 @@ namespace LORDENIA.Tests
     /// </summary>
     public class FileTests
     {
-        // ------------------------------------------------------------------ J10 .. J18
-
         [Fact]
-        public void J10_server_list_shows_the_known_content_files_with_their_sizes()
+        public void Server_list_shows_the_known_content_files_with_their_sizes()
         {
             using (var app = new AppForm())
             {
@@ -32,7 +30,7 @@ namespace LORDENIA.Tests
         }
 
         [Fact]
-        public void J11_server_files_download_to_the_contents_folder()
+        public void Server_files_download_to_the_contents_folder()
         {
             using (var app = new AppForm())
             {
@@ -55,7 +53,7 @@ namespace LORDENIA.Tests
         }
 
         [Fact]
-        public void J12_contents_folder_lists_content_types_refreshes_and_deletes_with_the_Delete_key()
+        public void Contents_folder_lists_content_types_refreshes_and_deletes_with_the_Delete_key()
         {
             var doc = NewDocDir();
             Directory.CreateDirectory(Path.Combine(doc, "contents_files"));
@@ -82,7 +80,7 @@ namespace LORDENIA.Tests
         }
 
         [Fact]
-        public void J13_instrument_list_shows_its_content_files_count_and_storage()
+        public void Instrument_list_shows_its_content_files_count_and_storage()
         {
             using (var instrument = AppForm.StartInstrument("2010C"))
             using (var app = new AppForm())
@@ -106,7 +104,7 @@ namespace LORDENIA.Tests
         }
 
         [Fact]
-        public void J14_selected_pc_files_upload_to_the_instrument()
+        public void Selected_pc_files_upload_to_the_instrument()
         {
             var doc = NewDocDir();
             var files = new[] { Tuple.Create("a.wav", Bytes(5000, 1)), Tuple.Create("b.eti", Bytes(12288, 2)), Tuple.Create("c.rds", Bytes(50, 3)) };
@@ -132,7 +130,7 @@ namespace LORDENIA.Tests
         }
 
         [Fact]
-        public void J15_selected_instrument_files_extract_to_the_pc_after_the_copyright_question()
+        public void Selected_instrument_files_extract_to_the_pc_after_the_copyright_question()
         {
             using (var instrument = AppForm.StartInstrument("2010C"))
             using (var app = new AppForm())
@@ -157,7 +155,7 @@ namespace LORDENIA.Tests
         }
 
         [Fact]
-        public void J16_selected_instrument_files_are_deleted_by_button_and_by_Delete_key()
+        public void Selected_instrument_files_are_deleted_by_button_and_by_Delete_key()
         {
             using (var instrument = AppForm.StartInstrument("2010C"))
             using (var app = new AppForm())
@@ -189,7 +187,7 @@ namespace LORDENIA.Tests
         }
 
         [Fact]
-        public void J17_format_empties_the_instrument_and_its_list()
+        public void Format_empties_the_instrument_and_its_list()
         {
             using (var instrument = AppForm.StartInstrument("2010C"))
             using (var app = new AppForm())
@@ -212,7 +210,7 @@ namespace LORDENIA.Tests
         }
 
         [Fact]
-        public void J18_a_pc_file_streams_to_the_instrument_in_order_until_stopped()
+        public void A_pc_file_streams_to_the_instrument_in_order_until_stopped()
         {
             var doc = NewDocDir();
             var wav = Bytes(3000, 7);

@@ -50,7 +50,6 @@ namespace LORDENIA.Tests
             }
         }
 
-        // J01
         [Fact]
         public void Connect_names_the_model_and_connect_again_disconnects()
         {
@@ -112,7 +111,6 @@ namespace LORDENIA.Tests
             }
         }
 
-        // J02
         [Fact]
         public void Tcp_is_offered_for_the_2010C_type_and_is_the_link_used()
         {
@@ -153,7 +151,6 @@ namespace LORDENIA.Tests
             }
         }
 
-        // J03
         [Fact]
         public void Menu_buttons_open_their_page_and_highlight_their_button()
         {
@@ -193,7 +190,6 @@ namespace LORDENIA.Tests
             }
         }
 
-        // J04
         [Fact]
         public void Settings_changed_before_closing_are_there_at_the_next_start()
         {
@@ -223,7 +219,6 @@ namespace LORDENIA.Tests
             }
         }
 
-        // J05
         [Fact]
         public void Closing_stops_polling_listener_and_timers_and_saves()
         {
@@ -258,7 +253,6 @@ namespace LORDENIA.Tests
             }
         }
 
-        // J06
         [Fact]
         public void Debug_console_shows_what_the_link_logs_while_it_is_shown()
         {
@@ -285,7 +279,6 @@ namespace LORDENIA.Tests
             }
         }
 
-        // J07
         [Fact]
         public void Size_button_clock_and_links()
         {

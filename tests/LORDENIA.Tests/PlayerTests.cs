@@ -79,8 +79,6 @@ namespace LORDENIA.Tests
 
         static bool Crashed() => Ui.Run(() => Application.OpenForms.Cast<Form>().Any(f => f.GetType().Name == "ThreadExceptionDialog"));
 
-        // ------------------------------------------------------------ J50
-
         [Fact]
         public void A_mode_switches_the_instrument_shows_its_page_and_reads_its_settings_back()
         {
@@ -150,8 +148,6 @@ namespace LORDENIA.Tests
             }
         }
 
-        // ------------------------------------------------------------ J51
-
         [Fact]
         public void Eti_and_mdi_play_the_chosen_contents_on_the_chosen_channel_from_the_chosen_position()
         {
@@ -193,8 +189,6 @@ namespace LORDENIA.Tests
                 Assert.Equal("1.5", instrument.State("SETUP:FREQUENCY"));
             }
         }
-
-        // ------------------------------------------------------------ J52
 
         [Fact]
         public void Fm_values_and_each_audio_source_with_its_parameters_reach_the_instrument()
@@ -253,8 +247,6 @@ namespace LORDENIA.Tests
             }
         }
 
-        // ------------------------------------------------------------ J53
-
         [Fact]
         public void Am_values_and_each_audio_source_with_its_parameters_reach_the_instrument()
         {
@@ -291,8 +283,6 @@ namespace LORDENIA.Tests
                 Assert.Equal("2", instrument.State("ANALOG:AM:AUDIO_FREQ"));
             }
         }
-
-        // ------------------------------------------------------------ J5B
 
         [Fact]
         public void The_mirror_shows_and_copies_the_instruments_screen_and_event_reports_move_the_progress()

@@ -50,8 +50,7 @@ namespace LORDENIA.Tests
 
         static bool Visible(AppForm app, string name) => Ui.Run(() => app.Get<Control>(name).Visible);
 
-        /// <summary>Raises a control's event as Windows Forms does, through its protected On... method.</summary>
-        // ------------------------------------------------------------ J54 RDS mode and file
+        // ------------------------------------------------------------ RDS mode and file
 
         [Fact]
         public void Rds_mode_off_file_and_config_and_the_file_with_its_start_position()
@@ -113,7 +112,7 @@ namespace LORDENIA.Tests
             }
         }
 
-        // ------------------------------------------------------------ J55 basic data
+        // ------------------------------------------------------------ basic data
 
         [Fact]
         public void Basic_data_reaches_the_instrument_and_the_buttons_open_their_sub_pages()
@@ -154,7 +153,7 @@ namespace LORDENIA.Tests
             }
         }
 
-        // ------------------------------------------------------------ J56 clock time
+        // ------------------------------------------------------------ clock time
 
         [Fact]
         public void Clock_time_on_sends_the_pc_time_and_offset_and_keeps_the_day_within_the_month()
@@ -189,7 +188,7 @@ namespace LORDENIA.Tests
             }
         }
 
-        // ------------------------------------------------------------ J57 alternative frequencies
+        // ------------------------------------------------------------ alternative frequencies
 
         [Fact]
         public void Af_lists_of_method_a_and_b_reach_the_instrument_and_clashes_are_marked()
@@ -240,7 +239,7 @@ namespace LORDENIA.Tests
             }
         }
 
-        // ------------------------------------------------------------ J58 RadioText
+        // ------------------------------------------------------------ RadioText
 
         static string Hex(string text) => string.Concat(text.Select(c => ((int)c).ToString("X2")));
 
@@ -341,7 +340,7 @@ namespace LORDENIA.Tests
             }
         }
 
-        // ------------------------------------------------------------ J59 TMC
+        // ------------------------------------------------------------ TMC
 
         [Fact]
         public void Tmc_settings_and_the_message_grid_reach_the_instrument_rows_are_edited_deleted_and_cleared()
@@ -402,7 +401,7 @@ namespace LORDENIA.Tests
             }
         }
 
-        // ------------------------------------------------------------ J5A EON
+        // ------------------------------------------------------------ EON
 
         [Fact]
         public void Eon_on_sends_the_other_network_and_its_changes_and_off_stops()

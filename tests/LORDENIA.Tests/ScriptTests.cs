@@ -83,8 +83,6 @@ namespace LORDENIA.Tests
             WaitForClosed(app, dialog);
         }
 
-        // ------------------------------------------------------------ J30
-
         [Fact]
         public void Extra_instruments_connect_to_slots_2_to_4_and_show_their_model()
         {
@@ -108,8 +106,6 @@ namespace LORDENIA.Tests
                 Assert.Equal("CONNECT", Ui.Run(() => app.Get<Button>("BT_CONNECT_1").Text));
             }
         }
-
-        // ------------------------------------------------------------ J31
 
         [Fact]
         public void Catalogue_of_a_2010_model_follows_its_category_boxes()
@@ -190,8 +186,6 @@ namespace LORDENIA.Tests
             }
         }
 
-        // ------------------------------------------------------------ J32
-
         [Fact]
         public void Script_is_edited_with_ticked_commands_wait_nested_loops_moves_and_delete()
         {
@@ -271,8 +265,6 @@ namespace LORDENIA.Tests
             }
         }
 
-        // ------------------------------------------------------------ J33
-
         [Fact]
         public void Template_replaces_its_slot_and_runs_line_by_line()
         {
@@ -297,8 +289,6 @@ namespace LORDENIA.Tests
                 Assert.Equal("RWC3", f.State("FM_TX:PS_NAME 3"));
             }
         }
-
-        // ------------------------------------------------------------ J34
 
         [Fact]
         public void Script_runs_on_its_slot_with_nested_loops_and_waits_and_logs_the_replies()
@@ -360,8 +350,6 @@ namespace LORDENIA.Tests
                 Assert.Equal(2, CommandsSince(m, fromM).Length);
             }
         }
-
-        // ------------------------------------------------------------ J35
 
         [Fact]
         public void Saved_script_opens_again_into_another_slot_and_validates()
