@@ -2552,9 +2552,8 @@ namespace LORDENIA
             }
             file_size = 0;
 
-            // Checks only the status byte. It does not check how many bytes arrived, unlike
-            // file_extract_contents.
-            if ( cmd_rx_buff1[0] == RSP_ACK)
+            // The size counts only when the reply held 5 bytes or more and began with ACK.
+            if ((num_of_data >= 5) && (cmd_rx_buff1[0] == RSP_ACK))
             {
                 file_size =
                         ((cmd_rx_buff1[1] & 0xFF) << 0) |

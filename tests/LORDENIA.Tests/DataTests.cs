@@ -205,6 +205,18 @@ namespace LORDENIA.Tests
                 app.Click("BT_RENAME_SAVED_OK");
                 Ui.WaitFor(() => Items(pcList).Contains("HIGHWAY_2"), 15000, "the renamed PC set");
                 Assert.False(File.Exists(Path.Combine(savedDir, "HIGHWAY")));
+
+                // An extract that the instrument no longer answers fails, after one that worked.
+                Ui.Run(() => rwcList.SelectedIndex = 1);
+                app.Click("BT_EXTRACT_SAVED_FILE");
+                AnswerMessageBox("Yes");
+                Ui.WaitFor(() => Items(pcList).Contains("ROAD") && app.Get<Control>("TB_CUR_PATH").Enabled, 15000, "the extract to end");
+                instrument.Stop();
+                app.Click("BT_EXTRACT_SAVED_FILE");
+                AnswerMessageBox("Yes");
+                Ui.WaitFor(() => Application.OpenForms.Cast<Form>().Any(f => f.GetType().Name == "MessageBoxForm"), 60000, "the failed extract");
+                Assert.Equal("Invalid file_size", AnswerMessageBox("OK"));
+                Assert.Equal("A Problem happended while extracting files", AnswerMessageBox("OK"));
             }
         }
 
