@@ -2735,9 +2735,8 @@ namespace LORDENIA
                 else
                 {
                     MessageBox.Show("file_extract_contents failed\nincorrect length=" + num_of_data.ToString());
+                    return null;
                 }
-                // Counts num_of_data-1 even on failure, so after an empty receive tmp goes down by
-                // one.
                 tmp += (num_of_data - 1);
                 gFileExtractProg = (double)(tmp * 100d / file_size);
                 if ((cmd_rx_buff1[0] == RSP_NAK) || (file_size - tmp <= 0))
