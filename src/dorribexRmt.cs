@@ -2092,6 +2092,7 @@ namespace LORDENIA
                                         {
                                             if (flength <= gfs)
                                             {
+                                                fs_strm.Close();
                                                 return 0;
                                             }
                                             fs_strm.Seek(gfs, SeekOrigin.Begin);
@@ -2222,6 +2223,7 @@ namespace LORDENIA
                         fxDnProg = (double)(gfs * 100d / flength);
                     }
                 }
+                fs_strm.Close();
             }
             return 0;
         }
@@ -2938,6 +2940,7 @@ namespace LORDENIA
             if (cmd_rx_buff1[0] == RSP_NAK)
             {
                 MessageBox.Show(" invalid resp ");
+                fs_strm.Close();
                 return -1;
 
             }
@@ -3084,6 +3087,7 @@ namespace LORDENIA
                             if ((ret_ans == 1) && (cmd_rx_buff1[0] == RSP_NAK))
                             {
                                 MessageBox.Show(" rcv NAK " + (tot_sz - gpos).ToString());
+                                fs_strm.Close();
                                 return -1;
                             }
                             else
@@ -3113,6 +3117,7 @@ namespace LORDENIA
                         catch
                         {
                         }
+                        fs_strm.Close();
                         return 0;
                     }
                     if (tot_sz - gpos <= 0)
@@ -3163,10 +3168,12 @@ namespace LORDENIA
                     if ((ret_ans == 1) && (cmd_rx_buff1[0] == RSP_NAK))
                     {
                         MessageBox.Show("retrying 10 times and fail for ans; g_bDownThreadAlive=false");
+                        fs_strm.Close();
                         return -1;
                     }
                 }
             }
+            fs_strm.Close();
             return 0;
         }
     }
