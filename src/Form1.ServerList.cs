@@ -335,8 +335,8 @@ namespace LORDENIA
                     if (gSwVer < 1.51)
                         channels = 1;
 
-                    // Only the first channel is ever checked. An EXTERNAL reply breaks out of the
-                    // loop and any other reply returns, so channels past 0 are never reached.
+                    // Streaming needs at least one channel set to EXTERNAL; the message shows only
+                    // after the last channel has been checked.
                     for (ii = 0; ii < channels; ii++)  // max 5
                     {
                         string ab = "";
@@ -360,7 +360,7 @@ namespace LORDENIA
                             mStatus = 1;
                             break;
                         }
-                        else
+                        else if (ii >= channels - 1)
                         {
                             MessageBox.Show("Please set a CONTENTS_TYPE as EXTERNAL");
                             return;

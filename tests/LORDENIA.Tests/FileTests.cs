@@ -234,6 +234,15 @@ namespace LORDENIA.Tests
                 Ui.WaitFor(() => app.Get<Control>("PN_MENU_BUTTON").Enabled, what: "the end of the stream");
                 Assert.True(Shown(app, "PN_FILE_DOWN"));
                 Assert.Equal("START", app.Text("BT_START_STREAM"));
+
+                // FM: one EXTERNAL channel past the first is enough.
+                AppForm.Send(instrument, "CONF:SETUP:TESTER_MODE FM");
+                AppForm.Send(instrument, "CONF:ANALOG:FM:CONTENTS_TYPE 0 FILE");
+                app.Click("BT_START_STREAM");
+                Ui.WaitFor(() => app.Text("BT_START_STREAM") == "STOP", what: "the FM stream");
+                Assert.Contains("READ:ANALOG:FM:CONTENTS_TYPE? 1", instrument.Commands);
+                app.Click("BT_START_STREAM");
+                Ui.WaitFor(() => app.Get<Control>("PN_MENU_BUTTON").Enabled, what: "the end of the FM stream");
                 app.Click("BT_FWDN_ABORT");
                 Ui.WaitFor(() => !Shown(app, "PN_FILE_DOWN") && app.Get<Control>("PN_WAIT").Top < 0 && app.Get<Control>("TAB_MAIN").Enabled, what: "the FILE page after CLOSE");
             }
