@@ -292,9 +292,7 @@ namespace LORDENIA
                                 if (sptr_max_peak_y < YValues[i])
                                 {
                                     sptr_max_peak_y = YValues[i];
-                                    // This stores a frequency in Hz, truncated, yet it is later
-                                    // used as a point index.
-                                    sptr_max_peak_x = (int)xValues[i];
+                                    sptr_max_peak_x = i;
                                 }
                             }
                             else

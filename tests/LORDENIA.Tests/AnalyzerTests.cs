@@ -310,6 +310,8 @@ namespace LORDENIA.Tests
                 Ui.WaitFor(() => spec.Series[1].Points.Count == 512, 15000, "the held trace");
                 var held = Ui.Run(() => Ys(spec.Series[1]));
                 Assert.Equal(25, Array.IndexOf(held, held.Max()));
+                Ui.WaitFor(() => spec.Series[1].Points.Count == 512 && spec.Series[1].Points[25].MarkerSize == 10, 15000, "the held trace's peak marker");
+                Assert.Equal(Color.LightGreen, Ui.Run(() => spec.Series[1].Points[25].MarkerColor));
 
                 app.Click("CK_SA_MAX_HOLD");
                 Ui.WaitFor(() => spec.Series[1].Points.Count == 0, 15000, "the held trace to go");
