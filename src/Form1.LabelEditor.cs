@@ -165,13 +165,13 @@ namespace LORDENIA
                 if (CB_LABELS_ATO_PROT.Text.Contains("SERVICE"))
                 {
                     head_cmd = "CONF:DRM:SERVICE:LABEL_HEX " + rwc.Dlg_GetNumVal(NUM_COMP_IDX).ToString();
-                    // The DRM branches call the DAB condition helper with the component index.
+                    // The DRM service label calls the DAB condition helper with the component index.
                     set_dab_cond((int)rwc.Dlg_GetNumVal(NUM_COMP_IDX));
                 }
                 if (CB_LABELS_ATO_PROT.Text.Contains("TEXT"))
                 {
                     head_cmd = "CONF:DRM:STREAM:TEXT_HEX_LEN " + rwc.Dlg_GetNumVal(NUM_COMP_IDX).ToString();
-                    set_dab_cond((int)rwc.Dlg_GetNumVal(NUM_COMP_IDX));
+                    set_drm_cond();
                 }
             }
             if (CB_PROTOCOL.Text.Contains("RDS"))

@@ -323,6 +323,7 @@ namespace LORDENIA.Tests
                     "CONF:DRM:STREAM:HEADLINE_MODE 0 ON",
                     "CONF:DRM:STREAM:TEXT_FLAG 0 ON",
                     "CONF:DRM:STREAM:HEADLINE_HEX_LEN 0 8 4E657773",
+                    "CONF:DRM:STREAM:TEXT_FLAG 0 ON",
                     "CONF:DRM:STREAM:TEXT_HEX_LEN 0 14 4772C3BCC39F65",
                 }, CommandsSince(instrument, from).Where(c => c.StartsWith("CONF:")).ToArray());
 
