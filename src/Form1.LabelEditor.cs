@@ -883,7 +883,7 @@ namespace LORDENIA
                     try
                     {
                         Stream myStream = new FileStream(openFileDialog1.FileName, FileMode.Open, FileAccess.Read);
-                        PB_CAPT.Image = System.Drawing.Image.FromStream(myStream);
+                        PB_CAPT.Image = new Bitmap(System.Drawing.Image.FromStream(myStream));
                         myStream.Close();
                     }
                     catch (Exception e)
