@@ -709,7 +709,10 @@ namespace LORDENIA
             DialogResult dlgresult;
             ListBox file_lb = new ListBox();
             file_lb = LST_RWC_FLIST;
-            if (file_lb.SelectedItems.Count > 0)
+            // The selection is copied on the UI thread, which owns the list box.
+            object[] selected = null;
+            Invoke((EventHandler)delegate { selected = new object[file_lb.SelectedItems.Count]; file_lb.SelectedItems.CopyTo(selected, 0); });
+            if (selected.Length > 0)
             {
                 if (gDel_dorribex_files_mode == 1)
                     dlgresult = DialogResult.Yes;
@@ -730,11 +733,11 @@ namespace LORDENIA
                     // The backup-list lookup below gives up while no transfer counts as alive, and
                     // set_disabled_for_del_files has just cleared that flag, so it is raised here.
                     rmt.g_bDownThreadAlive = true;
-                    for (i = 0; i < LST_RWC_FLIST.SelectedItems.Count; i++)
+                    for (i = 0; i < selected.Length; i++)
                     {
                         try
                         {
-                            fname = get_fname_from_tabed_string(LST_RWC_FLIST.SelectedItems[i].ToString());
+                            fname = get_fname_from_tabed_string(selected[i].ToString());
                             // 2010M and 2010C take one delete command per file by name and skip
                             // the backup lookup.
                             if (LB_EQP_1.Text.Contains("2010M") || LB_EQP_1.Text.Contains("2010C"))
