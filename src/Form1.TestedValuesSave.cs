@@ -367,6 +367,16 @@ namespace LORDENIA
             DrmMrr_7_8.Spec[0] = 60d;
             // 11 + 60 = 71. This must come after wPow and Spec are set.
             DrmMrr_7_8.uwPow[0] = DrmMrr_7_8.wPow[0] + DrmMrr_7_8.Spec[0];
+
+            //DRM_MRR_7_9
+            DrmMrr_7_9.wFreq[0] = 999d;
+            DrmMrr_7_9.uwFreq[0] = 998.93d;
+            DrmMrr_7_9.uwFreq2[0] = 999.07d;
+            DrmMrr_7_9.wPow[0] = 28;
+            DrmMrr_7_9.wBw[0] = 1;
+            DrmMrr_7_9.Spec[0] = -5d;
+            // 28 + (-5) = 23. This must come after wPow and Spec are set.
+            DrmMrr_7_9.uwPow[0] = DrmMrr_7_9.wPow[0] + DrmMrr_7_9.Spec[0];
         }
     }
 }
